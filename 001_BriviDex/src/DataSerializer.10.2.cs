@@ -1,0 +1,70 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public partial class DataSerializer : TypeModel
+{
+	/// <summary>
+	/// Same layout as the other dictionaries: each key/value pair is a length-prefixed field-1
+	/// message, and null Elements writes nothing.
+	/// </summary>
+	private static void Write(VSDictionary<EnhancementBase> instance, global::ProtoBuf.ProtoWriter dest)
+	{
+		var dedicated = instance.GetType();
+		if (dedicated != typeof(VSDictionary<EnhancementBase>))
+			TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<EnhancementBase>), dedicated);
+		var baseType = instance.Elements;
+		if(baseType == null) return;
+		foreach(var value in baseType)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+			Write(value, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+	}
+	private static VSDictionary<EnhancementBase> Read(VSDictionary<EnhancementBase> instance, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			case 1:
+				
+				if(instance == (object)null)
+				{
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new VSDictionary<EnhancementBase>()), source);
+				}
+				// Entries are kept only if Elements is already set; the fallback dictionary is
+				// never assigned to the instance.
+				var list = instance.Elements ?? new Dictionary<int,EnhancementBase>();
+				int field = source.FieldNumber;
+				do
+				{
+					var def3 = default(KeyValuePair<int, EnhancementBase>);
+					var value = def3;
+					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					var item = Read(value, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+					((ICollection<KeyValuePair<int, EnhancementBase>>)list).Add(item);
+				} while (source.TryReadFieldHeader(field));
+				break;
+			default:
+				if(instance == (object)null)
+				{
+					global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new VSDictionary<EnhancementBase>()), source);
+				}
+				source.SkipField();
+				break;
+			}
+		};
+		if(instance == (object)null)
+		{
+			global::ProtoBuf.ProtoReader.NoteObject((object)(instance = new VSDictionary<EnhancementBase>()), source);
+		};
+		return instance;
+	}
+}

@@ -1,0 +1,697 @@
+using Data;
+using ProtoBuf;
+using System;
+using Base;
+using HotUpdate;
+using System.Collections.Generic;
+
+public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes an Ability as protobuf fields 1 to 10. A field is left out when it holds its default:
+    /// the zero enum member, or a numeric value of 0. Read then leaves that member at whatever
+    /// value the object already has.
+    /// </summary>
+    private static void Write(global::Data.Ability obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact Ability type is accepted. A derived instance throws here instead of being
+        // written with its extra state silently dropped.
+        if ((object)obj.GetType() != (object)typeof(global::Data.Ability))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.Ability), obj.GetType());
+        global::Data.AbilityType __pb__fieldval;
+        // OneHit is the default and is never written, so the case for it inside the switch is
+        // never reached from this branch.
+        if ((__pb__fieldval = obj.abilType) != global::Data.AbilityType.OneHit)
+        {
+            // The wire numbers below are fixed per member, not taken from the enum's underlying
+            // values. Reordering the enum leaves the format unchanged. A new member needs a case
+            // here and a matching case in Read, or writing it throws.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval)
+            {
+                case global::Data.AbilityType.OneHit:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::Data.AbilityType.Continuous:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.AbilityType.Healing:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.AbilityType.FixedOverlapping:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Data.AbilityType.SuperimposedOverlay:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Data.AbilityType.Hurted:
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Data.AbilityType.Buff:
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                case global::Data.AbilityType.SpecailThrow:
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                    break;
+                default:
+                    // Any value without a case, such as a cast integer, throws rather than writing
+                    // a number Read could not map back.
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval);
+                    break;
+            }
+        }
+        global::Data.AbilityBaseType __pb__fieldval0;
+        // BaseType_Physics is the default and is left out like OneHit above.
+        if ((__pb__fieldval0 = obj.abilBaseType) != global::Data.AbilityBaseType.BaseType_Physics)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval0)
+            {
+                case global::Data.AbilityBaseType.BaseType_Physics:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Magic:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Treatment:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_AddBuff:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_ReduceBuff:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Other:
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Shield:
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Invincible:
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                    break;
+                case global::Data.AbilityBaseType.BaseType_Above:
+                    ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval0);
+                    break;
+            }
+        }
+        // The double is stored as a 4-byte float, so precision is lost on a round trip. For
+        // example, 0.1 comes back as about 0.100000001490116. The zero test runs on the double, so
+        // a value too small for a float, such as 1e-50, is still written and reads back as 0.
+        double val3 = obj.abilPower;
+        if (val3 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val3, dest);
+        }
+
+        global::Data.SkillEffectType __pb__fieldval4;
+        // AttackNormal is the default and is never written. Its case below exists only to keep the
+        // mapping complete.
+        if ((__pb__fieldval4 = obj.effecttype) != global::Data.SkillEffectType.AttackNormal)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval4)
+            {
+                case global::Data.SkillEffectType.AttackNormal:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffConfuse:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffSlow:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffPoison:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffDefence:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffAtk:
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Data.SkillEffectType.DeBuffStun:
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffStrength:
+                    ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffAttuned:
+                    ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffAccelerated:
+                    ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffArmored:
+                    ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffSubHurt:
+                    ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                    break;
+                case global::Data.SkillEffectType.AddTreatment:
+                    ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffInvincible:
+                    ProtoBuf.ProtoWriter.WriteInt32(13, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffShield:
+                    ProtoBuf.ProtoWriter.WriteInt32(14, dest);
+                    break;
+                case global::Data.SkillEffectType.AddBuffReduceCd:
+                    ProtoBuf.ProtoWriter.WriteInt32(15, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval4);
+                    break;
+            }
+        }
+        double val5 = obj.effectVal;
+        if (val5 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val5, dest);
+        }
+        double val6 = obj.duration;
+        if (val6 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val6, dest);
+        }
+        // count is the only integer field here. It is a varint, so a negative value takes ten
+        // bytes on the wire.
+        int val7 = obj.count;
+        if (val7 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+        }
+        double val8 = obj.interval;
+        if (val8 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val8, dest);
+        }
+        double val9 = obj.knockback;
+        if (val9 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val9, dest);
+        }
+        double val10 = obj.stun;
+        if (val10 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val10, dest);
+        }
+    }
+    /// <summary>
+    /// Reads fields into obj, or into a new Ability when obj is null. When obj is given, fields
+    /// missing from the stream keep their current values, which merges the stream into the object
+    /// instead of replacing it.
+    /// </summary>
+    private static global::Data.Ability Read(global::Data.Ability obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        int enumValue;
+        // A field number of 0 means the end of the stream or the end of the enclosing sub-item,
+        // which stops the loop.
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    // The instance is created and registered with NoteObject before its first
+                    // field is applied. Every case repeats this so that an object exists whichever
+                    // field comes first.
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 0: obj.abilType = global::Data.AbilityType.OneHit; break;
+                        case 1: obj.abilType = global::Data.AbilityType.Continuous; break;
+                        case 2: obj.abilType = global::Data.AbilityType.Healing; break;
+                        case 3: obj.abilType = global::Data.AbilityType.FixedOverlapping; break;
+                        case 4: obj.abilType = global::Data.AbilityType.SuperimposedOverlay; break;
+                        case 5: obj.abilType = global::Data.AbilityType.Hurted; break;
+                        case 6: obj.abilType = global::Data.AbilityType.Buff; break;
+                        case 7: obj.abilType = global::Data.AbilityType.SpecailThrow; break;
+                        // A number with no member throws. An unknown enum value is never stored as
+                        // a raw integer.
+                        default: source.ThrowEnumException(typeof(global::Data.AbilityType), enumValue); break;
+                    }
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 0: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Physics; break;
+                        case 1: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Magic; break;
+                        case 2: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Treatment; break;
+                        case 3: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_AddBuff; break;
+                        case 4: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_ReduceBuff; break;
+                        case 5: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Other; break;
+                        case 6: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Shield; break;
+                        case 7: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Invincible; break;
+                        case 8: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Above; break;
+                        default: source.ThrowEnumException(typeof(global::Data.AbilityBaseType), enumValue); break;
+                    }
+                    break;
+                case 3:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.abilPower = source.ReadSingle();
+                    break;
+                case 4:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 0: obj.effecttype = global::Data.SkillEffectType.AttackNormal; break;
+                        case 1: obj.effecttype = global::Data.SkillEffectType.DeBuffConfuse; break;
+                        case 2: obj.effecttype = global::Data.SkillEffectType.DeBuffSlow; break;
+                        case 3: obj.effecttype = global::Data.SkillEffectType.DeBuffPoison; break;
+                        case 4: obj.effecttype = global::Data.SkillEffectType.DeBuffDefence; break;
+                        case 5: obj.effecttype = global::Data.SkillEffectType.DeBuffAtk; break;
+                        case 6: obj.effecttype = global::Data.SkillEffectType.DeBuffStun; break;
+                        case 7: obj.effecttype = global::Data.SkillEffectType.AddBuffStrength; break;
+                        case 8: obj.effecttype = global::Data.SkillEffectType.AddBuffAttuned; break;
+                        case 9: obj.effecttype = global::Data.SkillEffectType.AddBuffAccelerated; break;
+                        case 10: obj.effecttype = global::Data.SkillEffectType.AddBuffArmored; break;
+                        case 11: obj.effecttype = global::Data.SkillEffectType.AddBuffSubHurt; break;
+                        case 12: obj.effecttype = global::Data.SkillEffectType.AddTreatment; break;
+                        case 13: obj.effecttype = global::Data.SkillEffectType.AddBuffInvincible; break;
+                        case 14: obj.effecttype = global::Data.SkillEffectType.AddBuffShield; break;
+                        case 15: obj.effecttype = global::Data.SkillEffectType.AddBuffReduceCd; break;
+                        default: source.ThrowEnumException(typeof(global::Data.SkillEffectType), enumValue); break;
+                    }
+                    break;
+                case 5:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.effectVal = source.ReadSingle();
+                    break;
+                case 6:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.duration = source.ReadSingle();
+                    break;
+                case 7:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.count = source.ReadInt32();
+                    break;
+                case 8:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.interval = source.ReadSingle();
+                    break;
+                case 9:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.knockback = source.ReadSingle();
+                    break;
+                case 10:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    obj.stun = source.ReadSingle();
+                    break;
+                default:
+                    // Unknown field numbers are skipped, so data with fields added later can still
+                    // be read. The object is still created first so the result is never null.
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    source.SkipField();
+                    break;
+            }
+        // An empty message, or one holding only unknown fields, still yields a new Ability with
+        // default values.
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes SkillProjectileData as fields 1 to 9, leaving out defaults in the same way as
+    /// Ability.
+    /// </summary>
+    private static void Write(global::Data.SkillProjectileData obj, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != (object)typeof(global::Data.SkillProjectileData))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProjectileData), obj.GetType());
+
+        string val1 = obj.prefab;
+        // A null prefab is left out, but an empty string is written, so the two stay distinct
+        // after a round trip.
+        if (val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        double val2 = obj.speed;
+        if (val2 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val2, dest);
+        }
+        global::Data.ProjectileMoveType __pb__fieldval3;
+        // Unknown is the default and has no case of its own. The moveType wire values start at 1,
+        // and Read has no case for 0.
+        if ((__pb__fieldval3 = obj.moveType) != global::Data.ProjectileMoveType.Unknown)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval3)
+            {
+                case global::Data.ProjectileMoveType.MoveType_Line:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.ProjectileMoveType.MoveType_Parabola:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.ProjectileMoveType.MoveType_Guide:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval3);
+                    break;
+            }
+        }
+        double val4 = obj.skillDegree;
+        if (val4 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val4, dest);
+        }
+        double val5 = obj.skillRadius;
+        if (val5 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle((float)val5, dest);
+        }
+        // A null abil is left out. Otherwise the nested Ability goes inside a length-prefixed
+        // sub-item, whose token must close it through EndSubItem before the next field is written.
+        global::Data.Ability obj6 = obj.abil;
+        if (obj6 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(obj6, dest);
+            DataSerializer.Write(obj6, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+        }
+        global::Data.SkillTargetType __pb__fieldval7;
+        if ((__pb__fieldval7 = obj.skillTarget) != global::Data.SkillTargetType.UnSkill)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval7)
+            {
+                case global::Data.SkillTargetType.UnSkill:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::Data.SkillTargetType.SingleTarget:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.SkillTargetType.PointTarget:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.SkillTargetType.PointDirTarget:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Data.SkillTargetType.SelfMaterial:
+                    ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Data.SkillTargetType.Around:
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval7);
+                    break;
+            }
+        }
+        global::Data.SkillTargetIdentity __pb__fieldval8;
+        // He is the default for targetid and is left out.
+        if ((__pb__fieldval8 = obj.targetid) != global::Data.SkillTargetIdentity.He)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval8)
+            {
+                case global::Data.SkillTargetIdentity.He:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case global::Data.SkillTargetIdentity.Friend:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.SkillTargetIdentity.Enemy:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval8);
+                    break;
+            }
+        }
+        global::Data.TargetPositionType __pb__fieldval9;
+        // TargetPositionType follows the same pattern as moveType: Unknown is left out and the
+        // wire values run from 1 to 3.
+        if ((__pb__fieldval9 = obj.targetPosType) != global::Data.TargetPositionType.Unknown)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
+            switch (__pb__fieldval9)
+            {
+                case global::Data.TargetPositionType.AnimFix:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Data.TargetPositionType.LockSoliderFix:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Data.TargetPositionType.LockForceFix:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval9);
+                    break;
+            }
+        }
+    }
+    /// <summary>
+    /// The instance comes from GetUninitializedObject, so no constructor runs and no field
+    /// initializers are applied. Any field missing from the stream stays zero or null, not at a
+    /// value set in the class.
+    /// </summary>
+    private static global::Data.SkillProjectileData Read(global::Data.SkillProjectileData obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        int enumValue;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    string val1 = source.ReadString();
+                    // ReadString gives a string even for a zero-length field, so an empty prefab
+                    // reads back as empty rather than null.
+                    if (val1 != null) obj.prefab = val1;
+                    break;
+                case 2:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    obj.speed = source.ReadSingle();
+                    break;
+                case 3:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    // A wire value of 0 has no case and throws. Data that holds an explicit 0 for
+                    // moveType cannot be read, even though it is the enum's default.
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 1:
+                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Line;
+                            break;
+                        case 2:
+                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Parabola;
+                            break;
+                        case 3:
+                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Guide;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::Data.ProjectileMoveType), enumValue);
+                            break;
+                    }
+                    break;
+                case 4:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    obj.skillDegree = source.ReadSingle();
+                    break;
+                case 5:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    obj.skillRadius = source.ReadSingle();
+                    break;
+                case 6:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    // The nested Ability is read into the existing abil when there is one, so its
+                    // fields are merged rather than replaced. When abil is null, a new Ability is
+                    // created.
+                    global::Data.Ability val16 = obj.abil;
+                    // StartSubItem and EndSubItem bound the nested read to the sub-item's length.
+                    // The inner loop stops at that length instead of consuming later fields of
+                    // this object.
+                    ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Data.Ability val17 = DataSerializer.Read(val16, source);
+                    ProtoBuf.ProtoReader.EndSubItem(token16, source);
+                    global::Data.Ability val15 = val17;
+                    // The nested Read never returns null, so after field 6 abil is always set.
+                    if (val15 != null) obj.abil = val15;
+                    break;
+                case 7:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 0:
+                            obj.skillTarget = global::Data.SkillTargetType.UnSkill;
+                            break;
+                        case 1:
+                            obj.skillTarget = global::Data.SkillTargetType.SingleTarget;
+                            break;
+                        case 2:
+                            obj.skillTarget = global::Data.SkillTargetType.PointTarget;
+                            break;
+                        case 3:
+                            obj.skillTarget = global::Data.SkillTargetType.PointDirTarget;
+                            break;
+                        case 4:
+                            obj.skillTarget = global::Data.SkillTargetType.SelfMaterial;
+                            break;
+                        case 5:
+                            obj.skillTarget = global::Data.SkillTargetType.Around;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::Data.SkillTargetType), enumValue);
+                            break;
+                    }
+                    break;
+                case 8:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 0:
+                            obj.targetid = global::Data.SkillTargetIdentity.He;
+                            break;
+                        case 1:
+                            obj.targetid = global::Data.SkillTargetIdentity.Friend;
+                            break;
+                        case 2:
+                            obj.targetid = global::Data.SkillTargetIdentity.Enemy;
+                            break;
+                        default:
+                            source.ThrowEnumException(typeof(global::Data.SkillTargetIdentity), enumValue);
+                            break;
+                    }
+                    break;
+                case 9:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    // A wire value of 0 throws here, as it does for moveType.
+                    switch (enumValue = source.ReadInt32())
+                    {
+                        case 1: obj.targetPosType = global::Data.TargetPositionType.AnimFix; break;
+                        case 2: obj.targetPosType = global::Data.TargetPositionType.LockSoliderFix; break;
+                        case 3: obj.targetPosType = global::Data.TargetPositionType.LockForceFix; break;
+                        default: source.ThrowEnumException(typeof(global::Data.TargetPositionType), enumValue); break;
+                    }
+                    break;
+                default:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    source.SkipField();
+                    break;
+            }
+        // An empty message yields an uninitialized instance. Every field is at its zero or null
+        // value, with no constructor defaults.
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+        return obj;
+    }
+
+    /// <summary>
+    /// Each dictionary entry is written as its own field 1, a length-prefixed sub-item holding the
+    /// key-value pair. A null or empty Elements writes nothing, so both read back the same way.
+    /// </summary>
+    private static void Write(Base.VSDictionary<Data.FirePointData> obj, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != (object)typeof(Base.VSDictionary<Data.FirePointData>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Base.VSDictionary<Data.FirePointData>), obj.GetType());
+
+        System.Collections.Generic.Dictionary<int, Data.FirePointData> val1 = obj.Elements;
+        if (val1 != null)
+        {
+            System.Collections.Generic.Dictionary<int, Data.FirePointData> val2 = val1;
+            using (System.Collections.Generic.Dictionary<int, Data.FirePointData>.Enumerator enumerator = val2.GetEnumerator())
+                while (enumerator.MoveNext())
+                {
+                    System.Collections.Generic.KeyValuePair<int, Data.FirePointData> item3 = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                    // The pair is a struct with no object identity, so null is passed in place of
+                    // the object for the sub-item.
+                    ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+                    // Entries are written in the dictionary's enumeration order, which is not
+                    // guaranteed to follow the keys.
+                    DataSerializer.Write(item3, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                }
+        }
+    }
+    /// <summary>
+    /// Reads repeated field 1 entries and adds each key-value pair through the collection
+    /// interface.
+    /// </summary>
+    private static Base.VSDictionary<Data.FirePointData> Read(Base.VSDictionary<Data.FirePointData> obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+            switch (num)
+            {
+                case 1:
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
+                    System.Collections.Generic.Dictionary<int, Data.FirePointData> lst = obj.Elements;
+                    if (lst == null) lst = new System.Collections.Generic.Dictionary<int, Data.FirePointData>();
+                    // The do loop reads every consecutive field-1 entry in one pass.
+                    // TryReadFieldHeader returns false when the next header has a different number
+                    // or the data ends.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        // Each pair starts from its default and is filled by the pair's own Read,
+                        // so a key or value missing from the entry stays 0 or null.
+                        var source0 = default(System.Collections.Generic.KeyValuePair<int, Data.FirePointData>);
+                        var val2 = source0;
+                        // The token bounds the pair's read to its own length prefix.
+                        ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
+                        System.Collections.Generic.KeyValuePair<int, Data.FirePointData> val3 = DataSerializer.Read(val2, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token4, source);
+                        System.Collections.Generic.KeyValuePair<int, Data.FirePointData> item2 = val3;
+                        var target1 = lst;
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, Data.FirePointData>>)target1).Add(item2);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    break;
+                default:
+                    // Unknown fields are skipped, as in the record types above.
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
+                    source.SkipField();
+                    break;
+            }
+        // An empty message still yields a new, non-null VSDictionary.
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes the hero skill table the same way as the fire point table: one length-prefixed field
+    /// 1 per entry, and nothing at all for a null or empty Elements.
+    /// </summary>
+    private static void Write(Base.VSDictionary<HotUpdate.HeroSkill> obj, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != (object)typeof(Base.VSDictionary<HotUpdate.HeroSkill>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Base.VSDictionary<HotUpdate.HeroSkill>), obj.GetType());
+
+        System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill> val1 = obj.Elements;
+        if (val1 != null)
+        {
+            System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill> val2 = val1;
+            using (System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill>.Enumerator enumerator = val2.GetEnumerator())
+                while (enumerator.MoveNext())
+                {
+                    System.Collections.Generic.KeyValuePair<int, HotUpdate.HeroSkill> item3 = enumerator.Current;
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                    // The entry is a struct, so no object is passed for identity tracking.
+                    ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);
+                    DataSerializer.Write(item3, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token5, dest);
+                }
+        }
+    }
+}

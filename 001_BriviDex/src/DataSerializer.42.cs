@@ -1,0 +1,692 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
+	/// <summary>
+	/// Merges a ProjectileDataV2 message into instance, or into a new object when instance is null.
+	/// The object is created only when the first field header arrives, so a null instance with no
+	/// fields still yields an object, from the check after the loop.
+	/// </summary>
+	private static ProjectileDataV2 Read(ProjectileDataV2 instance, ProtoReader source) {
+		ProjectileMoveType aux0 = default, aux1;
+		ObjectEntity aux2 = default;
+		TargetingType aux3 = default, aux4;
+		TargetObject aux5 = default, aux6;
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A
+		// field number seen twice is applied again, so the last scalar wins.
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if (instance == null) {
+					// GetUninitializedObject skips the constructor and field initializers. Any
+					// field absent from the stream keeps its zero or null default, not a value the
+					// constructor would set.
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					// Registers the new object with the reader before any of its fields are read,
+					// so reference-tracked data met later in the stream can resolve back to this
+					// same object.
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int code = source.ReadInt32();
+				instance.code = code;
+				continue;
+			case 2:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				string prefab = source.ReadString();
+				// A null string leaves the current prefab untouched, so merging into an existing
+				// instance never clears it.
+				if (prefab != null) {
+					instance.prefab = prefab;
+				}
+				continue;
+			case 3:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				string trailPrefab = source.ReadString();
+				if (trailPrefab != null) {
+					instance.trailPrefab = trailPrefab;
+				}
+				continue;
+			case 4:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int value = source.ReadInt32();
+				// Only the three listed move types are accepted. Any other wire value throws
+				// instead of storing an undefined enum value.
+				switch (value) {
+				case (int)ProjectileMoveType.MOVE_BY_FORCE: aux0 = ProjectileMoveType.MOVE_BY_FORCE; break;
+				case (int)ProjectileMoveType.MOVE_BY_POSITION: aux0 = ProjectileMoveType.MOVE_BY_POSITION; break;
+				case (int)ProjectileMoveType.MOVE_BY_VELOCITY: aux0 = ProjectileMoveType.MOVE_BY_VELOCITY; break;
+				default: source.ThrowEnumException(typeof(ProjectileMoveType), value); break;
+				}
+				aux1 = aux0;
+				instance.moveType = aux1;
+				continue;
+			case 5:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				float moveSpeed = source.ReadSingle();
+				instance.moveSpeed = moveSpeed;
+				continue;
+			case 6:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// The current moveOp is passed in so the sub-message merges into it rather than
+				// replacing it. The result is assigned only when non-null.
+				OptionParamSet<ProjectileMoveOP> tmp4 = instance.moveOp;
+				// StartSubItem and EndSubItem bound the nested read to the length-prefixed
+				// sub-message and must always come in pairs, or the reader loses its position in
+				// the outer message.
+				SubItemToken tmp3 = ProtoReader.StartSubItem(source);
+				OptionParamSet<ProjectileMoveOP> tmp = Read(tmp4, source);
+				ProtoReader.EndSubItem(tmp3, source);
+				OptionParamSet<ProjectileMoveOP> newMove = tmp;
+				if (newMove != null) {
+					instance.moveOp = newMove;
+				}
+				continue;
+			case 7:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int shotEffect = source.ReadInt32();
+				instance.shotEffect = shotEffect;
+				continue;
+			case 8:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// Reads through the net-object path with AsReference, so a SoundData seen earlier
+				// in the stream comes back as the same instance. UseConstructor runs its
+				// constructor when a new one is built.
+				SoundData shotSound = (SoundData)BclHelpers.ReadNetObject(instance.shotSound, source, 314, typeof(SoundData), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				if (shotSound != null) {
+					instance.shotSound = shotSound;
+				}
+				continue;
+			case 9:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int hitEffect = source.ReadInt32();
+				instance.hitEffect = hitEffect;
+				continue;
+			case 10:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				float hitEffectScale = source.ReadSingle();
+				instance.hitEffectScale = hitEffectScale;
+				continue;
+			case 11:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				SoundData hitSound = (SoundData)BclHelpers.ReadNetObject(instance.hitSound, source, 314, typeof(SoundData), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
+				if (hitSound != null) {
+					instance.hitSound = hitSound;
+				}
+				continue;
+			case 12:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				OptionParamSet<ProjectileHitOP> tmp6 = instance.hitOp;
+				SubItemToken tmp5 = ProtoReader.StartSubItem(source);
+				OptionParamSet<ProjectileHitOP> tmp2 = Read(tmp6, source);
+				ProtoReader.EndSubItem(tmp5, source);
+				OptionParamSet<ProjectileHitOP> newHit = tmp2;
+				if (newHit != null) {
+					instance.hitOp = newHit;
+				}
+				continue;
+			case 13:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int value0 = source.ReadInt32();
+				switch (value0) {
+				// Only the four listed entity kinds are accepted. Anything else throws.
+				case (int)ObjectEntity.ALLY: aux2 = ObjectEntity.ALLY; break;
+				case (int)ObjectEntity.ENEMY: aux2 = ObjectEntity.ENEMY; break;
+				case (int)ObjectEntity.TERRAIN: aux2 = ObjectEntity.TERRAIN; break;
+				case (int)ObjectEntity.NONE: aux2 = ObjectEntity.NONE; break;
+				default: source.ThrowEnumException(typeof(ObjectEntity), value0); break;
+				}
+				aux2 = aux2;
+				instance.targetEntity = aux2;
+				continue;
+			case 14:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int value1 = source.ReadInt32();
+				switch (value1) {
+				// Only the two listed targeting kinds are accepted. Anything else throws.
+				case (int)TargetingType.TARGETING: aux3 = TargetingType.TARGETING; break;
+				case (int)TargetingType.NO_TARGETING: aux3 = TargetingType.NO_TARGETING; break;
+				default: source.ThrowEnumException(typeof(TargetingType), value1); break;
+				}
+				aux4 = aux3;
+				instance.targetingType = aux4;
+				continue;
+			case 15:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// Repeated field, not packed: each element has its own header. The do/while
+				// consumes consecutive entries with the same field number in one pass.
+				VSPoint[] newArray = instance.firePosition;
+				VSPoint[] tmp8;
+				// TryReadFieldHeader consumes the next header only when it matches this field,
+				// leaving any other header for the outer loop.
+				List<VSPoint> newList = new List<VSPoint>();
+				int field = source.FieldNumber;
+				do {
+					SubItemToken tmp7 = ProtoReader.StartSubItem(source);
+					VSPoint tmp9 = Read((VSPoint)null, source);
+					ProtoReader.EndSubItem(tmp7, source);
+					newList.Add(tmp9);
+				} while (source.TryReadFieldHeader(field));
+				VSPoint[] oldArray = newArray;
+				int oldLength = oldArray != null ? oldArray.Length : 0;
+				int oldLen0 = oldLength;
+				// New elements are appended after any existing ones, never replacing them. For
+				// example, 2 existing points plus 3 read gives an array of 5, with the old 2
+				// first.
+				tmp8 = new VSPoint[oldLength + newList.Count];
+				// CopyTo is skipped when there is no old array, since oldArray is null in that
+				// case.
+				if (oldLen0 != 0) { oldArray.CopyTo(tmp8, 0); }
+				newList.CopyTo(tmp8, oldLen0);
+				tmp8 = tmp8;
+				if (tmp8 != null) {
+					instance.firePosition = tmp8;
+				}
+				continue;
+			case 16:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				float hitDistance = source.ReadSingle();
+				instance.hitDistance = hitDistance;
+				continue;
+			case 17:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int value2 = source.ReadInt32();
+				switch (value2) {
+				// Only the three listed target objects are accepted. Anything else throws.
+				case (int)TargetObject.INFORMATION: aux5 = TargetObject.INFORMATION; break;
+				case (int)TargetObject.STRUCTURE: aux5 = TargetObject.STRUCTURE; break;
+				case (int)TargetObject.VEHICLE: aux5 = TargetObject.VEHICLE; break;
+				default: source.ThrowEnumException(typeof(TargetObject), value2); break;
+				}
+				aux6 = aux5;
+				instance.targetObj = aux6;
+				continue;
+			default:
+				if (instance == null) {
+					ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// Unknown field numbers are skipped, so data with added fields still reads.
+				source.SkipField();
+				break;
+			}
+		}
+		if (instance == null) {
+			ProjectileDataV2 newObject = (ProjectileDataV2)BclHelpers.GetUninitializedObject(typeof(ProjectileDataV2));
+			ProtoReader.NoteObject(newObject, source);
+			instance = newObject;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes the enum as field 1 with varint wire type. Only the listed members are written; any
+	/// other value, such as an out-of-range cast, throws.
+	/// </summary>
+	private static void Write(BonusDamageType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case BonusDamageType.BONUS_DAMAGE_NONE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_NONE, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_ANGLE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_ANGLE, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_CC: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_CC_ONLY: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_ONLY, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_CONSUME: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CONSUME, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_DISTANCE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_DISTANCE, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_HP: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_HP, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_RANK: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_RANK, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_RODE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_RODE, dest); break;
+		case BonusDamageType.BONUS_DAMAGE_WPN: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_WPN, dest); break;
+		case BonusDamageType.BONUS_ONLY_DAMAGE_RANK: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_ONLY_DAMAGE_RANK, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	/// <summary>
+	/// Reads only the varint value; the caller has already consumed the field header. The instance
+	/// argument is ignored.
+	/// </summary>
+	private static BonusDamageType Read(BonusDamageType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)BonusDamageType.BONUS_DAMAGE_NONE: return BonusDamageType.BONUS_DAMAGE_NONE;
+		case (int)BonusDamageType.BONUS_DAMAGE_ANGLE: return BonusDamageType.BONUS_DAMAGE_ANGLE;
+		case (int)BonusDamageType.BONUS_DAMAGE_CC: return BonusDamageType.BONUS_DAMAGE_CC;
+		case (int)BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV: return BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV;
+		case (int)BonusDamageType.BONUS_DAMAGE_CC_ONLY: return BonusDamageType.BONUS_DAMAGE_CC_ONLY;
+		case (int)BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV: return BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV;
+		case (int)BonusDamageType.BONUS_DAMAGE_CONSUME: return BonusDamageType.BONUS_DAMAGE_CONSUME;
+		case (int)BonusDamageType.BONUS_DAMAGE_DISTANCE: return BonusDamageType.BONUS_DAMAGE_DISTANCE;
+		case (int)BonusDamageType.BONUS_DAMAGE_HP: return BonusDamageType.BONUS_DAMAGE_HP;
+		case (int)BonusDamageType.BONUS_DAMAGE_RANK: return BonusDamageType.BONUS_DAMAGE_RANK;
+		case (int)BonusDamageType.BONUS_DAMAGE_RODE: return BonusDamageType.BONUS_DAMAGE_RODE;
+		case (int)BonusDamageType.BONUS_DAMAGE_WPN: return BonusDamageType.BONUS_DAMAGE_WPN;
+		case (int)BonusDamageType.BONUS_ONLY_DAMAGE_RANK: return BonusDamageType.BONUS_ONLY_DAMAGE_RANK;
+		// Unlisted values throw, so the default return below only satisfies the compiler.
+		default: source.ThrowEnumException(typeof(BonusDamageType), value); break;
+		}
+		// Reached only if ThrowEnumException does not throw.
+		return default(BonusDamageType);
+	}
+	/// <summary>
+	/// Same layout as the other enum writers: field 1, varint, listed members only.
+	/// </summary>
+	private static void Write(CCType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case CCType.NONE: ProtoWriter.WriteInt32((int)CCType.NONE, dest); break;
+		case CCType.BOMBING: ProtoWriter.WriteInt32((int)CCType.BOMBING, dest); break;
+		case CCType.HOMING: ProtoWriter.WriteInt32((int)CCType.HOMING, dest); break;
+		case CCType.SUPPORTING: ProtoWriter.WriteInt32((int)CCType.SUPPORTING, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	/// <summary>
+	/// Same rules as the other enum readers: the header is consumed by the caller, and unknown
+	/// values throw.
+	/// </summary>
+	private static CCType Read(CCType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)CCType.NONE: return CCType.NONE;
+		case (int)CCType.BOMBING: return CCType.BOMBING;
+		case (int)CCType.HOMING: return CCType.HOMING;
+		case (int)CCType.SUPPORTING: return CCType.SUPPORTING;
+		default: source.ThrowEnumException(typeof(CCType), value); break;
+		}
+		return default(CCType);
+	}
+	/// <summary>
+	/// Field 1, varint. Values outside the listed members throw.
+	/// </summary>
+	private static void Write(RangeType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case RangeType.RANGE_TYPE_NONE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_NONE, dest); break;
+		case RangeType.RANGE_TYPE_BEGIN: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_BEGIN, dest); break;
+		case RangeType.RANGE_TYPE_DECREASE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_DECREASE, dest); break;
+		case RangeType.RANGE_TYPE_INCLUDE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_INCLUDE, dest); break;
+		case RangeType.RANGE_TYPE_INCREASE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_INCREASE, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	private static RangeType Read(RangeType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)RangeType.RANGE_TYPE_NONE: return RangeType.RANGE_TYPE_NONE;
+		case (int)RangeType.RANGE_TYPE_BEGIN: return RangeType.RANGE_TYPE_BEGIN;
+		case (int)RangeType.RANGE_TYPE_DECREASE: return RangeType.RANGE_TYPE_DECREASE;
+		case (int)RangeType.RANGE_TYPE_INCLUDE: return RangeType.RANGE_TYPE_INCLUDE;
+		case (int)RangeType.RANGE_TYPE_INCREASE: return RangeType.RANGE_TYPE_INCREASE;
+		default: source.ThrowEnumException(typeof(RangeType), value); break;
+		}
+		return default(RangeType);
+	}
+	/// <summary>
+	/// Field 1, varint. Values outside the listed members throw.
+	/// </summary>
+	private static void Write(TargetType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case TargetType.GROUND: ProtoWriter.WriteInt32((int)TargetType.GROUND, dest); break;
+		case TargetType.ALL: ProtoWriter.WriteInt32((int)TargetType.ALL, dest); break;
+		case TargetType.GROUND_AND_AIR: ProtoWriter.WriteInt32((int)TargetType.GROUND_AND_AIR, dest); break;
+		case TargetType.AIR: ProtoWriter.WriteInt32((int)TargetType.AIR, dest); break;
+		case TargetType.SEA: ProtoWriter.WriteInt32((int)TargetType.SEA, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	private static TargetType Read(TargetType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)TargetType.GROUND: return TargetType.GROUND;
+		case (int)TargetType.ALL: return TargetType.ALL;
+		case (int)TargetType.GROUND_AND_AIR: return TargetType.GROUND_AND_AIR;
+		case (int)TargetType.AIR: return TargetType.AIR;
+		case (int)TargetType.SEA: return TargetType.SEA;
+		default: source.ThrowEnumException(typeof(TargetType), value); break;
+		}
+		return default(TargetType);
+	}
+	/// <summary>
+	/// Field 1, varint. Values outside the listed members throw.
+	/// </summary>
+	private static void Write(TargetPositionType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case TargetPositionType.DIRECT: ProtoWriter.WriteInt32((int)TargetPositionType.DIRECT, dest); break;
+		case TargetPositionType.GUIDED: ProtoWriter.WriteInt32((int)TargetPositionType.GUIDED, dest); break;
+		case TargetPositionType.INDIRECT: ProtoWriter.WriteInt32((int)TargetPositionType.INDIRECT, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	private static TargetPositionType Read(TargetPositionType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)TargetPositionType.DIRECT: return TargetPositionType.DIRECT;
+		case (int)TargetPositionType.GUIDED: return TargetPositionType.GUIDED;
+		case (int)TargetPositionType.INDIRECT: return TargetPositionType.INDIRECT;
+		default: source.ThrowEnumException(typeof(TargetPositionType), value); break;
+		}
+		return default(TargetPositionType);
+	}
+	/// <summary>
+	/// Field 1, varint. Values outside the listed members throw.
+	/// </summary>
+	private static void Write(AttackType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case AttackType.INSTANT: ProtoWriter.WriteInt32((int)AttackType.INSTANT, dest); break;
+		case AttackType.PROJECTILE: ProtoWriter.WriteInt32((int)AttackType.PROJECTILE, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	private static AttackType Read(AttackType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)AttackType.INSTANT: return AttackType.INSTANT;
+		case (int)AttackType.PROJECTILE: return AttackType.PROJECTILE;
+		default: source.ThrowEnumException(typeof(AttackType), value); break;
+		}
+		return default(AttackType);
+	}
+	/// <summary>
+	/// Field 1, varint. Values outside the listed members throw.
+	/// </summary>
+	private static void Write(TargetingType instance, ProtoWriter dest) {
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		switch (instance) {
+		case TargetingType.TARGETING: ProtoWriter.WriteInt32((int)TargetingType.TARGETING, dest); break;
+		case TargetingType.NO_TARGETING: ProtoWriter.WriteInt32((int)TargetingType.NO_TARGETING, dest); break;
+		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
+		}
+	}
+	private static TargetingType Read(TargetingType instance, ProtoReader source) {
+		int value = source.ReadInt32();
+		switch (value) {
+		case (int)TargetingType.TARGETING: return TargetingType.TARGETING;
+		case (int)TargetingType.NO_TARGETING: return TargetingType.NO_TARGETING;
+		default: source.ThrowEnumException(typeof(TargetingType), value); break;
+		}
+		return default(TargetingType);
+	}
+	/// <summary>
+	/// Writes BuffData fields 1 to 7. Zero numbers and null references are omitted, and the reader
+	/// leaves those fields at their zero or null defaults, so a round trip keeps them.
+	/// </summary>
+	private static void Write(BuffData instance, ProtoWriter dest) {
+		// Only exact BuffData instances are written. A subclass throws here, because its extra
+		// data would otherwise be silently dropped.
+		if ((object)((object)instance).GetType() != (object)typeof(BuffData)) ThrowUnexpectedSubtype(typeof(BuffData), ((object)instance).GetType());
+		int num = instance.code;
+		if (num != (int)0) {
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(num, dest);
+		}
+		string str = instance.name;
+		if (str != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			ProtoWriter.WriteString(str, dest);
+		}
+		AbilityArgs obj = instance.srcArgs;
+		if (obj != null) {
+			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+			// The sub-item token wraps the nested AbilityArgs with a length prefix. EndSubItem
+			// must follow the nested Write.
+			SubItemToken token = ProtoWriter.StartSubItem(obj, dest);
+			Write(obj, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		AbilityArgs obj0 = instance.destArgs;
+		if (obj0 != null) {
+			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(obj0, dest);
+			Write(obj0, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		float num0 = instance.duration;
+		// Only exactly 0 is skipped. NaN compares unequal to 0, so it is written.
+		if (num0 != (float)0) {
+			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(num0, dest);
+		}
+		float num1 = instance.interval;
+		if (num1 != (float)0) {
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(num1, dest);
+		}
+		int num2 = instance.effect;
+		if (num2 != (int)0) {
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(num2, dest);
+		}
+	}
+	/// <summary>
+	/// Merges a BuffData message into instance, creating it lazily on the first field, with the
+	/// same rules as the projectile reader above.
+	/// </summary>
+	private static BuffData Read(BuffData instance, ProtoReader source) {
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int num0 = source.ReadInt32();
+				instance.code = num0;
+				continue;
+			case 2:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				string name = source.ReadString();
+				if (name != null) {
+					instance.name = name;
+				}
+				continue;
+			case 3:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// Merges into the existing srcArgs and keeps it when the nested read returns null.
+				AbilityArgs tmp12 = instance.srcArgs;
+				SubItemToken tmp11 = ProtoReader.StartSubItem(source);
+				AbilityArgs tmp0 = Read(tmp12, source);
+				ProtoReader.EndSubItem(tmp11, source);
+				AbilityArgs newSrcArgs = tmp0;
+				if (newSrcArgs != null) {
+					instance.srcArgs = newSrcArgs;
+				}
+				continue;
+			case 4:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				// Merges into the existing destArgs in the same way as srcArgs.
+				AbilityArgs tmp14 = instance.destArgs;
+				SubItemToken tmp13 = ProtoReader.StartSubItem(source);
+				AbilityArgs tmp1 = Read(tmp14, source);
+				ProtoReader.EndSubItem(tmp13, source);
+				AbilityArgs newDestArgs = tmp1;
+				if (newDestArgs != null) {
+					instance.destArgs = newDestArgs;
+				}
+				continue;
+			case 5:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				float duration = source.ReadSingle();
+				instance.duration = duration;
+				continue;
+			case 6:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				float interval = source.ReadSingle();
+				instance.interval = interval;
+				continue;
+			case 7:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				int effect = source.ReadInt32();
+				instance.effect = effect;
+				continue;
+			default:
+				if (instance == null) {
+					BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+					ProtoReader.NoteObject(newObject, source);
+					instance = newObject;
+				}
+				source.SkipField();
+				break;
+			}
+		}
+		// An empty message still produces a non-null BuffData.
+		if (instance == null) {
+			BuffData newObject = (BuffData)BclHelpers.GetUninitializedObject(typeof(BuffData));
+			ProtoReader.NoteObject(newObject, source);
+			instance = newObject;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes one map entry: key as field 1, value as field 2. A null key or value is left out.
+	/// </summary>
+	private static void Write(KeyValuePair<Type, ProjectileMoveOP> kv, ProtoWriter dest) {
+		Type tmp2 = kv.Key;
+		if (tmp2 != null) {
+			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+			// The Type is written as a string name, so the reader must be able to resolve that
+			// name back to a type.
+			ProtoWriter.WriteType(tmp2, dest);
+		}
+		ProjectileMoveOP tmp3 = kv.Value;
+		if (tmp3 != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+			SubItemToken tmp0 = ProtoWriter.StartSubItem(tmp3, dest);
+			// The value is written through the OptionParam serializer, so subtype data follows the
+			// base type's layout.
+			Write((OptionParam)tmp3, dest);
+			ProtoWriter.EndSubItem(tmp0, dest);
+		}
+	}
+	/// <summary>
+	/// Starts from the passed-in key and value. Any field missing from the entry keeps the caller's
+	/// value, because KeyValuePair is immutable and is rebuilt at the end.
+	/// </summary>
+	private static KeyValuePair<Type, ProjectileMoveOP> Read(KeyValuePair<Type, ProjectileMoveOP> kv, ProtoReader source) {
+		Type kv_Key = kv.Key;
+		ProjectileMoveOP kv_Value = kv.Value;
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				Type newKey = source.ReadType();
+				if (newKey != null) {
+					kv_Key = newKey;
+				}
+				break;
+			case 2:
+				ProjectileMoveOP tmp16 = kv_Value;
+				SubItemToken tmp15 = ProtoReader.StartSubItem(source);
+				// The cast throws if the stored subtype is not a ProjectileMoveOP.
+				ProjectileMoveOP tmp4 = (ProjectileMoveOP)(Read((OptionParam)tmp16, source));
+				ProtoReader.EndSubItem(tmp15, source);
+				ProjectileMoveOP newValue = tmp4;
+				if (newValue != null) {
+					kv_Value = newValue;
+				}
+				break;
+			default:
+				source.SkipField();
+				break;
+			}
+		}
+		// A new pair is built because KeyValuePair fields cannot be assigned.
+		kv = new KeyValuePair<Type, ProjectileMoveOP>(kv_Key, kv_Value);
+		return kv;
+	}
+}

@@ -1,0 +1,564 @@
+#pragma warning disable 1591, 1573, 0612
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class DataSerializer: TypeModel {
+  /// <summary>
+  /// Writes each Building field under a fixed field number, and those numbers must match the cases
+  /// in Read. Integer fields equal to 0 and enums at their default member are left out of the
+  /// output. Changing a field number breaks data already stored.
+  /// </summary>
+  private static void Write(global::BriviDex.Models.Building _this, ProtoWriter dest) {
+    
+    
+
+    // Only the exact type is written. A subclass throws here instead of being silently truncated
+    // to Building's fields.
+    if (_this.GetType() != typeof(global::BriviDex.Models.Building))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::BriviDex.Models.Building), _this.GetType());
+    
+    
+    
+    {
+      int _tmp = _this.dbid;
+      if (_tmp != 0) {
+        // A negative int32 still takes the full 10-byte varint, so negative ids cost more space
+        // than positive ones.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.tileNo;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      global::BriviDex.Models.ObjectType _tmp = _this.type;
+      // none is the default and is omitted, so the none case below never runs. A reader that sees
+      // no field 3 leaves type at its default.
+      if (_tmp != BriviDex.Models.ObjectType.none) {
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        switch (_tmp) {
+          case global::BriviDex.Models.ObjectType.none: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.none, dest); break;
+          case global::BriviDex.Models.ObjectType.castle: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.castle, dest); break;
+          case global::BriviDex.Models.ObjectType.statueS: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueS, dest); break;
+          case global::BriviDex.Models.ObjectType.statueM: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueM, dest); break;
+          case global::BriviDex.Models.ObjectType.statueL: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueL, dest); break;
+          case global::BriviDex.Models.ObjectType.resource_wood: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_wood, dest); break;
+          case global::BriviDex.Models.ObjectType.resource_stone: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_stone, dest); break;
+          case global::BriviDex.Models.ObjectType.resource_iron: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_iron, dest); break;
+          case global::BriviDex.Models.ObjectType.resource_mithril: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_mithril, dest); break;
+          // A value outside the listed members, for example from a cast int, throws instead of
+          // writing a number the reader would reject.
+          default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
+        }
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.objectCode;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      string _tmp = _this.instanceName;
+      // Only null is skipped. Any non-null string is written.
+      if (_tmp != null) {
+        ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+        ProtoWriter.WriteString(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      global::BriviDex.Models.WBuildingState _tmp = _this.state;
+      // Idle is the default and is omitted, so the Idle case below never runs.
+      if (_tmp != BriviDex.Models.WBuildingState.Idle) {
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+        switch (_tmp) {
+          case global::BriviDex.Models.WBuildingState.Idle: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Idle, dest); break;
+          case global::BriviDex.Models.WBuildingState.Work: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Work, dest); break;
+          case global::BriviDex.Models.WBuildingState.LevelUp: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.LevelUp, dest); break;
+          case global::BriviDex.Models.WBuildingState.Pay: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Pay, dest); break;
+          case global::BriviDex.Models.WBuildingState.Upgrade: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Upgrade, dest); break;
+          default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
+        }
+      }
+    }
+    
+    
+    
+    // Unlike the scalar fields, the four timestamps are written on every call, even when they hold
+    // default(DateTime). BclHelpers writes each as a length-prefixed sub-message, so the header
+    // uses WireType.String.
+    ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.startBuilding, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.endBuilding, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.lastCollect, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.boostEnd, dest);
+    
+    
+    
+    {
+      int _tmp = _this.resources;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.resources2;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      // Negative zero compares equal to 0F and is not written. NaN compares unequal and is
+      // written.
+      float _tmp = _this.param;
+      if (_tmp != 0F) {
+        // A float is written as a fixed 4-byte value, so its header must be Fixed32, not Variant.
+        ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, dest);
+        ProtoWriter.WriteSingle(_tmp, dest);
+      }
+    }
+    
+  }
+  
+  /// <summary>
+  /// Fills _this in place, or creates a Building once the first field header arrives when _this is
+  /// null. A field that appears more than once leaves its last value. Any field absent from the
+  /// stream keeps whatever _this already held.
+  /// </summary>
+  private static global::BriviDex.Models.Building Read(global::BriviDex.Models.Building _this, ProtoReader source) {
+    
+    int num;
+    while((num = source.ReadFieldHeader()) > 0) {
+      
+      
+      if(num == 1) {
+        // The instance is created lazily so that NoteObject registers it with the reader before
+        // any value is assigned. Every field branch repeats this check because any field number
+        // may arrive first.
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.dbid = source.ReadInt32();
+        continue;
+      }
+      
+      
+      if(num == 2) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.tileNo = source.ReadInt32();
+        continue;
+      }
+      
+      
+      if(num == 3) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        // The numbers 0 to 8 must match the (int) casts in Write. A member added to ObjectType
+        // needs a case in both switches, or reading it throws.
+        int tmp3 = source.ReadInt32();
+        switch(tmp3) {
+          case 0: _this.type = global::BriviDex.Models.ObjectType.none; break;
+          case 1: _this.type = global::BriviDex.Models.ObjectType.castle; break;
+          case 2: _this.type = global::BriviDex.Models.ObjectType.statueS; break;
+          case 3: _this.type = global::BriviDex.Models.ObjectType.statueM; break;
+          case 4: _this.type = global::BriviDex.Models.ObjectType.statueL; break;
+          case 5: _this.type = global::BriviDex.Models.ObjectType.resource_wood; break;
+          case 6: _this.type = global::BriviDex.Models.ObjectType.resource_stone; break;
+          case 7: _this.type = global::BriviDex.Models.ObjectType.resource_iron; break;
+          case 8: _this.type = global::BriviDex.Models.ObjectType.resource_mithril; break;
+          // An unknown number throws rather than storing an undefined enum value.
+          default: source.ThrowEnumException(typeof(global::BriviDex.Models.ObjectType), tmp3); break;
+        }
+
+        continue;
+      }
+      
+      
+      if(num == 4) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.objectCode = source.ReadInt32();
+        continue;
+      }
+      
+      
+      if(num == 5) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        // A null result leaves any existing instanceName in place.
+        string tmp5 = source.ReadString();
+        if(tmp5 != null) {
+          _this.instanceName = tmp5;
+        }
+        continue;
+      }
+      
+      
+      if(num == 6) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        // The numbers 0 to 4 must match the WBuildingState casts in Write.
+        int tmp6 = source.ReadInt32();
+        switch(tmp6) {
+          case 0: _this.state = global::BriviDex.Models.WBuildingState.Idle; break;
+          case 1: _this.state = global::BriviDex.Models.WBuildingState.Work; break;
+          case 2: _this.state = global::BriviDex.Models.WBuildingState.LevelUp; break;
+          case 3: _this.state = global::BriviDex.Models.WBuildingState.Pay; break;
+          case 4: _this.state = global::BriviDex.Models.WBuildingState.Upgrade; break;
+          default: source.ThrowEnumException(typeof(global::BriviDex.Models.WBuildingState), tmp6); break;
+        }
+
+        continue;
+      }
+      
+      
+      if(num == 7) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.startBuilding = BclHelpers.ReadDateTime(source);
+        continue;
+      }
+      
+      
+      if(num == 8) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.endBuilding = BclHelpers.ReadDateTime(source);
+        continue;
+      }
+      
+      
+      if(num == 9) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.lastCollect = BclHelpers.ReadDateTime(source);
+        continue;
+      }
+      
+      
+      if(num == 10) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.boostEnd = BclHelpers.ReadDateTime(source);
+        continue;
+      }
+      
+      
+      if(num == 11) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.resources = source.ReadInt32();
+        continue;
+      }
+      
+      
+      if(num == 12) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.resources2 = source.ReadInt32();
+        continue;
+      }
+      
+      
+      if(num == 13) {
+        if(_this == null) {
+          ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+        }
+        _this.param = source.ReadSingle();
+        continue;
+      }
+      
+      // Unknown field numbers are skipped, not rejected. The object is still created, so a stream
+      // that holds only unknown fields yields a default Building.
+      if(_this == null) {
+        ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+      }
+      source.SkipField();
+    }
+    // An empty stream never enters the loop and still returns a new Building, never null.
+    if(_this == null) {
+      ProtoReader.NoteObject(_this = new global::BriviDex.Models.Building(), source);
+    }
+    return _this;
+  }
+  
+  
+  /// <summary>
+  /// Writes Hero fields by number, omitting zero ints, null references and enum defaults. As in the
+  /// Building writer, the DateTime fields are always written.
+  /// </summary>
+  private static void Write(global::BriviDex.Models.Hero _this, ProtoWriter dest) {
+    if (_this.GetType() != typeof(global::BriviDex.Models.Hero))
+      TypeModel.ThrowUnexpectedSubtype(typeof(global::BriviDex.Models.Hero), _this.GetType());
+    
+    
+    
+    {
+      int _tmp = _this.id;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      global::BriviDex.Models.HeroKind _tmp = _this.kind;
+      // Gunner is the default and is omitted, so its case below never runs and a missing field 2
+      // means Gunner.
+      if (_tmp != BriviDex.Models.HeroKind.Gunner) {
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        switch (_tmp) {
+          case global::BriviDex.Models.HeroKind.Gunner: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Gunner, dest); break;
+          case global::BriviDex.Models.HeroKind.Kinght: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Kinght, dest); break;
+          case global::BriviDex.Models.HeroKind.Dino: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Dino, dest); break;
+          case global::BriviDex.Models.HeroKind.Archer: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Archer, dest); break;
+          case global::BriviDex.Models.HeroKind.Santa: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Santa, dest); break;
+          case global::BriviDex.Models.HeroKind.Queen: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Queen, dest); break;
+          case global::BriviDex.Models.HeroKind.Horse: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Horse, dest); break;
+          case global::BriviDex.Models.HeroKind.FireDragon: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.FireDragon, dest); break;
+          case global::BriviDex.Models.HeroKind.Samuri: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Samuri, dest); break;
+          case global::BriviDex.Models.HeroKind.Rogue: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Rogue, dest); break;
+          case global::BriviDex.Models.HeroKind.Inca: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Inca, dest); break;
+          case global::BriviDex.Models.HeroKind.Fox: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Fox, dest); break;
+          case global::BriviDex.Models.HeroKind.Corrosion: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Corrosion, dest); break;
+          case global::BriviDex.Models.HeroKind.PhantomFire: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.PhantomFire, dest); break;
+          case global::BriviDex.Models.HeroKind.BigRockDefense: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.BigRockDefense, dest); break;
+          case global::BriviDex.Models.HeroKind.Pinguin: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Pinguin, dest); break;
+          case global::BriviDex.Models.HeroKind.IceGolem: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.IceGolem, dest); break;
+          case global::BriviDex.Models.HeroKind.Witch: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Witch, dest); break;
+          case global::BriviDex.Models.HeroKind.Viking: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Viking, dest); break;
+          case global::BriviDex.Models.HeroKind.Ninja: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Ninja, dest); break;
+          // A HeroKind value outside the listed members throws here.
+          default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
+        }
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.lv;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.exp;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.hp;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      byte[] _tmp = _this.skillLevelList;
+      // Only null is skipped, so an array of length zero is still written as an empty field 6.
+      if (_tmp != null) {
+        ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+        ProtoWriter.WriteBytes(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.defense;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    // The recover and level-up times are always written as length-prefixed sub-messages, whatever
+    // their value.
+    ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.recoverStart, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.recoverEnd, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.levelupStart, dest);
+    
+    
+    
+    ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+    BclHelpers.WriteDateTime(_this.levelupEnd, dest);
+    
+    
+    
+    {
+      int _tmp = _this.heromission;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.starGrade;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      global::BriviDex.Models.HeroGrade _tmp = _this.HeroGrade;
+      // Normal is the default and is omitted.
+      if (_tmp != BriviDex.Models.HeroGrade.Normal) {
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+        switch (_tmp) {
+          case global::BriviDex.Models.HeroGrade.Normal: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Normal, dest); break;
+          case global::BriviDex.Models.HeroGrade.Legend1: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend1, dest); break;
+          case global::BriviDex.Models.HeroGrade.Legend2: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend2, dest); break;
+          case global::BriviDex.Models.HeroGrade.Legend3: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend3, dest); break;
+          case global::BriviDex.Models.HeroGrade.Legend4: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend4, dest); break;
+          default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
+        }
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.unitIndex;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      global::System.Collections.Generic.List<int> _tmp = _this.EquipList;
+      // Each element gets its own field-16 header (unpacked repeated field). A null list and an
+      // empty list both write nothing, so the two cannot be told apart on the wire. For example,
+      // [3, 0, 7] writes three field-16 entries, including the 0.
+      if (_tmp != null) {
+        foreach (int src in _tmp) {
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+          ProtoWriter.WriteInt32(src, dest);
+        }
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.EnhanceIndex;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.addHp;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+    
+    
+    {
+      int _tmp = _this.crossbow;
+      if (_tmp != 0) {
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(_tmp, dest);
+      }
+    }
+    
+  }
+}
+
+#pragma warning restore 1591, 1573, 0612

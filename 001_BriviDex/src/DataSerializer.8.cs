@@ -1,0 +1,733 @@
+using System;
+using System.Collections.Generic;
+
+public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
+		/// <summary>
+		/// Writes only fields that differ from their C# default, so a zero int, a 0.0f float, a
+		/// null string, a null array or the zero enum member takes no bytes, and a reader then
+		/// leaves that member at whatever the target already held.
+		/// </summary>
+		private static void Write(ProjectileData a, global::ProtoBuf.ProtoWriter b) {
+			// Only the exact type is accepted; any derived instance throws, because this writer
+			// knows only the fields declared for this type and would drop the rest.
+			if (object.ReferenceEquals(a.GetType(), typeof(ProjectileData))) {
+			} else {
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ProjectileData), a.GetType());
+			}
+			{
+				string prefab = a.prefab;
+				if (prefab != (default(string)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+					global::ProtoBuf.ProtoWriter.WriteString(prefab, b);
+				}
+			}
+			{
+				int hitEffect = a.hitEffect;
+				if (hitEffect != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(hitEffect, b);
+				}
+			}
+			{
+				float speed = a.speed;
+				if (speed != (default(float)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, b);
+					global::ProtoBuf.ProtoWriter.WriteSingle(speed, b);
+				}
+			}
+			{
+				int damage = a.damage;
+				if (damage != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(damage, b);
+				}
+			}
+			{
+				// Enum members are written as explicit wire numbers, not as the raw enum value, so
+				// renumbering the enum in code does not change the stream, but adding a member
+				// needs a new branch here and in the reader.
+				BonusDamageType bonusDmgType = a.bonusDmgType;
+				if (bonusDmgType != (default(BonusDamageType)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+					BonusDamageType c = bonusDmgType;
+					// Undefined equals the default and is skipped by the check above, so this
+					// branch is reached only if that member stops being the zero value.
+					if (c == (BonusDamageType.Undefined)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+					} else if (c == (BonusDamageType.Sniper)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (c == (BonusDamageType.Beast)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (c == (BonusDamageType.Swordsman)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else if (c == (BonusDamageType.Berserk)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+					} else if (c == (BonusDamageType.Heavy)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+					} else if (c == (BonusDamageType.Destroyer)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+					} else if (c == (BonusDamageType.Long)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+					} else if (c == (BonusDamageType.Short)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+					} else if (c == (BonusDamageType.Defender)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+					} else if (c == (BonusDamageType.Fatso)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+					} else if (c == (BonusDamageType.Tank)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
+					} else if (c == (BonusDamageType.Fly)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
+					} else {
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+					}
+				}
+			}
+			{
+				float bonusDmg = a.bonusDmg;
+				if (bonusDmg != (default(float)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, b);
+					global::ProtoBuf.ProtoWriter.WriteSingle(bonusDmg, b);
+				}
+			}
+			{
+				float damageArea = a.damageArea;
+				if (damageArea != (default(float)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, b);
+					global::ProtoBuf.ProtoWriter.WriteSingle(damageArea, b);
+				}
+			}
+			{
+				// ProjectileMoveType and TargetingType list no member for zero, so a zero value is
+				// skipped as the default here, but a zero read from the stream throws in the
+				// reader.
+				ProjectileMoveType moveType = a.moveType;
+				if (moveType != (default(ProjectileMoveType)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
+					ProjectileMoveType d = moveType;
+					if (d == (ProjectileMoveType.Line)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (d == (ProjectileMoveType.Chase)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (d == (ProjectileMoveType.Parabola)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else {
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
+					}
+				}
+			}
+			{
+				// Each point is written as its own tag-9 entry, so an array of three points writes
+				// three length-prefixed sub-messages. Null elements are skipped, so a read-back
+				// array can be shorter than the written one and its indices can shift.
+				VSPoint[] firePosition = a.firePosition;
+				if (firePosition != (default(VSPoint[]))) {
+					VSPoint[] arr9 = firePosition;
+					for (int i9 = 0; i9 < arr9.Length; ++i9) {
+						VSPoint subItem = arr9[i9];
+						if (subItem != (default(VSPoint)))
+						{
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, b);
+							// StartSubItem reserves the length prefix and EndSubItem fills it in
+							// once the nested message size is known, so the two calls must always
+							// be paired around the nested write.
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, b);
+							Write((VSPoint)subItem, b);
+							global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+						}
+					}
+				}
+			}
+			{
+				TargetingType targetingType = a.targetingType;
+				if (targetingType != (default(TargetingType)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
+					TargetingType e = targetingType;
+					if (e == (TargetingType.Air)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (e == (TargetingType.Ground)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else {
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, e);
+					}
+				}
+			}
+			{
+				CCType ccType = a.ccType;
+				if (ccType != (default(CCType)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
+					CCType f = ccType;
+					if (f == (CCType.Undefined)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+					} else if (f == (CCType.Stun)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (f == (CCType.Slow)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (f == (CCType.Buff)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else {
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, f);
+					}
+				}
+			}
+			{
+				float ccValue = a.ccValue;
+				if (ccValue != (default(float)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Fixed32, b);
+					global::ProtoBuf.ProtoWriter.WriteSingle(ccValue, b);
+				}
+			}
+			{
+				string trail_prefab = a.trail_prefab;
+				if (trail_prefab != (default(string)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, b);
+					global::ProtoBuf.ProtoWriter.WriteString(trail_prefab, b);
+				}
+			}
+			{
+				int explosion_effect = a.explosion_effect;
+				if (explosion_effect != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(explosion_effect, b);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Fields may come in any order and may repeat; for scalars the last value read wins. A
+		/// passed-in instance is filled in place, and without one an instance is created without
+		/// running its constructor, so field initializers and constructor defaults do not apply to
+		/// fields absent from the stream.
+		/// </summary>
+		private static ProjectileData Read(ProjectileData a, global::ProtoBuf.ProtoReader b) {
+			int num;
+			while((num = b.ReadFieldHeader()) > 0) {
+				switch (num) {
+				case 1:
+					if (a == null) {
+						// NoteObject registers the new instance with the reader before its fields
+						// are filled, so references met later in the stream can resolve to it.
+						ProjectileData newObj = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+						a = newObj;
+					}
+					string prefab;
+					prefab = b.ReadString();
+					// A string read from the stream is not expected to be null; this check keeps
+					// an existing value from being cleared.
+					if (prefab != (default(string))) {
+						a.prefab = prefab;
+					}
+					continue;
+				case 2:
+					if (a == null) {
+						ProjectileData newObj0 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj0, b);
+						a = newObj0;
+					}
+					int hitEffect;
+					hitEffect = b.ReadInt32();
+					a.hitEffect = hitEffect;
+					continue;
+				case 3:
+					if (a == null) {
+						ProjectileData newObj1 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj1, b);
+						a = newObj1;
+					}
+					float speed;
+					speed = b.ReadSingle();
+					a.speed = speed;
+					continue;
+				case 4:
+					if (a == null) {
+						ProjectileData newObj2 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj2, b);
+						a = newObj2;
+					}
+					int damage;
+					damage = b.ReadInt32();
+					a.damage = damage;
+					continue;
+				case 5:
+					if (a == null) {
+						ProjectileData newObj3 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj3, b);
+						a = newObj3;
+					}
+					// The fallback default is assigned only on the throwing path, since every
+					// accepted number sets a member explicitly.
+					BonusDamageType n0 = default(BonusDamageType);
+					{
+						int n1 = b.ReadInt32();
+						if (n1 == 0) {
+							n0 = (BonusDamageType.Undefined);
+						} else if (n1 == 1) {
+							n0 = (BonusDamageType.Sniper);
+						} else if (n1 == 2) {
+							n0 = (BonusDamageType.Beast);
+						} else if (n1 == 3) {
+							n0 = (BonusDamageType.Swordsman);
+						} else if (n1 == 4) {
+							n0 = (BonusDamageType.Berserk);
+						} else if (n1 == 5) {
+							n0 = (BonusDamageType.Heavy);
+						} else if (n1 == 6) {
+							n0 = (BonusDamageType.Destroyer);
+						} else if (n1 == 7) {
+							n0 = (BonusDamageType.Long);
+						} else if (n1 == 8) {
+							n0 = (BonusDamageType.Short);
+						} else if (n1 == 9) {
+							n0 = (BonusDamageType.Defender);
+						} else if (n1 == 10) {
+							n0 = (BonusDamageType.Fatso);
+						} else if (n1 == 11) {
+							n0 = (BonusDamageType.Tank);
+						} else if (n1 == 12) {
+							n0 = (BonusDamageType.Fly);
+						} else {
+							b.ThrowEnumException(typeof(BonusDamageType), n1);
+						}
+					}
+					a.bonusDmgType = n0;
+					continue;
+				case 6:
+					if (a == null) {
+						ProjectileData newObj4 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj4, b);
+						a = newObj4;
+					}
+					float bonusDmg;
+					bonusDmg = b.ReadSingle();
+					a.bonusDmg = bonusDmg;
+					continue;
+				case 7:
+					if (a == null) {
+						ProjectileData newObj5 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj5, b);
+						a = newObj5;
+					}
+					float damageArea;
+					damageArea = b.ReadSingle();
+					a.damageArea = damageArea;
+					continue;
+				case 8:
+					if (a == null) {
+						ProjectileData newObj6 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj6, b);
+						a = newObj6;
+					}
+					ProjectileMoveType n2 = default(ProjectileMoveType);
+					{
+						int n3 = b.ReadInt32();
+						if (n3 == 1) {
+							n2 = (ProjectileMoveType.Line);
+						} else if (n3 == 2) {
+							n2 = (ProjectileMoveType.Chase);
+						} else if (n3 == 3) {
+							n2 = (ProjectileMoveType.Parabola);
+						} else {
+							b.ThrowEnumException(typeof(ProjectileMoveType), n3);
+						}
+					}
+					a.moveType = n2;
+					continue;
+				case 9:
+					if (a == null) {
+						ProjectileData newObj7 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj7, b);
+						a = newObj7;
+					}
+					// Repeated tag-9 entries are appended to any points the target already holds
+					// rather than replacing them. For example, an existing array of 2 points plus
+					// 3 read entries gives a new array of length 5 with the old points first.
+					VSPoint[] arr9_read;
+					VSPoint[] arr9 = a.firePosition;
+					List<VSPoint> lst9 = new List<VSPoint>();
+					int field = b.FieldNumber;
+					// The loop consumes every consecutive entry with the same field number, so
+					// packed runs are read in one pass; a later, non-adjacent run of tag 9 takes
+					// this case again and appends once more.
+					do {
+						global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+						VSPoint point9 = Read((VSPoint)null, b);
+						global::ProtoBuf.ProtoReader.EndSubItem(token9, b);
+						lst9.Add(point9);
+					} while (b.TryReadFieldHeader(field));
+					// A fresh array is always allocated, so arr9 is never null by the check below
+					// and the field is always replaced.
+					int oldLen9 = arr9 == null ?0:arr9.Length;
+					arr9_read = new VSPoint[oldLen9 + lst9.Count];
+					if (oldLen9 != 0) arr9.CopyTo(arr9_read, 0);
+					lst9.CopyTo(arr9_read, oldLen9);
+					arr9 = arr9_read;
+					if (arr9 != null) {
+						a.firePosition = arr9;
+					}
+					continue;
+				case 10:
+					if (a == null) {
+						ProjectileData newObj8 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj8, b);
+						a = newObj8;
+					}
+					TargetingType n4 = default(TargetingType);
+					{
+						int n5 = b.ReadInt32();
+						if (n5 == 1) {
+							n4 = (TargetingType.Air);
+						} else if (n5 == 2) {
+							n4 = (TargetingType.Ground);
+						} else {
+							b.ThrowEnumException(typeof(TargetingType), n5);
+						}
+					}
+					a.targetingType = n4;
+					continue;
+				case 11:
+					if (a == null) {
+						ProjectileData newObj9 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj9, b);
+						a = newObj9;
+					}
+					CCType n6 = default(CCType);
+					{
+						int n7 = b.ReadInt32();
+						if (n7 == 0) {
+							n6 = (CCType.Undefined);
+						} else if (n7 == 1) {
+							n6 = (CCType.Stun);
+						} else if (n7 == 2) {
+							n6 = (CCType.Slow);
+						} else if (n7 == 3) {
+							n6 = (CCType.Buff);
+						} else {
+							b.ThrowEnumException(typeof(CCType), n7);
+						}
+					}
+					a.ccType = n6;
+					continue;
+				case 12:
+					if (a == null) {
+						ProjectileData newObj10 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj10, b);
+						a = newObj10;
+					}
+					float ccValue;
+					ccValue = b.ReadSingle();
+					a.ccValue = ccValue;
+					continue;
+				case 13:
+					if (a == null) {
+						ProjectileData newObj11 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj11, b);
+						a = newObj11;
+					}
+					string trail_prefab;
+					trail_prefab = b.ReadString();
+					if (trail_prefab != (default(string))) {
+						a.trail_prefab = trail_prefab;
+					}
+					continue;
+				case 14:
+					if (a == null) {
+						ProjectileData newObj12 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj12, b);
+						a = newObj12;
+					}
+					int explosion_effect;
+					explosion_effect = b.ReadInt32();
+					a.explosion_effect = explosion_effect;
+					continue;
+				// Unknown field numbers are skipped, not rejected, so streams written with extra
+				// fields still load.
+				default:
+					if (a == null) {
+						ProjectileData newObj13 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+						global::ProtoBuf.ProtoReader.NoteObject(newObj13, b);
+						a = newObj13;
+					}
+					b.SkipField();
+					continue;
+				}
+			}
+			// An empty message still yields a non-null instance, so callers never receive null
+			// from this reader.
+			if (a == null) {
+				ProjectileData newObj14 = (ProjectileData)global::ProtoBuf.BclHelpers.GetUninitializedObject(typeof(ProjectileData));
+				global::ProtoBuf.ProtoReader.NoteObject(newObj14, b);
+				a = newObj14;
+			}
+			return (ProjectileData)a;
+		}
+
+		/// <summary>
+		/// Every entry of the dictionary goes out as one tag-1 sub-message holding its key and
+		/// value; a null Elements writes nothing, which reads back the same as an empty dictionary.
+		/// </summary>
+		private static void Write(VSDictionary<ObstacleData> a, global::ProtoBuf.ProtoWriter b) {
+			if (object.ReferenceEquals(a.GetType(), typeof(VSDictionary<ObstacleData>))) {
+			} else {
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<ObstacleData>), a.GetType());
+			}
+			{
+				Dictionary<int, ObstacleData> val1 = a.Elements;
+				if (val1 is object) {
+					Dictionary<int, ObstacleData> local1 = (Dictionary<int, ObstacleData>)val1;
+					foreach (KeyValuePair<int, ObstacleData> item1 in local1) {
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+						// Null is passed as the tracked object because a KeyValuePair is a value
+						// type and has no reference identity to record.
+						global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
+						Write((KeyValuePair<int, ObstacleData>)item1, b);
+						global::ProtoBuf.ProtoWriter.EndSubItem(token1, b);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Entries are added into the instance's existing dictionary, so reading into a populated
+		/// object merges with what is there.
+		/// </summary>
+		private static VSDictionary<ObstacleData> Read(VSDictionary<ObstacleData> a, global::ProtoBuf.ProtoReader b) {
+			int num;
+			while((num = b.ReadFieldHeader()) > 0) {
+				switch (num) {
+				case 1:
+					if (a == null) {
+						VSDictionary<ObstacleData> newObj15 = new VSDictionary<ObstacleData>();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj15, b);
+						a = newObj15;
+					}
+					// When Elements is null a new dictionary is created here but never stored back
+					// into the instance, so the entries read into it do not reach the returned
+					// object.
+					Dictionary<int, ObstacleData> arr1 = (Dictionary<int, ObstacleData>)(a.Elements);
+					if (arr1 == null) {
+						arr1 = new Dictionary<int, ObstacleData>();
+					}
+					int field1 = b.FieldNumber;
+					do {
+						{
+							Dictionary<int, ObstacleData> v1 = arr1;
+							KeyValuePair<int, ObstacleData> item1;
+							item1 = new KeyValuePair<int, ObstacleData>();
+							KeyValuePair<int, ObstacleData> val2 = item1;
+							global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+							KeyValuePair<int, ObstacleData> valx = Read((KeyValuePair<int, ObstacleData>)val2, b);
+							global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+							// Add throws on a duplicate key, so a stream holding the same key
+							// twice, or a key already present in a reused instance, fails the
+							// whole read instead of overwriting.
+							v1.Add(valx.Key, valx.Value);
+						}
+					} while (b.TryReadFieldHeader(field1));
+					continue;
+				default:
+					if (a == null) {
+						VSDictionary<ObstacleData> newObj16 = new VSDictionary<ObstacleData>();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj16, b);
+						a = newObj16;
+					}
+					b.SkipField();
+					continue;
+				}
+			}
+			if (a == null) {
+				VSDictionary<ObstacleData> newObj17 = new VSDictionary<ObstacleData>();
+				global::ProtoBuf.ProtoReader.NoteObject(newObj17, b);
+				a = newObj17;
+			}
+			return (VSDictionary<ObstacleData>)a;
+		}
+
+		/// <summary>
+		/// Same entry layout as the obstacle dictionary; only the value type differs.
+		/// </summary>
+		private static void Write(VSDictionary<UnitBase> a, global::ProtoBuf.ProtoWriter b) {
+			if (object.ReferenceEquals(a.GetType(), typeof(VSDictionary<UnitBase>))) {
+			} else {
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<UnitBase>), a.GetType());
+			}
+			{
+				Dictionary<int, UnitBase> val3 = a.Elements;
+				if (val3 is object) {
+					Dictionary<int, UnitBase> local3 = (Dictionary<int, UnitBase>)val3;
+					foreach (KeyValuePair<int, UnitBase> item3 in local3) {
+						global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+						global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
+						Write((KeyValuePair<int, UnitBase>)item3, b);
+						global::ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+					}
+				}
+			}
+		}
+
+		private static VSDictionary<UnitBase> Read(VSDictionary<UnitBase> a, global::ProtoBuf.ProtoReader b) {
+			int num;
+			while((num = b.ReadFieldHeader()) > 0) {
+				switch (num) {
+				case 1:
+					if (a == null) {
+						VSDictionary<UnitBase> newObj18 = new VSDictionary<UnitBase>();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj18, b);
+						a = newObj18;
+					}
+					Dictionary<int, UnitBase> arr3 = (Dictionary<int, UnitBase>)(a.Elements);
+					if (arr3 == null) {
+						arr3 = new Dictionary<int, UnitBase>();
+					}
+					int field3 = b.FieldNumber;
+					do {
+						{
+							Dictionary<int, UnitBase> v3 = arr3;
+							KeyValuePair<int, UnitBase> item3;
+							item3 = new KeyValuePair<int, UnitBase>();
+							KeyValuePair<int, UnitBase> val4 = item3;
+							global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+							KeyValuePair<int, UnitBase> valx = Read((KeyValuePair<int, UnitBase>)val4, b);
+							global::ProtoBuf.ProtoReader.EndSubItem(token4, b);
+							// Duplicate keys throw here as well, for the same reason as in the
+							// obstacle reader.
+							v3.Add(valx.Key, valx.Value);
+						}
+					} while (b.TryReadFieldHeader(field3));
+					continue;
+				default:
+					if (a == null) {
+						VSDictionary<UnitBase> newObj19 = new VSDictionary<UnitBase>();
+						global::ProtoBuf.ProtoReader.NoteObject(newObj19, b);
+						a = newObj19;
+					}
+					b.SkipField();
+					continue;
+				}
+			}
+			if (a == null) {
+				VSDictionary<UnitBase> newObj20 = new VSDictionary<UnitBase>();
+				global::ProtoBuf.ProtoReader.NoteObject(newObj20, b);
+				a = newObj20;
+			}
+			return (VSDictionary<UnitBase>)a;
+		}
+
+		/// <summary>
+		/// Unit table entries follow the same default-skipping rule, so a zero housing, training
+		/// time, cost or upgrade index is omitted and must read back as zero on a fresh instance.
+		/// </summary>
+		private static void Write(UnitTableData a, global::ProtoBuf.ProtoWriter b) {
+			if (object.ReferenceEquals(a.GetType(), typeof(UnitTableData))) {
+			} else {
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnitTableData), a.GetType());
+			}
+			{
+				int housing = a.housing;
+				if (housing != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(housing, b);
+				}
+			}
+			{
+				int trainingTime = a.trainingTime;
+				if (trainingTime != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(trainingTime, b);
+				}
+			}
+			{
+				// ResourceType and UnitKind each map zero to a named member, so that member is
+				// never written and is implied by the field being absent.
+				ResourceType costType = a.costType;
+				if (costType != (default(ResourceType)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+					ResourceType c = costType;
+					if (c == (ResourceType.Undefined)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+					} else if (c == (ResourceType.Gold)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (c == (ResourceType.Exp)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (c == (ResourceType.Deca)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else if (c == (ResourceType.Jewel)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+					} else if (c == (ResourceType.Mana)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+					} else if (c == (ResourceType.Beast)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+					} else if (c == (ResourceType.UpgradeStone)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+					} else if (c == (ResourceType.MagicPowder)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+					} else {
+						// A cost type outside the nine listed members stops serialization rather
+						// than writing a value the reader could not map.
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+					}
+				}
+			}
+			{
+				int cost = a.cost;
+				if (cost != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(cost, b);
+				}
+			}
+			{
+				UnitKind kind = a.kind;
+				if (kind != (default(UnitKind)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+					UnitKind d = kind;
+					if (d == (UnitKind.Normal)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+					} else if (d == (UnitKind.Miner)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+					} else if (d == (UnitKind.Relief)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (d == (UnitKind.Guardian)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else if (d == (UnitKind.RaidCommander)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+					} else if (d == (UnitKind.Boss)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+					} else if (d == (UnitKind.Church)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+					} else if (d == (UnitKind.Skill)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+					} else if (d == (UnitKind.Library)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+					} else {
+						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
+					}
+				}
+			}
+			{
+				int upgradeIndex = a.upgradeIndex;
+				if (upgradeIndex != (default(int)))
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+					global::ProtoBuf.ProtoWriter.WriteInt32(upgradeIndex, b);
+				}
+			}
+		}
+}

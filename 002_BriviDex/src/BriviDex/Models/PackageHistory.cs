@@ -1,0 +1,7 @@
+namespace BriviDex.Models
+{
+    public class PackageHistory
+    {
+        public int code { get; set; }
+    }
+}

@@ -1,8 +1,5 @@
-using Data;
 using ProtoBuf;
 using System;
-using Base;
-using HotUpdate;
 using System.Collections.Generic;
 
 public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
@@ -12,16 +9,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// the zero enum member, or a numeric value of 0. Read then leaves that member at whatever
     /// value the object already has.
     /// </summary>
-    private static void Write(global::Data.Ability obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Ability obj, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact Ability type is accepted. A derived instance throws here instead of being
         // written with its extra state silently dropped.
-        if ((object)obj.GetType() != (object)typeof(global::Data.Ability))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.Ability), obj.GetType());
-        global::Data.AbilityType __pb__fieldval;
+        if ((object)obj.GetType() != (object)typeof(global::Ability))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ability), obj.GetType());
+        global::AbilityType __pb__fieldval;
         // OneHit is the default and is never written, so the case for it inside the switch is
         // never reached from this branch.
-        if ((__pb__fieldval = obj.abilType) != global::Data.AbilityType.OneHit)
+        if ((__pb__fieldval = obj.abilType) != global::AbilityType.OneHit)
         {
             // The wire numbers below are fixed per member, not taken from the enum's underlying
             // values. Reordering the enum leaves the format unchanged. A new member needs a case
@@ -29,28 +26,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval)
             {
-                case global::Data.AbilityType.OneHit:
+                case global::AbilityType.OneHit:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Data.AbilityType.Continuous:
+                case global::AbilityType.Continuous:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.AbilityType.Healing:
+                case global::AbilityType.Healing:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.AbilityType.FixedOverlapping:
+                case global::AbilityType.FixedOverlapping:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Data.AbilityType.SuperimposedOverlay:
+                case global::AbilityType.SuperimposedOverlay:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Data.AbilityType.Hurted:
+                case global::AbilityType.Hurted:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Data.AbilityType.Buff:
+                case global::AbilityType.Buff:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Data.AbilityType.SpecailThrow:
+                case global::AbilityType.SpecailThrow:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 default:
@@ -60,38 +57,38 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        global::Data.AbilityBaseType __pb__fieldval0;
+        global::AbilityBaseType __pb__fieldval0;
         // BaseType_Physics is the default and is left out like OneHit above.
-        if ((__pb__fieldval0 = obj.abilBaseType) != global::Data.AbilityBaseType.BaseType_Physics)
+        if ((__pb__fieldval0 = obj.abilBaseType) != global::AbilityBaseType.BaseType_Physics)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval0)
             {
-                case global::Data.AbilityBaseType.BaseType_Physics:
+                case global::AbilityBaseType.BaseType_Physics:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Magic:
+                case global::AbilityBaseType.BaseType_Magic:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Treatment:
+                case global::AbilityBaseType.BaseType_Treatment:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_AddBuff:
+                case global::AbilityBaseType.BaseType_AddBuff:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_ReduceBuff:
+                case global::AbilityBaseType.BaseType_ReduceBuff:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Other:
+                case global::AbilityBaseType.BaseType_Other:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Shield:
+                case global::AbilityBaseType.BaseType_Shield:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Invincible:
+                case global::AbilityBaseType.BaseType_Invincible:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Data.AbilityBaseType.BaseType_Above:
+                case global::AbilityBaseType.BaseType_Above:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
@@ -109,60 +106,60 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle((float)val3, dest);
         }
 
-        global::Data.SkillEffectType __pb__fieldval4;
+        global::SkillEffectType __pb__fieldval4;
         // AttackNormal is the default and is never written. Its case below exists only to keep the
         // mapping complete.
-        if ((__pb__fieldval4 = obj.effecttype) != global::Data.SkillEffectType.AttackNormal)
+        if ((__pb__fieldval4 = obj.effecttype) != global::SkillEffectType.AttackNormal)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval4)
             {
-                case global::Data.SkillEffectType.AttackNormal:
+                case global::SkillEffectType.AttackNormal:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffConfuse:
+                case global::SkillEffectType.DeBuffConfuse:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffSlow:
+                case global::SkillEffectType.DeBuffSlow:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffPoison:
+                case global::SkillEffectType.DeBuffPoison:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffDefence:
+                case global::SkillEffectType.DeBuffDefence:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffAtk:
+                case global::SkillEffectType.DeBuffAtk:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Data.SkillEffectType.DeBuffStun:
+                case global::SkillEffectType.DeBuffStun:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffStrength:
+                case global::SkillEffectType.AddBuffStrength:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffAttuned:
+                case global::SkillEffectType.AddBuffAttuned:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffAccelerated:
+                case global::SkillEffectType.AddBuffAccelerated:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffArmored:
+                case global::SkillEffectType.AddBuffArmored:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffSubHurt:
+                case global::SkillEffectType.AddBuffSubHurt:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Data.SkillEffectType.AddTreatment:
+                case global::SkillEffectType.AddTreatment:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffInvincible:
+                case global::SkillEffectType.AddBuffInvincible:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffShield:
+                case global::SkillEffectType.AddBuffShield:
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::Data.SkillEffectType.AddBuffReduceCd:
+                case global::SkillEffectType.AddBuffReduceCd:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -214,7 +211,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// missing from the stream keep their current values, which merges the stream into the object
     /// instead of replacing it.
     /// </summary>
-    private static global::Data.Ability Read(global::Data.Ability obj, ProtoBuf.ProtoReader source)
+    private static global::Ability Read(global::Ability obj, ProtoBuf.ProtoReader source)
     {
         int num;
         int enumValue;
@@ -227,99 +224,99 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     // The instance is created and registered with NoteObject before its first
                     // field is applied. Every case repeats this so that an object exists whichever
                     // field comes first.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.abilType = global::Data.AbilityType.OneHit; break;
-                        case 1: obj.abilType = global::Data.AbilityType.Continuous; break;
-                        case 2: obj.abilType = global::Data.AbilityType.Healing; break;
-                        case 3: obj.abilType = global::Data.AbilityType.FixedOverlapping; break;
-                        case 4: obj.abilType = global::Data.AbilityType.SuperimposedOverlay; break;
-                        case 5: obj.abilType = global::Data.AbilityType.Hurted; break;
-                        case 6: obj.abilType = global::Data.AbilityType.Buff; break;
-                        case 7: obj.abilType = global::Data.AbilityType.SpecailThrow; break;
+                        case 0: obj.abilType = global::AbilityType.OneHit; break;
+                        case 1: obj.abilType = global::AbilityType.Continuous; break;
+                        case 2: obj.abilType = global::AbilityType.Healing; break;
+                        case 3: obj.abilType = global::AbilityType.FixedOverlapping; break;
+                        case 4: obj.abilType = global::AbilityType.SuperimposedOverlay; break;
+                        case 5: obj.abilType = global::AbilityType.Hurted; break;
+                        case 6: obj.abilType = global::AbilityType.Buff; break;
+                        case 7: obj.abilType = global::AbilityType.SpecailThrow; break;
                         // A number with no member throws. An unknown enum value is never stored as
                         // a raw integer.
-                        default: source.ThrowEnumException(typeof(global::Data.AbilityType), enumValue); break;
+                        default: source.ThrowEnumException(typeof(global::AbilityType), enumValue); break;
                     }
                     break;
                 case 2:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Physics; break;
-                        case 1: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Magic; break;
-                        case 2: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Treatment; break;
-                        case 3: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_AddBuff; break;
-                        case 4: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_ReduceBuff; break;
-                        case 5: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Other; break;
-                        case 6: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Shield; break;
-                        case 7: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Invincible; break;
-                        case 8: obj.abilBaseType = global::Data.AbilityBaseType.BaseType_Above; break;
-                        default: source.ThrowEnumException(typeof(global::Data.AbilityBaseType), enumValue); break;
+                        case 0: obj.abilBaseType = global::AbilityBaseType.BaseType_Physics; break;
+                        case 1: obj.abilBaseType = global::AbilityBaseType.BaseType_Magic; break;
+                        case 2: obj.abilBaseType = global::AbilityBaseType.BaseType_Treatment; break;
+                        case 3: obj.abilBaseType = global::AbilityBaseType.BaseType_AddBuff; break;
+                        case 4: obj.abilBaseType = global::AbilityBaseType.BaseType_ReduceBuff; break;
+                        case 5: obj.abilBaseType = global::AbilityBaseType.BaseType_Other; break;
+                        case 6: obj.abilBaseType = global::AbilityBaseType.BaseType_Shield; break;
+                        case 7: obj.abilBaseType = global::AbilityBaseType.BaseType_Invincible; break;
+                        case 8: obj.abilBaseType = global::AbilityBaseType.BaseType_Above; break;
+                        default: source.ThrowEnumException(typeof(global::AbilityBaseType), enumValue); break;
                     }
                     break;
                 case 3:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.abilPower = source.ReadSingle();
                     break;
                 case 4:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.effecttype = global::Data.SkillEffectType.AttackNormal; break;
-                        case 1: obj.effecttype = global::Data.SkillEffectType.DeBuffConfuse; break;
-                        case 2: obj.effecttype = global::Data.SkillEffectType.DeBuffSlow; break;
-                        case 3: obj.effecttype = global::Data.SkillEffectType.DeBuffPoison; break;
-                        case 4: obj.effecttype = global::Data.SkillEffectType.DeBuffDefence; break;
-                        case 5: obj.effecttype = global::Data.SkillEffectType.DeBuffAtk; break;
-                        case 6: obj.effecttype = global::Data.SkillEffectType.DeBuffStun; break;
-                        case 7: obj.effecttype = global::Data.SkillEffectType.AddBuffStrength; break;
-                        case 8: obj.effecttype = global::Data.SkillEffectType.AddBuffAttuned; break;
-                        case 9: obj.effecttype = global::Data.SkillEffectType.AddBuffAccelerated; break;
-                        case 10: obj.effecttype = global::Data.SkillEffectType.AddBuffArmored; break;
-                        case 11: obj.effecttype = global::Data.SkillEffectType.AddBuffSubHurt; break;
-                        case 12: obj.effecttype = global::Data.SkillEffectType.AddTreatment; break;
-                        case 13: obj.effecttype = global::Data.SkillEffectType.AddBuffInvincible; break;
-                        case 14: obj.effecttype = global::Data.SkillEffectType.AddBuffShield; break;
-                        case 15: obj.effecttype = global::Data.SkillEffectType.AddBuffReduceCd; break;
-                        default: source.ThrowEnumException(typeof(global::Data.SkillEffectType), enumValue); break;
+                        case 0: obj.effecttype = global::SkillEffectType.AttackNormal; break;
+                        case 1: obj.effecttype = global::SkillEffectType.DeBuffConfuse; break;
+                        case 2: obj.effecttype = global::SkillEffectType.DeBuffSlow; break;
+                        case 3: obj.effecttype = global::SkillEffectType.DeBuffPoison; break;
+                        case 4: obj.effecttype = global::SkillEffectType.DeBuffDefence; break;
+                        case 5: obj.effecttype = global::SkillEffectType.DeBuffAtk; break;
+                        case 6: obj.effecttype = global::SkillEffectType.DeBuffStun; break;
+                        case 7: obj.effecttype = global::SkillEffectType.AddBuffStrength; break;
+                        case 8: obj.effecttype = global::SkillEffectType.AddBuffAttuned; break;
+                        case 9: obj.effecttype = global::SkillEffectType.AddBuffAccelerated; break;
+                        case 10: obj.effecttype = global::SkillEffectType.AddBuffArmored; break;
+                        case 11: obj.effecttype = global::SkillEffectType.AddBuffSubHurt; break;
+                        case 12: obj.effecttype = global::SkillEffectType.AddTreatment; break;
+                        case 13: obj.effecttype = global::SkillEffectType.AddBuffInvincible; break;
+                        case 14: obj.effecttype = global::SkillEffectType.AddBuffShield; break;
+                        case 15: obj.effecttype = global::SkillEffectType.AddBuffReduceCd; break;
+                        default: source.ThrowEnumException(typeof(global::SkillEffectType), enumValue); break;
                     }
                     break;
                 case 5:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.effectVal = source.ReadSingle();
                     break;
                 case 6:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.duration = source.ReadSingle();
                     break;
                 case 7:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.count = source.ReadInt32();
                     break;
                 case 8:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.interval = source.ReadSingle();
                     break;
                 case 9:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.knockback = source.ReadSingle();
                     break;
                 case 10:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     obj.stun = source.ReadSingle();
                     break;
                 default:
                     // Unknown field numbers are skipped, so data with fields added later can still
                     // be read. The object is still created first so the result is never null.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     source.SkipField();
                     break;
             }
         // An empty message, or one holding only unknown fields, still yields a new Ability with
         // default values.
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Data.Ability()), source);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
         return obj;
     }
 
@@ -327,10 +324,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Writes SkillProjectileData as fields 1 to 9, leaving out defaults in the same way as
     /// Ability.
     /// </summary>
-    private static void Write(global::Data.SkillProjectileData obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(global::SkillProjectileData obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::Data.SkillProjectileData))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProjectileData), obj.GetType());
+        if ((object)obj.GetType() != (object)typeof(global::SkillProjectileData))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillProjectileData), obj.GetType());
 
         string val1 = obj.prefab;
         // A null prefab is left out, but an empty string is written, so the two stay distinct
@@ -346,21 +343,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
             ProtoBuf.ProtoWriter.WriteSingle((float)val2, dest);
         }
-        global::Data.ProjectileMoveType __pb__fieldval3;
+        global::ProjectileMoveType __pb__fieldval3;
         // Unknown is the default and has no case of its own. The moveType wire values start at 1,
         // and Read has no case for 0.
-        if ((__pb__fieldval3 = obj.moveType) != global::Data.ProjectileMoveType.Unknown)
+        if ((__pb__fieldval3 = obj.moveType) != global::ProjectileMoveType.Unknown)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval3)
             {
-                case global::Data.ProjectileMoveType.MoveType_Line:
+                case global::ProjectileMoveType.MoveType_Line:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.ProjectileMoveType.MoveType_Parabola:
+                case global::ProjectileMoveType.MoveType_Parabola:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.ProjectileMoveType.MoveType_Guide:
+                case global::ProjectileMoveType.MoveType_Guide:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -382,7 +379,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
         // A null abil is left out. Otherwise the nested Ability goes inside a length-prefixed
         // sub-item, whose token must close it through EndSubItem before the next field is written.
-        global::Data.Ability obj6 = obj.abil;
+        global::Ability obj6 = obj.abil;
         if (obj6 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
@@ -390,28 +387,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             DataSerializer.Write(obj6, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
         }
-        global::Data.SkillTargetType __pb__fieldval7;
-        if ((__pb__fieldval7 = obj.skillTarget) != global::Data.SkillTargetType.UnSkill)
+        global::SkillTargetType __pb__fieldval7;
+        if ((__pb__fieldval7 = obj.skillTarget) != global::SkillTargetType.UnSkill)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval7)
             {
-                case global::Data.SkillTargetType.UnSkill:
+                case global::SkillTargetType.UnSkill:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Data.SkillTargetType.SingleTarget:
+                case global::SkillTargetType.SingleTarget:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.SkillTargetType.PointTarget:
+                case global::SkillTargetType.PointTarget:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.SkillTargetType.PointDirTarget:
+                case global::SkillTargetType.PointDirTarget:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Data.SkillTargetType.SelfMaterial:
+                case global::SkillTargetType.SelfMaterial:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Data.SkillTargetType.Around:
+                case global::SkillTargetType.Around:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
@@ -419,20 +416,20 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        global::Data.SkillTargetIdentity __pb__fieldval8;
+        global::SkillTargetIdentity __pb__fieldval8;
         // He is the default for targetid and is left out.
-        if ((__pb__fieldval8 = obj.targetid) != global::Data.SkillTargetIdentity.He)
+        if ((__pb__fieldval8 = obj.targetid) != global::SkillTargetIdentity.He)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval8)
             {
-                case global::Data.SkillTargetIdentity.He:
+                case global::SkillTargetIdentity.He:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::Data.SkillTargetIdentity.Friend:
+                case global::SkillTargetIdentity.Friend:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.SkillTargetIdentity.Enemy:
+                case global::SkillTargetIdentity.Enemy:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -440,21 +437,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        global::Data.TargetPositionType __pb__fieldval9;
+        global::TargetPositionType __pb__fieldval9;
         // TargetPositionType follows the same pattern as moveType: Unknown is left out and the
         // wire values run from 1 to 3.
-        if ((__pb__fieldval9 = obj.targetPosType) != global::Data.TargetPositionType.Unknown)
+        if ((__pb__fieldval9 = obj.targetPosType) != global::TargetPositionType.Unknown)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval9)
             {
-                case global::Data.TargetPositionType.AnimFix:
+                case global::TargetPositionType.AnimFix:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Data.TargetPositionType.LockSoliderFix:
+                case global::TargetPositionType.LockSoliderFix:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Data.TargetPositionType.LockForceFix:
+                case global::TargetPositionType.LockForceFix:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -468,7 +465,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// initializers are applied. Any field missing from the stream stays zero or null, not at a
     /// value set in the class.
     /// </summary>
-    private static global::Data.SkillProjectileData Read(global::Data.SkillProjectileData obj, ProtoBuf.ProtoReader source)
+    private static global::SkillProjectileData Read(global::SkillProjectileData obj, ProtoBuf.ProtoReader source)
     {
         int num;
         int enumValue;
@@ -476,124 +473,124 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             switch (num)
             {
                 case 1:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     string val1 = source.ReadString();
                     // ReadString gives a string even for a zero-length field, so an empty prefab
                     // reads back as empty rather than null.
                     if (val1 != null) obj.prefab = val1;
                     break;
                 case 2:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     obj.speed = source.ReadSingle();
                     break;
                 case 3:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     // A wire value of 0 has no case and throws. Data that holds an explicit 0 for
                     // moveType cannot be read, even though it is the enum's default.
                     switch (enumValue = source.ReadInt32())
                     {
                         case 1:
-                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Line;
+                            obj.moveType = global::ProjectileMoveType.MoveType_Line;
                             break;
                         case 2:
-                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Parabola;
+                            obj.moveType = global::ProjectileMoveType.MoveType_Parabola;
                             break;
                         case 3:
-                            obj.moveType = global::Data.ProjectileMoveType.MoveType_Guide;
+                            obj.moveType = global::ProjectileMoveType.MoveType_Guide;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(global::Data.ProjectileMoveType), enumValue);
+                            source.ThrowEnumException(typeof(global::ProjectileMoveType), enumValue);
                             break;
                     }
                     break;
                 case 4:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     obj.skillDegree = source.ReadSingle();
                     break;
                 case 5:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     obj.skillRadius = source.ReadSingle();
                     break;
                 case 6:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     // The nested Ability is read into the existing abil when there is one, so its
                     // fields are merged rather than replaced. When abil is null, a new Ability is
                     // created.
-                    global::Data.Ability val16 = obj.abil;
+                    global::Ability val16 = obj.abil;
                     // StartSubItem and EndSubItem bound the nested read to the sub-item's length.
                     // The inner loop stops at that length instead of consuming later fields of
                     // this object.
                     ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Data.Ability val17 = DataSerializer.Read(val16, source);
+                    global::Ability val17 = DataSerializer.Read(val16, source);
                     ProtoBuf.ProtoReader.EndSubItem(token16, source);
-                    global::Data.Ability val15 = val17;
+                    global::Ability val15 = val17;
                     // The nested Read never returns null, so after field 6 abil is always set.
                     if (val15 != null) obj.abil = val15;
                     break;
                 case 7:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     switch (enumValue = source.ReadInt32())
                     {
                         case 0:
-                            obj.skillTarget = global::Data.SkillTargetType.UnSkill;
+                            obj.skillTarget = global::SkillTargetType.UnSkill;
                             break;
                         case 1:
-                            obj.skillTarget = global::Data.SkillTargetType.SingleTarget;
+                            obj.skillTarget = global::SkillTargetType.SingleTarget;
                             break;
                         case 2:
-                            obj.skillTarget = global::Data.SkillTargetType.PointTarget;
+                            obj.skillTarget = global::SkillTargetType.PointTarget;
                             break;
                         case 3:
-                            obj.skillTarget = global::Data.SkillTargetType.PointDirTarget;
+                            obj.skillTarget = global::SkillTargetType.PointDirTarget;
                             break;
                         case 4:
-                            obj.skillTarget = global::Data.SkillTargetType.SelfMaterial;
+                            obj.skillTarget = global::SkillTargetType.SelfMaterial;
                             break;
                         case 5:
-                            obj.skillTarget = global::Data.SkillTargetType.Around;
+                            obj.skillTarget = global::SkillTargetType.Around;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(global::Data.SkillTargetType), enumValue);
+                            source.ThrowEnumException(typeof(global::SkillTargetType), enumValue);
                             break;
                     }
                     break;
                 case 8:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     switch (enumValue = source.ReadInt32())
                     {
                         case 0:
-                            obj.targetid = global::Data.SkillTargetIdentity.He;
+                            obj.targetid = global::SkillTargetIdentity.He;
                             break;
                         case 1:
-                            obj.targetid = global::Data.SkillTargetIdentity.Friend;
+                            obj.targetid = global::SkillTargetIdentity.Friend;
                             break;
                         case 2:
-                            obj.targetid = global::Data.SkillTargetIdentity.Enemy;
+                            obj.targetid = global::SkillTargetIdentity.Enemy;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(global::Data.SkillTargetIdentity), enumValue);
+                            source.ThrowEnumException(typeof(global::SkillTargetIdentity), enumValue);
                             break;
                     }
                     break;
                 case 9:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     // A wire value of 0 throws here, as it does for moveType.
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 1: obj.targetPosType = global::Data.TargetPositionType.AnimFix; break;
-                        case 2: obj.targetPosType = global::Data.TargetPositionType.LockSoliderFix; break;
-                        case 3: obj.targetPosType = global::Data.TargetPositionType.LockForceFix; break;
-                        default: source.ThrowEnumException(typeof(global::Data.TargetPositionType), enumValue); break;
+                        case 1: obj.targetPosType = global::TargetPositionType.AnimFix; break;
+                        case 2: obj.targetPosType = global::TargetPositionType.LockSoliderFix; break;
+                        case 3: obj.targetPosType = global::TargetPositionType.LockForceFix; break;
+                        default: source.ThrowEnumException(typeof(global::TargetPositionType), enumValue); break;
                     }
                     break;
                 default:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
                     source.SkipField();
                     break;
             }
         // An empty message yields an uninitialized instance. Every field is at its zero or null
         // value, with no constructor defaults.
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::Data.SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::Data.SkillProjectileData))), source);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = (global::SkillProjectileData)ProtoBuf.BclHelpers.GetUninitializedObject(typeof(global::SkillProjectileData))), source);
         return obj;
     }
 
@@ -601,19 +598,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Each dictionary entry is written as its own field 1, a length-prefixed sub-item holding the
     /// key-value pair. A null or empty Elements writes nothing, so both read back the same way.
     /// </summary>
-    private static void Write(Base.VSDictionary<Data.FirePointData> obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(VSDictionary<FirePointData> obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Base.VSDictionary<Data.FirePointData>))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Base.VSDictionary<Data.FirePointData>), obj.GetType());
+        if ((object)obj.GetType() != (object)typeof(VSDictionary<FirePointData>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<FirePointData>), obj.GetType());
 
-        System.Collections.Generic.Dictionary<int, Data.FirePointData> val1 = obj.Elements;
+        System.Collections.Generic.Dictionary<int, FirePointData> val1 = obj.Elements;
         if (val1 != null)
         {
-            System.Collections.Generic.Dictionary<int, Data.FirePointData> val2 = val1;
-            using (System.Collections.Generic.Dictionary<int, Data.FirePointData>.Enumerator enumerator = val2.GetEnumerator())
+            System.Collections.Generic.Dictionary<int, FirePointData> val2 = val1;
+            using (System.Collections.Generic.Dictionary<int, FirePointData>.Enumerator enumerator = val2.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
-                    System.Collections.Generic.KeyValuePair<int, Data.FirePointData> item3 = enumerator.Current;
+                    System.Collections.Generic.KeyValuePair<int, FirePointData> item3 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                     // The pair is a struct with no object identity, so null is passed in place of
                     // the object for the sub-item.
@@ -629,16 +626,16 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Reads repeated field 1 entries and adds each key-value pair through the collection
     /// interface.
     /// </summary>
-    private static Base.VSDictionary<Data.FirePointData> Read(Base.VSDictionary<Data.FirePointData> obj, ProtoBuf.ProtoReader source)
+    private static VSDictionary<FirePointData> Read(VSDictionary<FirePointData> obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
             switch (num)
             {
                 case 1:
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
-                    System.Collections.Generic.Dictionary<int, Data.FirePointData> lst = obj.Elements;
-                    if (lst == null) lst = new System.Collections.Generic.Dictionary<int, Data.FirePointData>();
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new VSDictionary<FirePointData>()), source);
+                    System.Collections.Generic.Dictionary<int, FirePointData> lst = obj.Elements;
+                    if (lst == null) lst = new System.Collections.Generic.Dictionary<int, FirePointData>();
                     // The do loop reads every consecutive field-1 entry in one pass.
                     // TryReadFieldHeader returns false when the next header has a different number
                     // or the data ends.
@@ -647,25 +644,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Each pair starts from its default and is filled by the pair's own Read,
                         // so a key or value missing from the entry stays 0 or null.
-                        var source0 = default(System.Collections.Generic.KeyValuePair<int, Data.FirePointData>);
+                        var source0 = default(System.Collections.Generic.KeyValuePair<int, FirePointData>);
                         var val2 = source0;
                         // The token bounds the pair's read to its own length prefix.
                         ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        System.Collections.Generic.KeyValuePair<int, Data.FirePointData> val3 = DataSerializer.Read(val2, source);
+                        System.Collections.Generic.KeyValuePair<int, FirePointData> val3 = DataSerializer.Read(val2, source);
                         ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                        System.Collections.Generic.KeyValuePair<int, Data.FirePointData> item2 = val3;
+                        System.Collections.Generic.KeyValuePair<int, FirePointData> item2 = val3;
                         var target1 = lst;
-                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, Data.FirePointData>>)target1).Add(item2);
+                        ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, FirePointData>>)target1).Add(item2);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     // Unknown fields are skipped, as in the record types above.
-                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
+                    if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new VSDictionary<FirePointData>()), source);
                     source.SkipField();
                     break;
             }
         // An empty message still yields a new, non-null VSDictionary.
-        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new Base.VSDictionary<Data.FirePointData>()), source);
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new VSDictionary<FirePointData>()), source);
         return obj;
     }
 
@@ -673,19 +670,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     /// Writes the hero skill table the same way as the fire point table: one length-prefixed field
     /// 1 per entry, and nothing at all for a null or empty Elements.
     /// </summary>
-    private static void Write(Base.VSDictionary<HotUpdate.HeroSkill> obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(VSDictionary<HeroSkill> obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(Base.VSDictionary<HotUpdate.HeroSkill>))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Base.VSDictionary<HotUpdate.HeroSkill>), obj.GetType());
+        if ((object)obj.GetType() != (object)typeof(VSDictionary<HeroSkill>))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<HeroSkill>), obj.GetType());
 
-        System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill> val1 = obj.Elements;
+        System.Collections.Generic.Dictionary<int, HeroSkill> val1 = obj.Elements;
         if (val1 != null)
         {
-            System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill> val2 = val1;
-            using (System.Collections.Generic.Dictionary<int, HotUpdate.HeroSkill>.Enumerator enumerator = val2.GetEnumerator())
+            System.Collections.Generic.Dictionary<int, HeroSkill> val2 = val1;
+            using (System.Collections.Generic.Dictionary<int, HeroSkill>.Enumerator enumerator = val2.GetEnumerator())
                 while (enumerator.MoveNext())
                 {
-                    System.Collections.Generic.KeyValuePair<int, HotUpdate.HeroSkill> item3 = enumerator.Current;
+                    System.Collections.Generic.KeyValuePair<int, HeroSkill> item3 = enumerator.Current;
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
                     // The entry is a struct, so no object is passed for identity tracking.
                     ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem((object)null, dest);

@@ -4,7 +4,6 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 using System.Collections;
 using System.Collections.Generic;
-using Data;
 
 public sealed partial class DataSerializer : TypeModel
 {

@@ -1,4 +1,3 @@
-using Data;
 using BriviDex.Packets.Requests;
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -175,7 +174,7 @@ public sealed partial class DataSerializer : TypeModel
                 // Example: buildingCode 5 goes out as 0x10 0x05.
                 tmp1 = obj.buildingCode;if (tmp1 != default(int))
                     {
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         // WriteInt32 sends negative values as 10-byte varints, because they are
                         // sign-extended to 64 bits. ReadInt32 reverses this.
                         ProtoWriter.WriteInt32(tmp1, dest);
@@ -183,13 +182,13 @@ public sealed partial class DataSerializer : TypeModel
                 int tmp2;
                 tmp2 = obj.dbid;if (tmp2 != default(int))
                     {
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp2, dest);
                     }
                 int tmp3;
                 tmp3 = obj.tileNo;if (tmp3 != default(int))
                     {
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp3, dest);
                     }
                 bool tmp4;
@@ -197,7 +196,7 @@ public sealed partial class DataSerializer : TypeModel
                 // field 5.
                 tmp4 = obj.eggs;if (tmp4 != default(bool))
                     {
-                        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                         ProtoWriter.WriteBoolean(tmp4, dest);
                     }
                 List<int> tmp5;
@@ -208,7 +207,7 @@ public sealed partial class DataSerializer : TypeModel
                     // reading the two cases look the same.
                     foreach(int val in tmp5)
                     {
-                        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(val, dest);
                     }
                 }
@@ -217,48 +216,48 @@ public sealed partial class DataSerializer : TypeModel
                 {
                     foreach(int val in tmp6)
                     {
-                        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(val, dest);
                     }
                 }
-                Data.ResourceType tmp7;
+                ResourceType tmp7;
                 // A value equal to default(ResourceType) is never written. The reader then leaves
                 // resType at whatever the object held, so the default member cannot be sent
                 // explicitly.
-                tmp7 = obj.resType;if (tmp7 != default(Data.ResourceType))
+                tmp7 = obj.resType;if (tmp7 != default(ResourceType))
                     {
-                        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                         // The wire numbers are fixed here by enum member name, not by the enum's
                         // underlying values. Reordering or renumbering ResourceType does not
                         // change what is sent, but a new member needs a case here and in Read, or
                         // it throws.
                         switch(tmp7)
                         {
-                            case Data.ResourceType.Wood:
+                            case ResourceType.Wood:
                                 ProtoWriter.WriteInt32(0, dest);
                                 break;
-                            case Data.ResourceType.Emeraldine:
+                            case ResourceType.Emeraldine:
                                 ProtoWriter.WriteInt32(1, dest);
                                 break;
-                            case Data.ResourceType.Gold:
+                            case ResourceType.Gold:
                                 ProtoWriter.WriteInt32(2, dest);
                                 break;
-                            case Data.ResourceType.Diamond:
+                            case ResourceType.Diamond:
                                 ProtoWriter.WriteInt32(3, dest);
                                 break;
-                            case Data.ResourceType.Spirit:
+                            case ResourceType.Spirit:
                                 ProtoWriter.WriteInt32(4, dest);
                                 break;
-                            case Data.ResourceType.Blood:
+                            case ResourceType.Blood:
                                 ProtoWriter.WriteInt32(5, dest);
                                 break;
-                            case Data.ResourceType.SoulSand:
+                            case ResourceType.SoulSand:
                                 ProtoWriter.WriteInt32(6, dest);
                                 break;
-                            case Data.ResourceType.Dark:
+                            case ResourceType.Dark:
                                 ProtoWriter.WriteInt32(7, dest);
                                 break;
-                            case Data.ResourceType.LargeIron:
+                            case ResourceType.LargeIron:
                                 ProtoWriter.WriteInt32(8, dest);
                                 break;
                             default:
@@ -274,7 +273,7 @@ public sealed partial class DataSerializer : TypeModel
                 int fieldNumber;
                 // This variable is declared outside the loop, so if field 8 appears more than
                 // once, the last valid occurrence wins.
-                Data.ResourceType resTypeTmpDefault = default(Data.ResourceType);
+                ResourceType resTypeTmpDefault = default(ResourceType);
                 while ((fieldNumber = source.ReadFieldHeader()) > 0)
                 {
                         switch (fieldNumber)
@@ -286,7 +285,7 @@ public sealed partial class DataSerializer : TypeModel
                                 break;
                             case 2:
                                 if (ReferenceEquals(obj, null)) {obj = new BriviDex.Packets.Requests.BuildingRequest(); ProtoReader.NoteObject(obj, source);};
-                                // This reads a plain varint. It must match the WireType.Varint and
+                                // This reads a plain varint. It must match the WireType.Variant and
                                 // WriteInt32 used in Write, and zigzag-encoded input would decode
                                 // wrongly.
                                 int buildingCodeTmp = source.ReadInt32();
@@ -340,7 +339,7 @@ public sealed partial class DataSerializer : TypeModel
                                     // exactly that many bytes were used, so the reader is back at
                                     // the next outer field.
                                     SubItemToken sub = ProtoReader.StartSubItem(source);
-                                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                                     {
                                         int num3 = source.ReadInt32();
                                         dbidsTmp.Add(num3);
@@ -379,7 +378,7 @@ public sealed partial class DataSerializer : TypeModel
                                 else
                                 {
                                     SubItemToken sub = ProtoReader.StartSubItem(source);
-                                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                                     {
                                         int num3 = source.ReadInt32();
                                         tileNosTmp.Add(num3);
@@ -403,34 +402,34 @@ public sealed partial class DataSerializer : TypeModel
                                 switch(resTypeKV)
                                 {
                                     case 0:
-                                        resTypeTmpDefault = Data.ResourceType.Wood;
+                                        resTypeTmpDefault = ResourceType.Wood;
                                         break;
                                     case 1:
-                                        resTypeTmpDefault = Data.ResourceType.Emeraldine;
+                                        resTypeTmpDefault = ResourceType.Emeraldine;
                                         break;
                                     case 2:
-                                        resTypeTmpDefault = Data.ResourceType.Gold;
+                                        resTypeTmpDefault = ResourceType.Gold;
                                         break;
                                     case 3:
-                                        resTypeTmpDefault = Data.ResourceType.Diamond;
+                                        resTypeTmpDefault = ResourceType.Diamond;
                                         break;
                                     case 4:
-                                        resTypeTmpDefault = Data.ResourceType.Spirit;
+                                        resTypeTmpDefault = ResourceType.Spirit;
                                         break;
                                     case 5:
-                                        resTypeTmpDefault = Data.ResourceType.Blood;
+                                        resTypeTmpDefault = ResourceType.Blood;
                                         break;
                                     case 6:
-                                        resTypeTmpDefault = Data.ResourceType.SoulSand;
+                                        resTypeTmpDefault = ResourceType.SoulSand;
                                         break;
                                     case 7:
-                                        resTypeTmpDefault = Data.ResourceType.Dark;
+                                        resTypeTmpDefault = ResourceType.Dark;
                                         break;
                                     case 8:
-                                        resTypeTmpDefault = Data.ResourceType.LargeIron;
+                                        resTypeTmpDefault = ResourceType.LargeIron;
                                         break;
                                     default:
-                                        source.ThrowEnumException(typeof(Data.ResourceType), resTypeKV);
+                                        source.ThrowEnumException(typeof(ResourceType), resTypeKV);
                                         break;
                                 }
                                 obj.resType = resTypeTmpDefault;
@@ -453,74 +452,74 @@ public sealed partial class DataSerializer : TypeModel
                         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                         BclHelpers.WriteGuid(tmp, dest);
                     }
-                Data.HeroKind tmp1;
+                HeroKind tmp1;
                 // A kind equal to default(HeroKind) is omitted. After reading, that kind cannot be
                 // told apart from a message with no kind at all.
-                tmp1 = obj.kind;if (tmp1 != default(Data.HeroKind))
+                tmp1 = obj.kind;if (tmp1 != default(HeroKind))
                     {
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         // As with ResourceType, HeroKind is mapped to wire numbers 0 to 19 by
                         // member name. A new hero needs matching cases here and in Read.
                         switch(tmp1)
                         {
-                            case Data.HeroKind.Sonia:
+                            case HeroKind.Sonia:
                                 ProtoWriter.WriteInt32(0, dest);
                                 break;
-                            case Data.HeroKind.Zola:
+                            case HeroKind.Zola:
                                 ProtoWriter.WriteInt32(1, dest);
                                 break;
-                            case Data.HeroKind.Shadow:
+                            case HeroKind.Shadow:
                                 ProtoWriter.WriteInt32(2, dest);
                                 break;
-                            case Data.HeroKind.InuYasha:
+                            case HeroKind.InuYasha:
                                 ProtoWriter.WriteInt32(3, dest);
                                 break;
-                            case Data.HeroKind.Sango:
+                            case HeroKind.Sango:
                                 ProtoWriter.WriteInt32(4, dest);
                                 break;
-                            case Data.HeroKind.DarthVader:
+                            case HeroKind.DarthVader:
                                 ProtoWriter.WriteInt32(5, dest);
                                 break;
-                            case Data.HeroKind.MasterYi:
+                            case HeroKind.MasterYi:
                                 ProtoWriter.WriteInt32(6, dest);
                                 break;
-                            case Data.HeroKind.HelloKitty:
+                            case HeroKind.HelloKitty:
                                 ProtoWriter.WriteInt32(7, dest);
                                 break;
-                            case Data.HeroKind.Cruz:
+                            case HeroKind.Cruz:
                                 ProtoWriter.WriteInt32(8, dest);
                                 break;
-                            case Data.HeroKind.Yuna:
+                            case HeroKind.Yuna:
                                 ProtoWriter.WriteInt32(9, dest);
                                 break;
-                            case Data.HeroKind.Toosuke:
+                            case HeroKind.Toosuke:
                                 ProtoWriter.WriteInt32(10, dest);
                                 break;
-                            case Data.HeroKind.Ivy:
+                            case HeroKind.Ivy:
                                 ProtoWriter.WriteInt32(11, dest);
                                 break;
-                            case Data.HeroKind.Charlotte:
+                            case HeroKind.Charlotte:
                                 ProtoWriter.WriteInt32(12, dest);
                                 break;
-                            case Data.HeroKind.Lancelot:
+                            case HeroKind.Lancelot:
                                 ProtoWriter.WriteInt32(13, dest);
                                 break;
-                            case Data.HeroKind.Nyan:
+                            case HeroKind.Nyan:
                                 ProtoWriter.WriteInt32(14, dest);
                                 break;
-                            case Data.HeroKind.Nella:
+                            case HeroKind.Nella:
                                 ProtoWriter.WriteInt32(15, dest);
                                 break;
-                            case Data.HeroKind.RONIN:
+                            case HeroKind.RONIN:
                                 ProtoWriter.WriteInt32(16, dest);
                                 break;
-                            case Data.HeroKind.Iori:
+                            case HeroKind.Iori:
                                 ProtoWriter.WriteInt32(17, dest);
                                 break;
-                            case Data.HeroKind.Cannan:
+                            case HeroKind.Cannan:
                                 ProtoWriter.WriteInt32(18, dest);
                                 break;
-                            case Data.HeroKind.Iroha:
+                            case HeroKind.Iroha:
                                 ProtoWriter.WriteInt32(19, dest);
                                 break;
                             default:
@@ -532,13 +531,13 @@ public sealed partial class DataSerializer : TypeModel
                 // False is omitted, so only true appears on the wire, under field 3.
                 tmp2 = obj.eggs;if (tmp2 != default(bool))
                     {
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                         ProtoWriter.WriteBoolean(tmp2, dest);
                     }
             }        private static BriviDex.Packets.Requests.CreateHeroRequest Read(BriviDex.Packets.Requests.CreateHeroRequest obj, ProtoReader source)
             {
                 int fieldNumber;
-                Data.HeroKind kindTmpDefault = default(Data.HeroKind);
+                HeroKind kindTmpDefault = default(HeroKind);
                 while ((fieldNumber = source.ReadFieldHeader()) > 0)
                 {
                         switch (fieldNumber)
@@ -556,67 +555,67 @@ public sealed partial class DataSerializer : TypeModel
                                 switch(kindKV)
                                 {
                                     case 0:
-                                        kindTmpDefault = Data.HeroKind.Sonia;
+                                        kindTmpDefault = HeroKind.Sonia;
                                         break;
                                     case 1:
-                                        kindTmpDefault = Data.HeroKind.Zola;
+                                        kindTmpDefault = HeroKind.Zola;
                                         break;
                                     case 2:
-                                        kindTmpDefault = Data.HeroKind.Shadow;
+                                        kindTmpDefault = HeroKind.Shadow;
                                         break;
                                     case 3:
-                                        kindTmpDefault = Data.HeroKind.InuYasha;
+                                        kindTmpDefault = HeroKind.InuYasha;
                                         break;
                                     case 4:
-                                        kindTmpDefault = Data.HeroKind.Sango;
+                                        kindTmpDefault = HeroKind.Sango;
                                         break;
                                     case 5:
-                                        kindTmpDefault = Data.HeroKind.DarthVader;
+                                        kindTmpDefault = HeroKind.DarthVader;
                                         break;
                                     case 6:
-                                        kindTmpDefault = Data.HeroKind.MasterYi;
+                                        kindTmpDefault = HeroKind.MasterYi;
                                         break;
                                     case 7:
-                                        kindTmpDefault = Data.HeroKind.HelloKitty;
+                                        kindTmpDefault = HeroKind.HelloKitty;
                                         break;
                                     case 8:
-                                        kindTmpDefault = Data.HeroKind.Cruz;
+                                        kindTmpDefault = HeroKind.Cruz;
                                         break;
                                     case 9:
-                                        kindTmpDefault = Data.HeroKind.Yuna;
+                                        kindTmpDefault = HeroKind.Yuna;
                                         break;
                                     case 10:
-                                        kindTmpDefault = Data.HeroKind.Toosuke;
+                                        kindTmpDefault = HeroKind.Toosuke;
                                         break;
                                     case 11:
-                                        kindTmpDefault = Data.HeroKind.Ivy;
+                                        kindTmpDefault = HeroKind.Ivy;
                                         break;
                                     case 12:
-                                        kindTmpDefault = Data.HeroKind.Charlotte;
+                                        kindTmpDefault = HeroKind.Charlotte;
                                         break;
                                     case 13:
-                                        kindTmpDefault = Data.HeroKind.Lancelot;
+                                        kindTmpDefault = HeroKind.Lancelot;
                                         break;
                                     case 14:
-                                        kindTmpDefault = Data.HeroKind.Nyan;
+                                        kindTmpDefault = HeroKind.Nyan;
                                         break;
                                     case 15:
-                                        kindTmpDefault = Data.HeroKind.Nella;
+                                        kindTmpDefault = HeroKind.Nella;
                                         break;
                                     case 16:
-                                        kindTmpDefault = Data.HeroKind.RONIN;
+                                        kindTmpDefault = HeroKind.RONIN;
                                         break;
                                     case 17:
-                                        kindTmpDefault = Data.HeroKind.Iori;
+                                        kindTmpDefault = HeroKind.Iori;
                                         break;
                                     case 18:
-                                        kindTmpDefault = Data.HeroKind.Cannan;
+                                        kindTmpDefault = HeroKind.Cannan;
                                         break;
                                     case 19:
-                                        kindTmpDefault = Data.HeroKind.Iroha;
+                                        kindTmpDefault = HeroKind.Iroha;
                                         break;
                                     default:
-                                        source.ThrowEnumException(typeof(Data.HeroKind), kindKV);
+                                        source.ThrowEnumException(typeof(HeroKind), kindKV);
                                         break;
                                 }
                                 obj.kind = kindTmpDefault;
@@ -680,7 +679,7 @@ public sealed partial class DataSerializer : TypeModel
                 // receiver.
                 tmp1 = obj.heroid;if (tmp1 != default(int))
                     {
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(tmp1, dest);
                     }
                 bool tmp2;
@@ -688,13 +687,13 @@ public sealed partial class DataSerializer : TypeModel
                 // carried by leaving the field out.
                 tmp2 = obj.active;if (tmp2 != default(bool))
                     {
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                         ProtoWriter.WriteBoolean(tmp2, dest);
                     }
                 bool tmp3;
                 tmp3 = obj.eggs;if (tmp3 != default(bool))
                     {
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                         ProtoWriter.WriteBoolean(tmp3, dest);
                     }
             }}

@@ -4,7 +4,7 @@
 /// Type model that turns a protocol-buffer stream into a Response object or one of its subclasses.
 /// Each subclass is carried as its own embedded field of the base message.
 /// </summary>
-public sealed class DataSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads fields until the current message or sub-item ends. `instance` may come in null. It may

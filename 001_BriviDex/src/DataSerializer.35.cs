@@ -240,7 +240,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // the instance held, which is 0 for a new instance. So 0 and "not sent" look the same to
         // the reader.
         if (i != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(i, dest);
         }
         // Buffs use field 3 even though they are written after lastcleared. Readers match fields
@@ -379,7 +379,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // False is the default and is not written. A response with updated false therefore
         // serializes to zero bytes, and reading it yields a new instance with updated false.
         if (b != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(b, dest);
         }
     }
@@ -423,7 +423,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // This follows the same rule as UpdateCampaignSquadResponse: only true is written, and an
         // empty payload reads back as false.
         if (b != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(b, dest);
         }
     }
@@ -471,7 +471,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         // Codes are written unpacked, one header per value. The reader also accepts the packed
         // form, so switching the writer to packed would stay readable here.
         var items = data.codes; if(items != null) { foreach(var item in items) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Negative codes are encoded as ten-byte varints, because WriteInt32 sign-extends to
             // 64 bits.
             ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -516,7 +516,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                         } while (source.TryReadFieldHeader(field));
                     } else {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                             list.Add(source.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -600,7 +600,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         bool b = data.updated;
         // Only true is written. An empty payload reads back as false.
         if (b != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(b, dest);
         }
     }

@@ -13,7 +13,7 @@
   		// False is the default and is not written. An absent field 1 reads back as false, so the
   		// round trip is the same.
   		if (val) {
-  			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
   			ProtoWriter.WriteBoolean(val, writer);
   		}
   	}
@@ -43,7 +43,7 @@
   		if (obj.GetType() != typeof(BriviDex.Packets.Responses.RefreshUpgradeResponse)) ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Responses.RefreshUpgradeResponse), obj.GetType());
   		bool val = obj.updated;
   		if (val) {
-  			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
   			ProtoWriter.WriteBoolean(val, writer);
   		}
   	}
@@ -127,7 +127,7 @@
   			try { while(en5.MoveNext()) { int val = en5.Current;
   				// WriteInt32 sign-extends negatives, so a value such as -1 takes 10 bytes on the
   				// wire, while 5 takes 1.
-  				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+  				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
   				ProtoWriter.WriteInt32(val, writer);
   			} } finally { en5.Dispose(); }
   		}
@@ -154,7 +154,7 @@
   		int num8 = obj.lastcleared;
   		// Zero is the default and is omitted. A reader sees 0 whether it was written or not.
   		if (num8 != 0) {
-  			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
   			ProtoWriter.WriteInt32(num8, writer);
   		}
   		List<BriviDex.Models.CampaignBuff> lst9 = obj.buffs;
@@ -178,7 +178,7 @@
   		if (lst11!=null) {
   			List<int>.Enumerator en11 = lst11.GetEnumerator();
   			try { while(en11.MoveNext()) { int val = en11.Current;
-  				ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+  				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
   				ProtoWriter.WriteInt32(val, writer);
   			} } finally { en11.Dispose(); }
   		}
@@ -195,7 +195,7 @@
   		// Like the other booleans, mainID is only written when true.
   		bool val13 = obj.mainID;
   		if (val13) {
-  			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
   			ProtoWriter.WriteBoolean(val13, writer);
   		}
   		List<BriviDex.Models.RevengeRequest> lst14 = obj.revengelist;
@@ -227,7 +227,7 @@
   		}
   		int num17 = obj.realmseason;
   		if (num17 != 0) {
-  			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
   			ProtoWriter.WriteInt32(num17, writer);
   		}
   		List<BriviDex.Models.Event> lst18 = obj.events;
@@ -242,7 +242,7 @@
   		}
   		bool val19 = obj.townhallupgraded;
   		if (val19) {
-  			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
   			ProtoWriter.WriteBoolean(val19, writer);
   		}
   		BriviDex.Models.EventBuff val20 = obj.eventBuff;
@@ -254,7 +254,7 @@
   		}
   		int num21 = obj.seasonNo;
   		if (num21 != 0) {
-  			ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
   			ProtoWriter.WriteInt32(num21, writer);
   		}
   		// The DateTime fields 23, 24 and 28 are always written, even for default(DateTime), unlike
@@ -277,7 +277,7 @@
   		}
   		bool val26 = obj.campEntered;
   		if (val26) {
-  			ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
   			ProtoWriter.WriteBoolean(val26, writer);
   		}
   		List<BriviDex.Models.Mission> lst27 = obj.missions;
@@ -296,7 +296,7 @@
   		// missionReset follows the same zero-omitted rule as the other ints.
   		int num29 = obj.missionReset;
   		if (num29 != 0) {
-  			ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+  			ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
   			ProtoWriter.WriteInt32(num29, writer);
   		}
   		// Null nested objects are left out entirely. A reader then keeps whatever the target

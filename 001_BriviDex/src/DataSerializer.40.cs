@@ -8,7 +8,7 @@ using ProtoBuf;
 /// field numbers, so renumbering a field breaks compatibility with data already written by the
 /// other side.
 /// </summary>
-public sealed class DataSerializer : TypeModel
+public sealed partial class DataSerializer : TypeModel
 {
 	private static void Write(BriviDex.Packets.Responses.GachaListResponse obj, ProtoWriter writer)
 	{

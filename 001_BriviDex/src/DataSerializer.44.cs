@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Data;
 
 public sealed partial class DataSerializer : TypeModel {
   
@@ -12,13 +11,13 @@ public sealed partial class DataSerializer : TypeModel {
   /// follows this same layout, so a change here has to be mirrored in all of them and in the
   /// matching Read.
   /// </summary>
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.AcademyUpgrade> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, AcademyUpgrade> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     // The key is always written, even when it is zero or the value is null, so an entry with no
     // body still carries its ID on the wire.
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.AcademyUpgrade value = obj.Value;
+    AcademyUpgrade value = obj.Value;
     // A null value ends the entry after the key, so field 2 is left out entirely. On reading, such
     // an entry comes back with whatever value the caller passed in, which is the default of the
     // pair, null, for a fresh pair.
@@ -37,11 +36,11 @@ public sealed partial class DataSerializer : TypeModel {
   /// later field 1 overwrites the key, and a repeated field 2 is merged into the value already
   /// read.
   /// </summary>
-  private static System.Collections.Generic.KeyValuePair<int, Data.AcademyUpgrade> Read(System.Collections.Generic.KeyValuePair<int, Data.AcademyUpgrade> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, AcademyUpgrade> Read(System.Collections.Generic.KeyValuePair<int, AcademyUpgrade> obj, ProtoBuf.ProtoReader reader) {
     // The key and value start from the incoming pair, so a missing field keeps the caller's value
     // instead of being reset; for a fresh pair that means key 0 and a null value.
     int key = obj.Key;
-    Data.AcademyUpgrade value = obj.Value;
+    AcademyUpgrade value = obj.Value;
     int fieldNumber;
     // ReadFieldHeader returns zero at the end of the current message or sub-message, which is what
     // stops the loop once this entry's bytes are used up.
@@ -51,11 +50,11 @@ public sealed partial class DataSerializer : TypeModel {
         case 2: {
           // The current value is passed down so the nested Read can fill in an existing object
           // instead of creating a new one, which is how repeated field 2 occurrences merge.
-          Data.AcademyUpgrade current = value;
+          AcademyUpgrade current = value;
           // The token bounds the reader to the sub-message's length, so the nested Read cannot run
           // past the entry body; EndSubItem must follow even when the body has no fields.
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.AcademyUpgrade result = Read(current, reader);
+          AcademyUpgrade result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           // A null result keeps the previous value, so an empty or absent body never clears data
           // already gathered from an earlier field 2.
@@ -69,31 +68,31 @@ public sealed partial class DataSerializer : TypeModel {
     }
     // KeyValuePair is immutable, so the result is built as a new pair from the gathered key and
     // value and returned; the parameter passed in by the caller is not changed.
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.AcademyUpgrade>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, AcademyUpgrade>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.ContinentInfo> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, ContinentInfo> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.ContinentInfo value = obj.Value;
+    ContinentInfo value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.ContinentInfo> Read(System.Collections.Generic.KeyValuePair<int, Data.ContinentInfo> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, ContinentInfo> Read(System.Collections.Generic.KeyValuePair<int, ContinentInfo> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.ContinentInfo value = obj.Value;
+    ContinentInfo value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.ContinentInfo current = value;
+          ContinentInfo current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.ContinentInfo result = Read(current, reader);
+          ContinentInfo result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -101,31 +100,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.ContinentInfo>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, ContinentInfo>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.MissionInfo> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, MissionInfo> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.MissionInfo value = obj.Value;
+    MissionInfo value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.MissionInfo> Read(System.Collections.Generic.KeyValuePair<int, Data.MissionInfo> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, MissionInfo> Read(System.Collections.Generic.KeyValuePair<int, MissionInfo> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.MissionInfo value = obj.Value;
+    MissionInfo value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.MissionInfo current = value;
+          MissionInfo current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.MissionInfo result = Read(current, reader);
+          MissionInfo result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -133,31 +132,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.MissionInfo>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, MissionInfo>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.StageInfo> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, StageInfo> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.StageInfo value = obj.Value;
+    StageInfo value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.StageInfo> Read(System.Collections.Generic.KeyValuePair<int, Data.StageInfo> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, StageInfo> Read(System.Collections.Generic.KeyValuePair<int, StageInfo> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.StageInfo value = obj.Value;
+    StageInfo value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.StageInfo current = value;
+          StageInfo current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.StageInfo result = Read(current, reader);
+          StageInfo result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -165,31 +164,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.StageInfo>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, StageInfo>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.PlayerPresetData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, PlayerPresetData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.PlayerPresetData value = obj.Value;
+    PlayerPresetData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.PlayerPresetData> Read(System.Collections.Generic.KeyValuePair<int, Data.PlayerPresetData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, PlayerPresetData> Read(System.Collections.Generic.KeyValuePair<int, PlayerPresetData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.PlayerPresetData value = obj.Value;
+    PlayerPresetData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.PlayerPresetData current = value;
+          PlayerPresetData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.PlayerPresetData result = Read(current, reader);
+          PlayerPresetData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -197,31 +196,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.PlayerPresetData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, PlayerPresetData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.SoundData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, SoundData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.SoundData value = obj.Value;
+    SoundData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.SoundData> Read(System.Collections.Generic.KeyValuePair<int, Data.SoundData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, SoundData> Read(System.Collections.Generic.KeyValuePair<int, SoundData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.SoundData value = obj.Value;
+    SoundData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.SoundData current = value;
+          SoundData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.SoundData result = Read(current, reader);
+          SoundData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -229,31 +228,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.SoundData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, SoundData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.EffectData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, EffectData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.EffectData value = obj.Value;
+    EffectData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.EffectData> Read(System.Collections.Generic.KeyValuePair<int, Data.EffectData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, EffectData> Read(System.Collections.Generic.KeyValuePair<int, EffectData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.EffectData value = obj.Value;
+    EffectData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.EffectData current = value;
+          EffectData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.EffectData result = Read(current, reader);
+          EffectData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -261,31 +260,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.EffectData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, EffectData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.CampaignBuffData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, CampaignBuffData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.CampaignBuffData value = obj.Value;
+    CampaignBuffData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.CampaignBuffData> Read(System.Collections.Generic.KeyValuePair<int, Data.CampaignBuffData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, CampaignBuffData> Read(System.Collections.Generic.KeyValuePair<int, CampaignBuffData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.CampaignBuffData value = obj.Value;
+    CampaignBuffData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.CampaignBuffData current = value;
+          CampaignBuffData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.CampaignBuffData result = Read(current, reader);
+          CampaignBuffData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -293,31 +292,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.CampaignBuffData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, CampaignBuffData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.UserSpellItemData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, UserSpellItemData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.UserSpellItemData value = obj.Value;
+    UserSpellItemData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.UserSpellItemData> Read(System.Collections.Generic.KeyValuePair<int, Data.UserSpellItemData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, UserSpellItemData> Read(System.Collections.Generic.KeyValuePair<int, UserSpellItemData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.UserSpellItemData value = obj.Value;
+    UserSpellItemData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.UserSpellItemData current = value;
+          UserSpellItemData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.UserSpellItemData result = Read(current, reader);
+          UserSpellItemData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -325,31 +324,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.UserSpellItemData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, UserSpellItemData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.TalkBoxData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, TalkBoxData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.TalkBoxData value = obj.Value;
+    TalkBoxData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.TalkBoxData> Read(System.Collections.Generic.KeyValuePair<int, Data.TalkBoxData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, TalkBoxData> Read(System.Collections.Generic.KeyValuePair<int, TalkBoxData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.TalkBoxData value = obj.Value;
+    TalkBoxData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.TalkBoxData current = value;
+          TalkBoxData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.TalkBoxData result = Read(current, reader);
+          TalkBoxData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -357,37 +356,37 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.TalkBoxData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, TalkBoxData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.GuideQuestTableData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, GuideQuestTableData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.GuideQuestTableData value = obj.Value;
+    GuideQuestTableData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     // GuideQuestTableData is written through the QuestTableData overload, so only what that
     // overload writes reaches the wire; fields that exist only on the derived type are not written
     // here.
-    Write((Data.QuestTableData)value, writer);
+    Write((QuestTableData)value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.GuideQuestTableData> Read(System.Collections.Generic.KeyValuePair<int, Data.GuideQuestTableData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, GuideQuestTableData> Read(System.Collections.Generic.KeyValuePair<int, GuideQuestTableData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.GuideQuestTableData value = obj.Value;
+    GuideQuestTableData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.GuideQuestTableData current = value;
+          GuideQuestTableData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
           // Reading goes through the QuestTableData overload and casts back. This relies on that
           // overload returning the same object it was given, or an instance of the derived type; a
           // plain QuestTableData result would make the cast throw InvalidCastException.
-          Data.GuideQuestTableData result = (Data.GuideQuestTableData)Read((Data.QuestTableData)current, reader);
+          GuideQuestTableData result = (GuideQuestTableData)Read((QuestTableData)current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -395,36 +394,36 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.GuideQuestTableData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, GuideQuestTableData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.UserQuestTableData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, UserQuestTableData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.UserQuestTableData value = obj.Value;
+    UserQuestTableData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     // As with the guide quest entries, the body is written through the QuestTableData overload, so
     // the wire layout of this entry matches that of the base type.
-    Write((Data.QuestTableData)value, writer);
+    Write((QuestTableData)value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.UserQuestTableData> Read(System.Collections.Generic.KeyValuePair<int, Data.UserQuestTableData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, UserQuestTableData> Read(System.Collections.Generic.KeyValuePair<int, UserQuestTableData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.UserQuestTableData value = obj.Value;
+    UserQuestTableData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.UserQuestTableData current = value;
+          UserQuestTableData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
           // The downcast assumes the base Read hands back a UserQuestTableData. With a null
           // current value that depends on what the QuestTableData overload creates, so a null
           // value arriving together with a body may not survive this cast.
-          Data.UserQuestTableData result = (Data.UserQuestTableData)Read((Data.QuestTableData)current, reader);
+          UserQuestTableData result = (UserQuestTableData)Read((QuestTableData)current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -432,31 +431,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.UserQuestTableData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, UserQuestTableData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.EventGiftData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, EventGiftData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.EventGiftData value = obj.Value;
+    EventGiftData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.EventGiftData> Read(System.Collections.Generic.KeyValuePair<int, Data.EventGiftData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, EventGiftData> Read(System.Collections.Generic.KeyValuePair<int, EventGiftData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.EventGiftData value = obj.Value;
+    EventGiftData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.EventGiftData current = value;
+          EventGiftData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.EventGiftData result = Read(current, reader);
+          EventGiftData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -464,31 +463,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.EventGiftData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, EventGiftData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.DecorationData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, DecorationData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.DecorationData value = obj.Value;
+    DecorationData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.DecorationData> Read(System.Collections.Generic.KeyValuePair<int, Data.DecorationData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, DecorationData> Read(System.Collections.Generic.KeyValuePair<int, DecorationData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.DecorationData value = obj.Value;
+    DecorationData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.DecorationData current = value;
+          DecorationData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.DecorationData result = Read(current, reader);
+          DecorationData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -496,31 +495,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.DecorationData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, DecorationData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.SpecialMissionData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, SpecialMissionData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.SpecialMissionData value = obj.Value;
+    SpecialMissionData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.SpecialMissionData> Read(System.Collections.Generic.KeyValuePair<int, Data.SpecialMissionData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, SpecialMissionData> Read(System.Collections.Generic.KeyValuePair<int, SpecialMissionData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.SpecialMissionData value = obj.Value;
+    SpecialMissionData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.SpecialMissionData current = value;
+          SpecialMissionData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.SpecialMissionData result = Read(current, reader);
+          SpecialMissionData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -528,31 +527,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.SpecialMissionData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, SpecialMissionData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.GemData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, GemData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.GemData value = obj.Value;
+    GemData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.GemData> Read(System.Collections.Generic.KeyValuePair<int, Data.GemData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, GemData> Read(System.Collections.Generic.KeyValuePair<int, GemData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.GemData value = obj.Value;
+    GemData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.GemData current = value;
+          GemData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.GemData result = Read(current, reader);
+          GemData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -560,31 +559,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.GemData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, GemData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.JewelData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, JewelData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.JewelData value = obj.Value;
+    JewelData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.JewelData> Read(System.Collections.Generic.KeyValuePair<int, Data.JewelData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, JewelData> Read(System.Collections.Generic.KeyValuePair<int, JewelData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.JewelData value = obj.Value;
+    JewelData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.JewelData current = value;
+          JewelData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.JewelData result = Read(current, reader);
+          JewelData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -592,31 +591,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.JewelData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, JewelData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.RoveUnitData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, RoveUnitData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.RoveUnitData value = obj.Value;
+    RoveUnitData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.RoveUnitData> Read(System.Collections.Generic.KeyValuePair<int, Data.RoveUnitData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, RoveUnitData> Read(System.Collections.Generic.KeyValuePair<int, RoveUnitData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.RoveUnitData value = obj.Value;
+    RoveUnitData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.RoveUnitData current = value;
+          RoveUnitData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.RoveUnitData result = Read(current, reader);
+          RoveUnitData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -624,31 +623,31 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.RoveUnitData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, RoveUnitData>(key, value);
     return obj;
   }
-  private static void Write(System.Collections.Generic.KeyValuePair<int, Data.ItemData> obj, ProtoBuf.ProtoWriter writer) {
+  private static void Write(System.Collections.Generic.KeyValuePair<int, ItemData> obj, ProtoBuf.ProtoWriter writer) {
     int key = obj.Key;
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     ProtoWriter.WriteInt32(key, writer);
-    Data.ItemData value = obj.Value;
+    ItemData value = obj.Value;
     if (value == null) return;
     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
     ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(value, writer);
     Write(value, writer);
     ProtoWriter.EndSubItem(token, writer);
   }
-  private static System.Collections.Generic.KeyValuePair<int, Data.ItemData> Read(System.Collections.Generic.KeyValuePair<int, Data.ItemData> obj, ProtoBuf.ProtoReader reader) {
+  private static System.Collections.Generic.KeyValuePair<int, ItemData> Read(System.Collections.Generic.KeyValuePair<int, ItemData> obj, ProtoBuf.ProtoReader reader) {
     int key = obj.Key;
-    Data.ItemData value = obj.Value;
+    ItemData value = obj.Value;
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
       switch (fieldNumber) {
         case 1: key = reader.ReadInt32(); break;
         case 2: {
-          Data.ItemData current = value;
+          ItemData current = value;
           ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
-          Data.ItemData result = Read(current, reader);
+          ItemData result = Read(current, reader);
           ProtoReader.EndSubItem(token, reader);
           if (result != null) { value = result; }
           break;
@@ -656,7 +655,7 @@ public sealed partial class DataSerializer : TypeModel {
         default: reader.SkipField(); break;
       }
     }
-    obj = new System.Collections.Generic.KeyValuePair<int, Data.ItemData>(key, value);
+    obj = new System.Collections.Generic.KeyValuePair<int, ItemData>(key, value);
     return obj;
   }
 }

@@ -72,19 +72,19 @@ using ProtoBuf.Meta;
 			
 			int wireFieldValue1 = instance.squadUID;
 			if (wireFieldValue1 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue1, dest);
 			}
 			
 			int wireFieldValue2 = instance.tileno;
 			if (wireFieldValue2 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue2, dest);
 			}
 			
 			int wireFieldValue3 = instance.skillLevel;
 			if (wireFieldValue3 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue3, dest);
 			}
 			
@@ -165,7 +165,7 @@ using ProtoBuf.Meta;
 		private static void Write(global::PayGate instance, global::ProtoBuf.ProtoWriter dest) {
 			// The field header is written before the value is validated, so an unmapped value
 			// throws with a half-written field already in the stream.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
 				case global::PayGate.Type_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
 				case global::PayGate.Type_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
@@ -205,25 +205,25 @@ using ProtoBuf.Meta;
 			
 			int wireFieldValue1 = instance.dbid;
 			if (wireFieldValue1 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue1, dest);
 			}
 			
 			int wireFieldValue2 = instance.robbed1;
 			if (wireFieldValue2 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue2, dest);
 			}
 			
 			int wireFieldValue3 = instance.robbed2;
 			if (wireFieldValue3 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue3, dest);
 			}
 			
 			int wireFieldValue4 = instance.hp;
 			if (wireFieldValue4 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue4, dest);
 			}
 			
@@ -312,7 +312,7 @@ using ProtoBuf.Meta;
 		/// throws on write.
 		/// </summary>
 		private static void Write(global::UpgradeKind instance, global::ProtoBuf.ProtoWriter dest) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
 				case global::UpgradeKind.Tile_Invasion: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
 				case global::UpgradeKind.Tile_TigerTrap: ProtoBuf.ProtoWriter.WriteInt32(12, dest); return;
@@ -363,13 +363,13 @@ using ProtoBuf.Meta;
 			
 			int wireFieldValue1 = instance.dbid;
 			if (wireFieldValue1 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue1, dest);
 			}
 			
 			int wireFieldValue2 = instance.tileNo;
 			if (wireFieldValue2 != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(wireFieldValue2, dest);
 			}
 			
@@ -430,7 +430,7 @@ using ProtoBuf.Meta;
 		/// PvpResultGrade maps one to one onto 0 to 4, with None as 0.
 		/// </summary>
 		private static void Write(global::PvpResultGrade instance, global::ProtoBuf.ProtoWriter dest) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
 				case global::PvpResultGrade.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
 				case global::PvpResultGrade.Win: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
@@ -527,7 +527,7 @@ using ProtoBuf.Meta;
 			// field 11 leaves status at whatever the constructor set, which is None only if the
 			// class does not initialise it otherwise.
 			if (wireFieldValue11 != default(global::UserAccountStatus)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				switch(wireFieldValue11) { // enum
 					case global::UserAccountStatus.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 					case global::UserAccountStatus.Normal: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -550,7 +550,7 @@ using ProtoBuf.Meta;
 			// Only true is written; false is the default and is omitted.
 			bool wireFieldValue13 = instance.previewplayed;
 			if (wireFieldValue13) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(wireFieldValue13, dest);
 			}
 			

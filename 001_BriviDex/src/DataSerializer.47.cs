@@ -45,21 +45,21 @@ public sealed partial class DataSerializer: TypeModel {
     
     
     {
-      global::BriviDex.Models.ObjectType _tmp = _this.type;
+      global::ObjectType _tmp = _this.type;
       // none is the default and is omitted, so the none case below never runs. A reader that sees
       // no field 3 leaves type at its default.
-      if (_tmp != BriviDex.Models.ObjectType.none) {
+      if (_tmp != ObjectType.none) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (_tmp) {
-          case global::BriviDex.Models.ObjectType.none: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.none, dest); break;
-          case global::BriviDex.Models.ObjectType.castle: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.castle, dest); break;
-          case global::BriviDex.Models.ObjectType.statueS: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueS, dest); break;
-          case global::BriviDex.Models.ObjectType.statueM: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueM, dest); break;
-          case global::BriviDex.Models.ObjectType.statueL: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.statueL, dest); break;
-          case global::BriviDex.Models.ObjectType.resource_wood: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_wood, dest); break;
-          case global::BriviDex.Models.ObjectType.resource_stone: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_stone, dest); break;
-          case global::BriviDex.Models.ObjectType.resource_iron: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_iron, dest); break;
-          case global::BriviDex.Models.ObjectType.resource_mithril: ProtoWriter.WriteInt32((int)global::BriviDex.Models.ObjectType.resource_mithril, dest); break;
+          case global::ObjectType.none: ProtoWriter.WriteInt32((int)global::ObjectType.none, dest); break;
+          case global::ObjectType.castle: ProtoWriter.WriteInt32((int)global::ObjectType.castle, dest); break;
+          case global::ObjectType.statueS: ProtoWriter.WriteInt32((int)global::ObjectType.statueS, dest); break;
+          case global::ObjectType.statueM: ProtoWriter.WriteInt32((int)global::ObjectType.statueM, dest); break;
+          case global::ObjectType.statueL: ProtoWriter.WriteInt32((int)global::ObjectType.statueL, dest); break;
+          case global::ObjectType.resource_wood: ProtoWriter.WriteInt32((int)global::ObjectType.resource_wood, dest); break;
+          case global::ObjectType.resource_stone: ProtoWriter.WriteInt32((int)global::ObjectType.resource_stone, dest); break;
+          case global::ObjectType.resource_iron: ProtoWriter.WriteInt32((int)global::ObjectType.resource_iron, dest); break;
+          case global::ObjectType.resource_mithril: ProtoWriter.WriteInt32((int)global::ObjectType.resource_mithril, dest); break;
           // A value outside the listed members, for example from a cast int, throws instead of
           // writing a number the reader would reject.
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
@@ -91,16 +91,16 @@ public sealed partial class DataSerializer: TypeModel {
     
     
     {
-      global::BriviDex.Models.WBuildingState _tmp = _this.state;
+      global::WBuildingState _tmp = _this.state;
       // Idle is the default and is omitted, so the Idle case below never runs.
-      if (_tmp != BriviDex.Models.WBuildingState.Idle) {
+      if (_tmp != WBuildingState.Idle) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         switch (_tmp) {
-          case global::BriviDex.Models.WBuildingState.Idle: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Idle, dest); break;
-          case global::BriviDex.Models.WBuildingState.Work: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Work, dest); break;
-          case global::BriviDex.Models.WBuildingState.LevelUp: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.LevelUp, dest); break;
-          case global::BriviDex.Models.WBuildingState.Pay: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Pay, dest); break;
-          case global::BriviDex.Models.WBuildingState.Upgrade: ProtoWriter.WriteInt32((int)global::BriviDex.Models.WBuildingState.Upgrade, dest); break;
+          case global::WBuildingState.Idle: ProtoWriter.WriteInt32((int)global::WBuildingState.Idle, dest); break;
+          case global::WBuildingState.Work: ProtoWriter.WriteInt32((int)global::WBuildingState.Work, dest); break;
+          case global::WBuildingState.LevelUp: ProtoWriter.WriteInt32((int)global::WBuildingState.LevelUp, dest); break;
+          case global::WBuildingState.Pay: ProtoWriter.WriteInt32((int)global::WBuildingState.Pay, dest); break;
+          case global::WBuildingState.Upgrade: ProtoWriter.WriteInt32((int)global::WBuildingState.Upgrade, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
       }
@@ -204,17 +204,17 @@ public sealed partial class DataSerializer: TypeModel {
         // needs a case in both switches, or reading it throws.
         int tmp3 = source.ReadInt32();
         switch(tmp3) {
-          case 0: _this.type = global::BriviDex.Models.ObjectType.none; break;
-          case 1: _this.type = global::BriviDex.Models.ObjectType.castle; break;
-          case 2: _this.type = global::BriviDex.Models.ObjectType.statueS; break;
-          case 3: _this.type = global::BriviDex.Models.ObjectType.statueM; break;
-          case 4: _this.type = global::BriviDex.Models.ObjectType.statueL; break;
-          case 5: _this.type = global::BriviDex.Models.ObjectType.resource_wood; break;
-          case 6: _this.type = global::BriviDex.Models.ObjectType.resource_stone; break;
-          case 7: _this.type = global::BriviDex.Models.ObjectType.resource_iron; break;
-          case 8: _this.type = global::BriviDex.Models.ObjectType.resource_mithril; break;
+          case 0: _this.type = global::ObjectType.none; break;
+          case 1: _this.type = global::ObjectType.castle; break;
+          case 2: _this.type = global::ObjectType.statueS; break;
+          case 3: _this.type = global::ObjectType.statueM; break;
+          case 4: _this.type = global::ObjectType.statueL; break;
+          case 5: _this.type = global::ObjectType.resource_wood; break;
+          case 6: _this.type = global::ObjectType.resource_stone; break;
+          case 7: _this.type = global::ObjectType.resource_iron; break;
+          case 8: _this.type = global::ObjectType.resource_mithril; break;
           // An unknown number throws rather than storing an undefined enum value.
-          default: source.ThrowEnumException(typeof(global::BriviDex.Models.ObjectType), tmp3); break;
+          default: source.ThrowEnumException(typeof(global::ObjectType), tmp3); break;
         }
 
         continue;
@@ -250,12 +250,12 @@ public sealed partial class DataSerializer: TypeModel {
         // The numbers 0 to 4 must match the WBuildingState casts in Write.
         int tmp6 = source.ReadInt32();
         switch(tmp6) {
-          case 0: _this.state = global::BriviDex.Models.WBuildingState.Idle; break;
-          case 1: _this.state = global::BriviDex.Models.WBuildingState.Work; break;
-          case 2: _this.state = global::BriviDex.Models.WBuildingState.LevelUp; break;
-          case 3: _this.state = global::BriviDex.Models.WBuildingState.Pay; break;
-          case 4: _this.state = global::BriviDex.Models.WBuildingState.Upgrade; break;
-          default: source.ThrowEnumException(typeof(global::BriviDex.Models.WBuildingState), tmp6); break;
+          case 0: _this.state = global::WBuildingState.Idle; break;
+          case 1: _this.state = global::WBuildingState.Work; break;
+          case 2: _this.state = global::WBuildingState.LevelUp; break;
+          case 3: _this.state = global::WBuildingState.Pay; break;
+          case 4: _this.state = global::WBuildingState.Upgrade; break;
+          default: source.ThrowEnumException(typeof(global::WBuildingState), tmp6); break;
         }
 
         continue;
@@ -360,32 +360,32 @@ public sealed partial class DataSerializer: TypeModel {
     
     
     {
-      global::BriviDex.Models.HeroKind _tmp = _this.kind;
+      global::HeroKind _tmp = _this.kind;
       // Gunner is the default and is omitted, so its case below never runs and a missing field 2
       // means Gunner.
-      if (_tmp != BriviDex.Models.HeroKind.Gunner) {
+      if (_tmp != HeroKind.Gunner) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (_tmp) {
-          case global::BriviDex.Models.HeroKind.Gunner: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Gunner, dest); break;
-          case global::BriviDex.Models.HeroKind.Kinght: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Kinght, dest); break;
-          case global::BriviDex.Models.HeroKind.Dino: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Dino, dest); break;
-          case global::BriviDex.Models.HeroKind.Archer: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Archer, dest); break;
-          case global::BriviDex.Models.HeroKind.Santa: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Santa, dest); break;
-          case global::BriviDex.Models.HeroKind.Queen: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Queen, dest); break;
-          case global::BriviDex.Models.HeroKind.Horse: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Horse, dest); break;
-          case global::BriviDex.Models.HeroKind.FireDragon: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.FireDragon, dest); break;
-          case global::BriviDex.Models.HeroKind.Samuri: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Samuri, dest); break;
-          case global::BriviDex.Models.HeroKind.Rogue: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Rogue, dest); break;
-          case global::BriviDex.Models.HeroKind.Inca: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Inca, dest); break;
-          case global::BriviDex.Models.HeroKind.Fox: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Fox, dest); break;
-          case global::BriviDex.Models.HeroKind.Corrosion: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Corrosion, dest); break;
-          case global::BriviDex.Models.HeroKind.PhantomFire: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.PhantomFire, dest); break;
-          case global::BriviDex.Models.HeroKind.BigRockDefense: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.BigRockDefense, dest); break;
-          case global::BriviDex.Models.HeroKind.Pinguin: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Pinguin, dest); break;
-          case global::BriviDex.Models.HeroKind.IceGolem: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.IceGolem, dest); break;
-          case global::BriviDex.Models.HeroKind.Witch: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Witch, dest); break;
-          case global::BriviDex.Models.HeroKind.Viking: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Viking, dest); break;
-          case global::BriviDex.Models.HeroKind.Ninja: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroKind.Ninja, dest); break;
+          case global::HeroKind.Gunner: ProtoWriter.WriteInt32((int)global::HeroKind.Gunner, dest); break;
+          case global::HeroKind.Kinght: ProtoWriter.WriteInt32((int)global::HeroKind.Kinght, dest); break;
+          case global::HeroKind.Dino: ProtoWriter.WriteInt32((int)global::HeroKind.Dino, dest); break;
+          case global::HeroKind.Archer: ProtoWriter.WriteInt32((int)global::HeroKind.Archer, dest); break;
+          case global::HeroKind.Santa: ProtoWriter.WriteInt32((int)global::HeroKind.Santa, dest); break;
+          case global::HeroKind.Queen: ProtoWriter.WriteInt32((int)global::HeroKind.Queen, dest); break;
+          case global::HeroKind.Horse: ProtoWriter.WriteInt32((int)global::HeroKind.Horse, dest); break;
+          case global::HeroKind.FireDragon: ProtoWriter.WriteInt32((int)global::HeroKind.FireDragon, dest); break;
+          case global::HeroKind.Samuri: ProtoWriter.WriteInt32((int)global::HeroKind.Samuri, dest); break;
+          case global::HeroKind.Rogue: ProtoWriter.WriteInt32((int)global::HeroKind.Rogue, dest); break;
+          case global::HeroKind.Inca: ProtoWriter.WriteInt32((int)global::HeroKind.Inca, dest); break;
+          case global::HeroKind.Fox: ProtoWriter.WriteInt32((int)global::HeroKind.Fox, dest); break;
+          case global::HeroKind.Corrosion: ProtoWriter.WriteInt32((int)global::HeroKind.Corrosion, dest); break;
+          case global::HeroKind.PhantomFire: ProtoWriter.WriteInt32((int)global::HeroKind.PhantomFire, dest); break;
+          case global::HeroKind.BigRockDefense: ProtoWriter.WriteInt32((int)global::HeroKind.BigRockDefense, dest); break;
+          case global::HeroKind.Pinguin: ProtoWriter.WriteInt32((int)global::HeroKind.Pinguin, dest); break;
+          case global::HeroKind.IceGolem: ProtoWriter.WriteInt32((int)global::HeroKind.IceGolem, dest); break;
+          case global::HeroKind.Witch: ProtoWriter.WriteInt32((int)global::HeroKind.Witch, dest); break;
+          case global::HeroKind.Viking: ProtoWriter.WriteInt32((int)global::HeroKind.Viking, dest); break;
+          case global::HeroKind.Ninja: ProtoWriter.WriteInt32((int)global::HeroKind.Ninja, dest); break;
           // A HeroKind value outside the listed members throws here.
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
@@ -488,16 +488,16 @@ public sealed partial class DataSerializer: TypeModel {
     
     
     {
-      global::BriviDex.Models.HeroGrade _tmp = _this.HeroGrade;
+      global::HeroGrade _tmp = _this.HeroGrade;
       // Normal is the default and is omitted.
-      if (_tmp != BriviDex.Models.HeroGrade.Normal) {
+      if (_tmp != HeroGrade.Normal) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         switch (_tmp) {
-          case global::BriviDex.Models.HeroGrade.Normal: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Normal, dest); break;
-          case global::BriviDex.Models.HeroGrade.Legend1: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend1, dest); break;
-          case global::BriviDex.Models.HeroGrade.Legend2: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend2, dest); break;
-          case global::BriviDex.Models.HeroGrade.Legend3: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend3, dest); break;
-          case global::BriviDex.Models.HeroGrade.Legend4: ProtoWriter.WriteInt32((int)global::BriviDex.Models.HeroGrade.Legend4, dest); break;
+          case global::HeroGrade.Normal: ProtoWriter.WriteInt32((int)global::HeroGrade.Normal, dest); break;
+          case global::HeroGrade.Legend1: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend1, dest); break;
+          case global::HeroGrade.Legend2: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend2, dest); break;
+          case global::HeroGrade.Legend3: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend3, dest); break;
+          case global::HeroGrade.Legend4: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend4, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
       }

@@ -1,4 +1,3 @@
-using Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -25,74 +24,74 @@ public sealed partial class DataSerializer : TypeModel
                     // read "kind"
                     if (hero == null) { hero = new BriviDex.Models.Hero(); ProtoBuf.ProtoReader.NoteObject(hero, source); }
                     int kindValue = source.ReadInt32();
-                    Data.HeroKind kind = default(Data.HeroKind);
+                    HeroKind kind = default(HeroKind);
                     // Wire codes 0 to 19 are mapped explicitly to HeroKind members, so the wire
                     // number never depends on how the enum itself is numbered. Any other code
                     // makes the reader throw instead of storing an unknown kind.
                     switch (kindValue)
                     {
                         case 0:
-                            kind = Data.HeroKind.Wien;
+                            kind = HeroKind.Wien;
                             break;
                         case 1:
-                            kind = Data.HeroKind.Ghat;
+                            kind = HeroKind.Ghat;
                             break;
                         case 2:
-                            kind = Data.HeroKind.Mint;
+                            kind = HeroKind.Mint;
                             break;
                         case 3:
-                            kind = Data.HeroKind.Pio;
+                            kind = HeroKind.Pio;
                             break;
                         case 4:
-                            kind = Data.HeroKind.Cliff;
+                            kind = HeroKind.Cliff;
                             break;
                         case 5:
-                            kind = Data.HeroKind.Rute;
+                            kind = HeroKind.Rute;
                             break;
                         case 6:
-                            kind = Data.HeroKind.Nick;
+                            kind = HeroKind.Nick;
                             break;
                         case 7:
-                            kind = Data.HeroKind.Doris;
+                            kind = HeroKind.Doris;
                             break;
                         case 8:
-                            kind = Data.HeroKind.Atrea;
+                            kind = HeroKind.Atrea;
                             break;
                         case 9:
-                            kind = Data.HeroKind.Quote;
+                            kind = HeroKind.Quote;
                             break;
                         case 10:
-                            kind = Data.HeroKind.Iris;
+                            kind = HeroKind.Iris;
                             break;
                         case 11:
-                            kind = Data.HeroKind.Wolf;
+                            kind = HeroKind.Wolf;
                             break;
                         case 12:
-                            kind = Data.HeroKind.Quiqui;
+                            kind = HeroKind.Quiqui;
                             break;
                         case 13:
-                            kind = Data.HeroKind.Zero;
+                            kind = HeroKind.Zero;
                             break;
                         case 14:
-                            kind = Data.HeroKind.Nana;
+                            kind = HeroKind.Nana;
                             break;
                         case 15:
-                            kind = Data.HeroKind.Tony;
+                            kind = HeroKind.Tony;
                             break;
                         case 16:
-                            kind = Data.HeroKind.Dragos;
+                            kind = HeroKind.Dragos;
                             break;
                         case 17:
-                            kind = Data.HeroKind.Garm;
+                            kind = HeroKind.Garm;
                             break;
                         case 18:
-                            kind = Data.HeroKind.Yazyx;
+                            kind = HeroKind.Yazyx;
                             break;
                         case 19:
-                            kind = Data.HeroKind.Enemy;
+                            kind = HeroKind.Enemy;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Data.HeroKind), kindValue);
+                            source.ThrowEnumException(typeof(HeroKind), kindValue);
                             break;
                     }
                     hero.kind = kind;
@@ -173,28 +172,28 @@ public sealed partial class DataSerializer : TypeModel
                     // read "grade"
                     if (hero == null) { hero = new BriviDex.Models.Hero(); ProtoBuf.ProtoReader.NoteObject(hero, source); }
                     int gradeValue = source.ReadInt32();
-                    Data.HeroGrade heroGrade = default(Data.HeroGrade);
+                    HeroGrade heroGrade = default(HeroGrade);
                     // Only grades 0 to 4 are accepted. Other values throw through the reader, so
                     // hero.HeroGrade is never set to an unlisted grade.
                     switch (gradeValue)
                     {
                         case 0:
-                            heroGrade = Data.HeroGrade.Normal;
+                            heroGrade = HeroGrade.Normal;
                             break;
                         case 1:
-                            heroGrade = Data.HeroGrade.Green;
+                            heroGrade = HeroGrade.Green;
                             break;
                         case 2:
-                            heroGrade = Data.HeroGrade.Blue;
+                            heroGrade = HeroGrade.Blue;
                             break;
                         case 3:
-                            heroGrade = Data.HeroGrade.Purple;
+                            heroGrade = HeroGrade.Purple;
                             break;
                         case 4:
-                            heroGrade = Data.HeroGrade.Red;
+                            heroGrade = HeroGrade.Red;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Data.HeroGrade), gradeValue);
+                            source.ThrowEnumException(typeof(HeroGrade), gradeValue);
                             break;
                     }
                     hero.HeroGrade = heroGrade;
@@ -289,10 +288,10 @@ public sealed partial class DataSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.UnitLevel), unitLevel.GetType());
         }
-        Data.UnitKind kind = unitLevel.kind;
+        UnitKind kind = unitLevel.kind;
         // Wien is the default kind and is left off the wire. The reader then leaves the default in
         // place, so the round trip still gives Wien.
-        if (kind != Data.UnitKind.Wien)
+        if (kind != UnitKind.Wien)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             int kindValue = (int)kind;
@@ -327,7 +326,7 @@ public sealed partial class DataSerializer : TypeModel
     {
         // This is declared outside the loop. A repeated field 1 simply overwrites it, and an
         // out-of-range value throws before the assignment is reached.
-        Data.UnitKind unitKind = default(Data.UnitKind);
+        UnitKind unitKind = default(UnitKind);
         int length;
         while ((length = source.ReadFieldHeader()) > 0)
         {
@@ -344,11 +343,11 @@ public sealed partial class DataSerializer : TypeModel
                     // reader accepts can be written back.
                     if (num >= 0 && num <= 8)
                     {
-                        unitKind = (Data.UnitKind)num;
+                        unitKind = (UnitKind)num;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(Data.UnitKind), num);
+                        source.ThrowEnumException(typeof(UnitKind), num);
                     }
                     unitLevel.kind = unitKind;
                     break;
@@ -398,9 +397,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tileNo, dest);
         }
-        Data.ObjectType type = obstacle.type;
+        ObjectType type = obstacle.type;
         // Caltrop is the omitted default type. Other types must lie in 0 to 8 or the write throws.
-        if (type != Data.ObjectType.Caltrop)
+        if (type != ObjectType.Caltrop)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             int typeValue = (int)type;
@@ -444,13 +443,13 @@ public sealed partial class DataSerializer : TypeModel
         DateTime lastCreated = obstacle.lastCreated;
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
         ProtoBuf.BclHelpers.WriteDateTime(lastCreated, dest);
-        Data.WObstacleState state = obstacle.state;
-        if (state != Data.WObstacleState.Idel)
+        WObstacleState state = obstacle.state;
+        if (state != WObstacleState.Idel)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             // Only the four listed states are written as their numeric value; any other value
             // throws after the header.
-            if (state == Data.WObstacleState.Idel || state == Data.WObstacleState.Create || state == Data.WObstacleState.Remove || state == Data.WObstacleState.DestroyEff)
+            if (state == WObstacleState.Idel || state == WObstacleState.Create || state == WObstacleState.Remove || state == WObstacleState.DestroyEff)
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)state, dest);
                 // State is the last field, so returning here simply ends the write.
@@ -462,8 +461,8 @@ public sealed partial class DataSerializer : TypeModel
 
     private static BriviDex.Models.Obstacle Read(BriviDex.Models.Obstacle obstacle, ProtoBuf.ProtoReader source)
     {
-        Data.ObjectType objectType = default(Data.ObjectType);
-        Data.WObstacleState wobstacleState = default(Data.WObstacleState);
+        ObjectType objectType = default(ObjectType);
+        WObstacleState wobstacleState = default(WObstacleState);
         int length;
         while ((length = source.ReadFieldHeader()) > 0)
         {
@@ -488,11 +487,11 @@ public sealed partial class DataSerializer : TypeModel
                     // undefined ObjectType.
                     if (num >= 0 && num <= 8)
                     {
-                        objectType = (Data.ObjectType)num;
+                        objectType = (ObjectType)num;
                     }
                     else
                     {
-                        source.ThrowEnumException(typeof(Data.ObjectType), num);
+                        source.ThrowEnumException(typeof(ObjectType), num);
                     }
                     obstacle.type = objectType;
                     break;
@@ -539,19 +538,19 @@ public sealed partial class DataSerializer : TypeModel
                     switch (num)
                     {
                         case 0:
-                            wobstacleState = Data.WObstacleState.Idel;
+                            wobstacleState = WObstacleState.Idel;
                             break;
                         case 1:
-                            wobstacleState = Data.WObstacleState.Create;
+                            wobstacleState = WObstacleState.Create;
                             break;
                         case 2:
-                            wobstacleState = Data.WObstacleState.Remove;
+                            wobstacleState = WObstacleState.Remove;
                             break;
                         case 3:
-                            wobstacleState = Data.WObstacleState.DestroyEff;
+                            wobstacleState = WObstacleState.DestroyEff;
                             break;
                         default:
-                            source.ThrowEnumException(typeof(Data.WObstacleState), num);
+                            source.ThrowEnumException(typeof(WObstacleState), num);
                             break;
                     }
                     obstacle.state = wobstacleState;
@@ -574,10 +573,10 @@ public sealed partial class DataSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.Upgrade), upgrade.GetType());
         }
-        Data.UpgradeKind kind = upgrade.kind;
+        UpgradeKind kind = upgrade.kind;
         // The enum default is omitted from the wire. Written kinds must be one of 11 to 16, 21 to
         // 24 or 31 to 34; for example, 17 or 25 throws after the header has been written.
-        if (kind != default(Data.UpgradeKind))
+        if (kind != default(UpgradeKind))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch ((int)kind)

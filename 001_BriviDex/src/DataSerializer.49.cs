@@ -91,38 +91,38 @@ public sealed partial class DataSerializer : TypeModel
         int t;
         if ((t = a.index) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.cat) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.type1) != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.type2) != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.done) != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.todo) != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         bool v;
         if ((v = a.rewarded) != false)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteBoolean(v, b);
         }
     }
@@ -191,7 +191,7 @@ public sealed partial class DataSerializer : TypeModel
         // never reached from here.
         if ((c = a.kind) != HeroKind.HERO_NONE)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each hero is mapped to its wire number by name. Members must keep their numbers for
             // stored data to stay readable, and adding a member needs a case both here and in
             // Read.
@@ -267,7 +267,7 @@ public sealed partial class DataSerializer : TypeModel
         int t;
         if ((t = a.lv) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
     }
@@ -339,27 +339,27 @@ public sealed partial class DataSerializer : TypeModel
         int t;
         if ((t = a.code) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.exp) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.lv) != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.kind) != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.slot) != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
     }
@@ -410,7 +410,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     private static void Write(OSType a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
             case OSType.Unknown:
@@ -462,12 +462,12 @@ public sealed partial class DataSerializer : TypeModel
         int t;
         if ((t = a.itemIndex) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
         if ((t = a.itemCount) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(t, b);
         }
     }
@@ -504,7 +504,7 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     private static void Write(UserAccountStatus a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
             // UserAccountStatus is written on a sparse scale: 0, 1, 2, then 4 for ROOKIE, with 3

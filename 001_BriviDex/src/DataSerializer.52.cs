@@ -17,7 +17,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // Nothing is never written, so a reader that finds no field 1 leaves the type at its
             // default; the numbers 1 to 13 below must stay in step with the Read switch.
             if(tmp != ShopItemType.Nothing) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(tmp) {
                     case ShopItemType.Gold: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
                     case ShopItemType.Jam: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
@@ -43,21 +43,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             // Zero values are left out of the stream; a reader then keeps whatever the field held
             // before, which for a new object is zero.
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
         {
             int tmp = obj.amount;
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
         {
             int tmp = obj.days;
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -76,7 +76,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         {
             int tmp = obj.code;
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -106,22 +106,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BriviDex.Models.ShopItem(), source);
                     int value = source.ReadInt32();
                     switch (value){
-                        case 1: obj.type = (BriviDex.Models.ShopItemType.Gold); break;
-                        case 2: obj.type = (BriviDex.Models.ShopItemType.Jam); break;
-                        case 3: obj.type = (BriviDex.Models.ShopItemType.Hero); break;
-                        case 4: obj.type = (BriviDex.Models.ShopItemType.Premium); break;
-                        case 5: obj.type = (BriviDex.Models.ShopItemType.Random); break;
-                        case 6: obj.type = (BriviDex.Models.ShopItemType.BattleItem); break;
-                        case 7: obj.type = (BriviDex.Models.ShopItemType.Hiring); break;
-                        case 8: obj.type = (BriviDex.Models.ShopItemType.GoldBox); break;
-                        case 9: obj.type = (BriviDex.Models.ShopItemType.JamBox); break;
-                        case 10: obj.type = (BriviDex.Models.ShopItemType.GemBox); break;
-                        case 11: obj.type = (BriviDex.Models.ShopItemType.HeroBox); break;
-                        case 12: obj.type = (BriviDex.Models.ShopItemType.ItemBox); break;
-                        case 13: obj.type = (BriviDex.Models.ShopItemType.GoldKit); break;
+                        case 1: obj.type = (ShopItemType.Gold); break;
+                        case 2: obj.type = (ShopItemType.Jam); break;
+                        case 3: obj.type = (ShopItemType.Hero); break;
+                        case 4: obj.type = (ShopItemType.Premium); break;
+                        case 5: obj.type = (ShopItemType.Random); break;
+                        case 6: obj.type = (ShopItemType.BattleItem); break;
+                        case 7: obj.type = (ShopItemType.Hiring); break;
+                        case 8: obj.type = (ShopItemType.GoldBox); break;
+                        case 9: obj.type = (ShopItemType.JamBox); break;
+                        case 10: obj.type = (ShopItemType.GemBox); break;
+                        case 11: obj.type = (ShopItemType.HeroBox); break;
+                        case 12: obj.type = (ShopItemType.ItemBox); break;
+                        case 13: obj.type = (ShopItemType.GoldKit); break;
                         // An unknown type number throws, so adding a member on the writer without
                         // adding it here breaks reading.
-                        default: source.ThrowEnumException(typeof(BriviDex.Models.ShopItemType), value); break;
+                        default: source.ThrowEnumException(typeof(ShopItemType), value); break;
                     }
                     break;
                 case 2:
@@ -180,17 +180,17 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// The mode is written as a bare varint under field 1 with no default check, so TheMoney,
     /// numbered 0, is written explicitly.
     /// </summary>
-    private static void Write(BriviDex.Models.BuyShopMode obj, ProtoBuf.ProtoWriter dest) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    private static void Write(BuyShopMode obj, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(obj) {
-            case BriviDex.Models.BuyShopMode.TheMoney: ProtoBuf.ProtoWriter.WriteInt32(((int) 0), dest); break;
-            case BriviDex.Models.BuyShopMode.Favorite: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
-            case BriviDex.Models.BuyShopMode.AttackItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
-            case BriviDex.Models.BuyShopMode.DefenseItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
-            case BriviDex.Models.BuyShopMode.BoxHero: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
-            case BriviDex.Models.BuyShopMode.BoxGem: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
-            case BriviDex.Models.BuyShopMode.BoxItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
-            case BriviDex.Models.BuyShopMode.Hiring: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
+            case BuyShopMode.TheMoney: ProtoBuf.ProtoWriter.WriteInt32(((int) 0), dest); break;
+            case BuyShopMode.Favorite: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
+            case BuyShopMode.AttackItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
+            case BuyShopMode.DefenseItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
+            case BuyShopMode.BoxHero: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
+            case BuyShopMode.BoxGem: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
+            case BuyShopMode.BoxItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
+            case BuyShopMode.Hiring: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -198,22 +198,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Only the value is read here; the field header is expected to have been read by the caller.
     /// </summary>
-    private static BriviDex.Models.BuyShopMode Read(BriviDex.Models.BuyShopMode obj, ProtoBuf.ProtoReader source) {
+    private static BuyShopMode Read(BuyShopMode obj, ProtoBuf.ProtoReader source) {
         int value = source.ReadInt32();
         switch (value){
-            case 0: return (BriviDex.Models.BuyShopMode.TheMoney);
-            case 1: return (BriviDex.Models.BuyShopMode.Favorite);
-            case 2: return (BriviDex.Models.BuyShopMode.AttackItem);
-            case 3: return (BriviDex.Models.BuyShopMode.DefenseItem);
-            case 4: return (BriviDex.Models.BuyShopMode.BoxHero);
-            case 5: return (BriviDex.Models.BuyShopMode.BoxGem);
-            case 6: return (BriviDex.Models.BuyShopMode.BoxItem);
-            case 7: return (BriviDex.Models.BuyShopMode.Hiring);
+            case 0: return (BuyShopMode.TheMoney);
+            case 1: return (BuyShopMode.Favorite);
+            case 2: return (BuyShopMode.AttackItem);
+            case 3: return (BuyShopMode.DefenseItem);
+            case 4: return (BuyShopMode.BoxHero);
+            case 5: return (BuyShopMode.BoxGem);
+            case 6: return (BuyShopMode.BoxItem);
+            case 7: return (BuyShopMode.Hiring);
             // An unknown number throws; the return below only satisfies the compiler after the
             // throw.
-            default: source.ThrowEnumException(typeof(BriviDex.Models.BuyShopMode), value); break;
+            default: source.ThrowEnumException(typeof(BuyShopMode), value); break;
         }
-        return default(BriviDex.Models.BuyShopMode);
+        return default(BuyShopMode);
     }
     
     private static void Write(BriviDex.Models.BattleLog obj, ProtoBuf.ProtoWriter dest) {
@@ -268,7 +268,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         {
             bool tmp = obj.attack;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -290,21 +290,21 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         {
             int tmp = obj.level;
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
         {
             bool tmp = obj.viewed;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
         {
             bool tmp = obj.revenged;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -327,14 +327,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         {
             bool tmp = obj.revengerequested;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
         {
             bool tmp = obj.isbot;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -495,7 +495,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             int tmp = obj.randomseed;
             // A seed of zero is not written, so a reader sees zero from the default.
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -541,14 +541,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         {
             bool tmp = obj.forcequit;
             if(tmp != default(bool)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
         {
             int tmp = obj.endTick;
             if(tmp != default(int)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -561,7 +561,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                 try {
                     while (enumerator.MoveNext()) {
                         int item = enumerator.Current;
-                        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                         ProtoBuf.ProtoWriter.WriteInt32(item, dest);
                     } 
                 } finally {

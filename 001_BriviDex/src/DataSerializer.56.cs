@@ -60,7 +60,7 @@ public sealed partial class DataSerializer : TypeModel {
 	/// writers, which leave out default values.
 	/// </summary>
 	private static void Write(global::MissionStageType value, global::ProtoBuf.ProtoWriter dest) {
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
 			case MissionStageType.MapA:
@@ -110,7 +110,7 @@ public sealed partial class DataSerializer : TypeModel {
 		// zero reads back as the instance's existing value.
 		if (val != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		global::System.Guid val2 = value.guildID;
@@ -142,7 +142,7 @@ public sealed partial class DataSerializer : TypeModel {
 		int val4 = value.totalSeconds;
 		if (val4 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 		// DateTime fields are always written, even for default(DateTime), since there is no
@@ -219,13 +219,13 @@ public sealed partial class DataSerializer : TypeModel {
 		int val = value.stamina;
 		if (val != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		int val2 = value.maxstamina;
 		if (val2 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		}
 		// lastTime is written unconditionally, like the other DateTime fields in these records.
@@ -282,7 +282,7 @@ public sealed partial class DataSerializer : TypeModel {
 		global::LoginType val = value.logintype;
 		if (val != default(global::LoginType))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Wire numbers are mapped explicitly instead of casting the enum. Any member outside
 			// this switch throws rather than writing a number the reader would reject.
 			switch (val)
@@ -301,7 +301,7 @@ public sealed partial class DataSerializer : TypeModel {
 		global::ServerStatus val2 = value.status;
 		if (val2 != default(global::ServerStatus))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			switch (val2)
 			{
 				case ServerStatus.New:
@@ -330,7 +330,7 @@ public sealed partial class DataSerializer : TypeModel {
 		int val3 = value.func_enable;
 		if (val3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		}
 	}
@@ -544,25 +544,25 @@ public sealed partial class DataSerializer : TypeModel {
 		int val = value.points_1;
 		if (val != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
 		}
 		int val2 = value.points_2;
 		if (val2 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
 		}
 		int val3 = value.users_1;
 		if (val3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
 		}
 		int val4 = value.users_2;
 		if (val4 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
 		}
 		// starttime is written even when it is default(DateTime). The int fields around it are
@@ -573,7 +573,7 @@ public sealed partial class DataSerializer : TypeModel {
 		int val6 = value.season;
 		if (val6 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
 		}
 	}

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Data;
 using BriviDex.Models;
 using BriviDex.Packets.Responses;
 using ProtoBuf;
@@ -76,7 +75,7 @@ public sealed partial class DataSerializer : TypeModel
 	{
 		// type_ holds the last decoded value; if ThrowEnumException returns, the value below falls
 		// back to this one.
-		GuildMemberType type_ = default(BriviDex.Models.GuildMemberType);
+		GuildMemberType type_ = default(GuildMemberType);
 		int wire;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
@@ -146,23 +145,23 @@ public sealed partial class DataSerializer : TypeModel
 							a = guildUser4;
 						}
 						int num = b.ReadInt32();
-						BriviDex.Models.GuildMemberType type;
+						GuildMemberType type;
 						// Only 0 and 1 are accepted; any other number throws.
 						if (num != 0)
 						{
 							if (num != 1)
 							{
-								b.ThrowEnumException(typeof(BriviDex.Models.GuildMemberType), num);
+								b.ThrowEnumException(typeof(GuildMemberType), num);
 								type = type_;
 							}
 							else
 							{
-								type = BriviDex.Models.GuildMemberType.MASTER;
+								type = GuildMemberType.MASTER;
 							}
 						}
 						else
 						{
-							type = BriviDex.Models.GuildMemberType.NONE;
+							type = GuildMemberType.NONE;
 						}
 						type_ = type;
 						a.type = type_;
@@ -591,22 +590,22 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					type = BriviDex.Models.HeroDeckType.NORMAL1;
+					type = HeroDeckType.NORMAL1;
 					break;
 				case 1:
-					type = BriviDex.Models.HeroDeckType.NORMAL2;
+					type = HeroDeckType.NORMAL2;
 					break;
 				case 2:
-					type = BriviDex.Models.HeroDeckType.NORMAL3;
+					type = HeroDeckType.NORMAL3;
 					break;
 				case 3:
 				// Both wire values 3 and 4 read as RAID, but Write only ever emits 3 for RAID, so
 				// a value of 4 does not survive a round trip unchanged.
 				case 4:
-					type = BriviDex.Models.HeroDeckType.RAID;
+					type = HeroDeckType.RAID;
 					break;
 				default:
-					b.ThrowEnumException(typeof(BriviDex.Models.HeroDeckType), num);
+					b.ThrowEnumException(typeof(HeroDeckType), num);
 					break;
 				}
 				a.type = type;

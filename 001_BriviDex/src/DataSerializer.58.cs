@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using global::Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -8,7 +7,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model: each table type gets a paired Write/Read, and a field
 /// number, once stored, must keep its meaning or existing data decodes into the wrong member.
 /// </summary>
-public sealed class DataSerializer : TypeModel
+public sealed partial class DataSerializer : TypeModel
 {
 	private static QuestTableData Read(QuestTableData obj, ProtoReader reader)
 	{

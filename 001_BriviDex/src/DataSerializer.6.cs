@@ -1,4 +1,3 @@
-using Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

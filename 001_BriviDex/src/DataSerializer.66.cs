@@ -8,7 +8,7 @@ public sealed partial class DataSerializer : TypeModel
     /// value argument is either an existing instance to merge the incoming fields into, or null so
     /// the reader creates a new one. The result is whatever the chosen reader returns.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Each key maps to exactly one reader, so renumbering or reordering cases changes which
         // type a given key produces. Any key-to-type mapping used alongside this must shift in

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BaseEnumerations;
-using Data;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

@@ -393,7 +393,7 @@ public sealed partial class DataSerializer : TypeModel
         // This writes the enum's own numeric value. The reader maps 0 to 8 back in the order IRON
         // to CORPPOINTS, so the two agree only while ResourceType keeps those numbers.
         if(local != ResourceType.IRON){
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (local) {
             case ResourceType.IRON:
                 ProtoWriter.WriteInt32((int)ResourceType.IRON, writer);
@@ -431,14 +431,14 @@ public sealed partial class DataSerializer : TypeModel
         }
         int num = obj.productionRate;
         if(num != 0){
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ResourceType local2 = obj.storageType;
         // Same rule as the production type: IRON is omitted, and the other values are written by
         // their enum number.
         if(local2 != ResourceType.IRON){
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (local2) {
             case ResourceType.IRON:
                 ProtoWriter.WriteInt32((int)ResourceType.IRON, writer);
@@ -474,7 +474,7 @@ public sealed partial class DataSerializer : TypeModel
         }
         int num2 = obj.storeCapacity;
         if(num2 != 0){
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         SoundData local3 = obj.attackedSound;

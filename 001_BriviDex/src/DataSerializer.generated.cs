@@ -11,21 +11,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             // Field 1 is omitted when site equals default(SNSType). On read the field is then
             // absent and site keeps whatever the new object starts with, so the round trip relies
             // on both sides agreeing on that default.
-            BriviDex.Models.SNSType val = obj.site;
-            if(val != default(BriviDex.Models.SNSType)) {
+            SNSType val = obj.site;
+            if(val != default(SNSType)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Each member is mapped to a fixed wire number rather than cast from its
                 // underlying value. Reordering or renumbering the enum members leaves stored data
                 // readable, but changing any wire number here breaks every record already written.
                 // The read switches must be changed to match.
                 switch(val) {
-                    case BriviDex.Models.SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case BriviDex.Models.SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case BriviDex.Models.SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case BriviDex.Models.SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                    case BriviDex.Models.SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                    case BriviDex.Models.SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                    case BriviDex.Models.SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    case SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    case SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    case SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    case SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    case SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    case SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    case SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
                     // A value outside the named members, such as one produced by casting an
                     // arbitrary int, throws rather than writing a number the reader would reject.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -142,21 +142,21 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     // read, so the reader's object tracking refers to this instance from its first
                     // field onward. Every case repeats this, because any field may arrive first.
                     if (obj == null) { obj = new BriviDex.Models.FriendInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                    BriviDex.Models.SNSType _inlined0 = default(BriviDex.Models.SNSType);
+                    SNSType _inlined0 = default(SNSType);
                     int val = reader.ReadInt32();
                     switch(val) {
-                        case 0: _inlined0 = BriviDex.Models.SNSType.aplpayappdravirencom; break;
-                        case 1: _inlined0 = BriviDex.Models.SNSType.googleplayappdravirencom; break;
-                        case 2: _inlined0 = BriviDex.Models.SNSType.facebook; break;
-                        case 3: _inlined0 = BriviDex.Models.SNSType.googleplus; break;
-                        case 4: _inlined0 = BriviDex.Models.SNSType.mixi; break;
-                        case 5: _inlined0 = BriviDex.Models.SNSType.line; break;
-                        case 6: _inlined0 = BriviDex.Models.SNSType.gree; break;
+                        case 0: _inlined0 = SNSType.aplpayappdravirencom; break;
+                        case 1: _inlined0 = SNSType.googleplayappdravirencom; break;
+                        case 2: _inlined0 = SNSType.facebook; break;
+                        case 3: _inlined0 = SNSType.googleplus; break;
+                        case 4: _inlined0 = SNSType.mixi; break;
+                        case 5: _inlined0 = SNSType.line; break;
+                        case 6: _inlined0 = SNSType.gree; break;
                         // Wire numbers outside 0 to 6 throw instead of producing an unnamed enum
                         // value.
-                        default: reader.ThrowEnumException(typeof(BriviDex.Models.SNSType), val); break;
+                        default: reader.ThrowEnumException(typeof(SNSType), val); break;
                     }
-                    BriviDex.Models.SNSType _ = _inlined0;
+                    SNSType _ = _inlined0;
                     obj.site = _;
                     break;
                 }
@@ -770,16 +770,16 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Unlike the site field inside FriendInfo, this always writes field 1, including for
     /// default(SNSType). The wire numbers must match the FriendInfo mapping and the Read below.
     /// </summary>
-    private static void Write(BriviDex.Models.SNSType obj, global::ProtoBuf.ProtoWriter writer) {
+    private static void Write(SNSType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(obj) {
-            case BriviDex.Models.SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-            case BriviDex.Models.SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case BriviDex.Models.SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case BriviDex.Models.SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-            case BriviDex.Models.SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-            case BriviDex.Models.SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-            case BriviDex.Models.SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+            case SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+            case SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+            case SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+            case SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -787,20 +787,20 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// No field header is read here. This reads only the varint, so the caller must already have
     /// positioned the reader on the value. obj is ignored because an enum has nothing to merge.
     /// </summary>
-    private static BriviDex.Models.SNSType Read(BriviDex.Models.SNSType obj, global::ProtoBuf.ProtoReader reader) {
-        BriviDex.Models.SNSType _inlined0 = default(BriviDex.Models.SNSType);
+    private static SNSType Read(SNSType obj, global::ProtoBuf.ProtoReader reader) {
+        SNSType _inlined0 = default(SNSType);
         int val = reader.ReadInt32();
         switch(val) {
-            case 0: _inlined0 = BriviDex.Models.SNSType.aplpayappdravirencom; break;
-            case 1: _inlined0 = BriviDex.Models.SNSType.googleplayappdravirencom; break;
-            case 2: _inlined0 = BriviDex.Models.SNSType.facebook; break;
-            case 3: _inlined0 = BriviDex.Models.SNSType.googleplus; break;
-            case 4: _inlined0 = BriviDex.Models.SNSType.mixi; break;
-            case 5: _inlined0 = BriviDex.Models.SNSType.line; break;
-            case 6: _inlined0 = BriviDex.Models.SNSType.gree; break;
+            case 0: _inlined0 = SNSType.aplpayappdravirencom; break;
+            case 1: _inlined0 = SNSType.googleplayappdravirencom; break;
+            case 2: _inlined0 = SNSType.facebook; break;
+            case 3: _inlined0 = SNSType.googleplus; break;
+            case 4: _inlined0 = SNSType.mixi; break;
+            case 5: _inlined0 = SNSType.line; break;
+            case 6: _inlined0 = SNSType.gree; break;
             // Wire numbers outside 0 to 6 throw, so the default assigned to _inlined0 is never
             // returned for bad input.
-            default: reader.ThrowEnumException(typeof(BriviDex.Models.SNSType), val); break;
+            default: reader.ThrowEnumException(typeof(SNSType), val); break;
         }
         return _inlined0;
     }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 
 // Enum
+// This copy stays out of the build: ShopItemType is declared in BriviDex/Packets/Responses/Data.cs.
+#if SHOPITEM_LEGACY_ENUM
 public enum ShopItemType
 {
 	/// <summary>
@@ -16,6 +18,7 @@ public enum ShopItemType
 	PACKAGE,
 	BUILDING,
 }
+#endif
 
 /// <summary>
 /// Tags 10 to 40 mark which subclass follows on the wire. They must not reuse member numbers 1 to 8

@@ -1,4 +1,3 @@
-namespace Data {
 	
 	
 	public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
@@ -662,4 +661,3 @@ namespace Data {
 			}
 		}
 	}
-}

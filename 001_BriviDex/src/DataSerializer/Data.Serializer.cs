@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS8073
 
-namespace DataSerializer
-{
     public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
     {
         #region BriviDex.Packets.Responses.FriendDataResponse
@@ -216,7 +214,7 @@ namespace DataSerializer
             var tmpBool0 = value.bot;
             if (tmpBool0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmpBool0, dest);
             }
         }
@@ -261,7 +259,7 @@ namespace DataSerializer
                 // cannot tell the two apart.
                 foreach (int tmpVal1 in tmpVal0)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt32(tmpVal1, dest);
                 }
             }
@@ -270,7 +268,7 @@ namespace DataSerializer
             // for a new instance.
             if (tmpInt1 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpInt1, dest);
             }
         }
@@ -308,7 +306,7 @@ namespace DataSerializer
                             var tok2 = ProtoBuf.ProtoReader.StartSubItem(source);
                             // In the packed form values are read until the block's length is used
                             // up, e.g. a block of three one-byte varints yields three ids.
-                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 int tmpVal3 = source.ReadInt32();
                                 tmpVal2.Add(tmpVal3);
@@ -392,13 +390,13 @@ namespace DataSerializer
             int tmpInt1 = value.realm;
             if (tmpInt1 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpInt1, dest);
             }
             int tmpInt2 = value.realmSeason;
             if (tmpInt2 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpInt2, dest);
             }
         }
@@ -518,7 +516,7 @@ namespace DataSerializer
             int tmpInt6 = value.mailno;
             if (tmpInt6 != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmpInt6, dest);
             }
         }
@@ -607,6 +605,5 @@ namespace DataSerializer
         }
         #endregion
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS8073

@@ -1,4 +1,3 @@
-namespace BriviDex.Models {
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -739,5 +738,4 @@ public sealed partial class DataSerializer : TypeModel {
         }
         return result;
     }
-}
 }

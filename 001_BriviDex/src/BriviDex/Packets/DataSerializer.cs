@@ -1,8 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
 using global::System;
 
-namespace BriviDex.Packets
-{
     public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -15,7 +13,7 @@ namespace BriviDex.Packets
         {
             // The enum value is held in a local declared outside the loop; if field 4 appears more
             // than once, the last value read wins.
-            global::BriviDex.Models.MissionStageType missiontype = default(global::BriviDex.Models.MissionStageType);
+            global::MissionStageType missiontype = default(global::MissionStageType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 if (num == 1) {
@@ -66,12 +64,12 @@ namespace BriviDex.Packets
                     // store an unknown enum value.
                     int __enumValue_missiontype = source.ReadInt32();
                     switch (__enumValue_missiontype) {
-                        case 0: missiontype = global::BriviDex.Models.MissionStageType.Normal; break;
-                        case 1: missiontype = global::BriviDex.Models.MissionStageType.Auto; break;
-                        case 2: missiontype = global::BriviDex.Models.MissionStageType.Elite; break;
-                        case 3: missiontype = global::BriviDex.Models.MissionStageType.TimingEvent; break;
-                        case 4: missiontype = global::BriviDex.Models.MissionStageType.ClosedEvent; break;
-                        default: source.ThrowEnumException(typeof (global::BriviDex.Models.MissionStageType), __enumValue_missiontype); break;
+                        case 0: missiontype = global::MissionStageType.Normal; break;
+                        case 1: missiontype = global::MissionStageType.Auto; break;
+                        case 2: missiontype = global::MissionStageType.Elite; break;
+                        case 3: missiontype = global::MissionStageType.TimingEvent; break;
+                        case 4: missiontype = global::MissionStageType.ClosedEvent; break;
+                        default: source.ThrowEnumException(typeof (global::MissionStageType), __enumValue_missiontype); break;
                     }
                     obj.missiontype = missiontype;
                     continue;
@@ -574,6 +572,5 @@ namespace BriviDex.Packets
             }
         }
     }
-}
 
 #pragma warning restore 1591, 0612, 3021

@@ -1,5 +1,3 @@
-namespace ProtoBuf.Serializers
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -623,4 +621,3 @@ namespace ProtoBuf.Serializers
             }
         }
     }
-}

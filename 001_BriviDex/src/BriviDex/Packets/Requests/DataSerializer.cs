@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 
 #pragma warning disable 1591
 
-namespace BriviDex.Packets.Requests
-{
     public sealed partial class DataSerializer : TypeModel
     {
         /// <summary>
@@ -29,7 +27,7 @@ namespace BriviDex.Packets.Requests
                             // NoteObject registers the new instance with the reader right after it
                             // is created, so reference tracking can find it. Every case repeats
                             // this block because any field may be the first one seen.
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             // Guids are read and written through BclHelpers, so both sides must
                             // agree on that layout rather than on a plain byte string.
@@ -39,7 +37,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 2:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             global::System.Guid val1 = BclHelpers.ReadGuid(reader);
                             obj.defenseID = val1;
@@ -47,7 +45,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 3:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             global::System.Guid val2 = BclHelpers.ReadGuid(reader);
                             obj.battleID = val2;
@@ -55,14 +53,14 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 4:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             // An existing list on obj is appended to, not replaced. Reading into a
                             // pre-filled object therefore adds heroes after the ones already
                             // there.
-                            List<Models.InvadeHero> val3 = obj.attackHeroes;
+                            List<BriviDex.Models.InvadeHero> val3 = obj.attackHeroes;
                             var orig_val3 = val3;
-                            if (val3 == null) val3 = new List<Models.InvadeHero>();
+                            if (val3 == null) val3 = new List<BriviDex.Models.InvadeHero>();
                             // Repeated entries arrive as separate fields with the same number. The
                             // do/while consumes a consecutive run of them. If the run is
                             // interrupted by other fields, this case runs again later and keeps
@@ -76,7 +74,7 @@ namespace BriviDex.Packets.Requests
                                 ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(reader);
                                 // Passing null makes the nested Read create a fresh InvadeHero for
                                 // every entry.
-                                val3.Add(Read((Models.InvadeHero) null, reader));
+                                val3.Add(Read((BriviDex.Models.InvadeHero) null, reader));
                                 ProtoReader.EndSubItem(token4, reader);
                             }
                             while (reader.TryReadFieldHeader(fieldNumber4));
@@ -89,17 +87,17 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 5:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             // Same append-or-create handling as attackHeroes, for field 5.
-                            List<Models.InvadeHero> val5 = obj.defenseHeroes;
+                            List<BriviDex.Models.InvadeHero> val5 = obj.defenseHeroes;
                             var orig_val5 = val5;
-                            if (val5 == null) val5 = new List<Models.InvadeHero>();
+                            if (val5 == null) val5 = new List<BriviDex.Models.InvadeHero>();
                             int fieldNumber6 = reader.FieldNumber;
                             do
                             {
                                 ProtoBuf.SubItemToken token6 = ProtoReader.StartSubItem(reader);
-                                val5.Add(Read((Models.InvadeHero) null, reader));
+                                val5.Add(Read((BriviDex.Models.InvadeHero) null, reader));
                                 ProtoReader.EndSubItem(token6, reader);
                             }
                             while (reader.TryReadFieldHeader(fieldNumber6));
@@ -109,17 +107,17 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 6:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             // Same append-or-create handling, for InvadeUnit entries on field 6.
-                            List<Models.InvadeUnit> val7 = obj.defenseUnits;
+                            List<BriviDex.Models.InvadeUnit> val7 = obj.defenseUnits;
                             var orig_val7 = val7;
-                            if (val7 == null) val7 = new List<Models.InvadeUnit>();
+                            if (val7 == null) val7 = new List<BriviDex.Models.InvadeUnit>();
                             int fieldNumber8 = reader.FieldNumber;
                             do
                             {
                                 ProtoBuf.SubItemToken token8 = ProtoReader.StartSubItem(reader);
-                                val7.Add(Read((Models.InvadeUnit) null, reader));
+                                val7.Add(Read((BriviDex.Models.InvadeUnit) null, reader));
                                 ProtoReader.EndSubItem(token8, reader);
                             }
                             while (reader.TryReadFieldHeader(fieldNumber8));
@@ -129,17 +127,17 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 7:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             // Same append-or-create handling, for UserEvent entries on field 7.
-                            List<Models.UserEvent> val9 = obj.events;
+                            List<BriviDex.Models.UserEvent> val9 = obj.events;
                             var orig_val9 = val9;
-                            if (val9 == null) val9 = new List<Models.UserEvent>();
+                            if (val9 == null) val9 = new List<BriviDex.Models.UserEvent>();
                             int fieldNumber10 = reader.FieldNumber;
                             do
                             {
                                 ProtoBuf.SubItemToken token10 = ProtoReader.StartSubItem(reader);
-                                val9.Add(Read((Models.UserEvent) null, reader));
+                                val9.Add(Read((BriviDex.Models.UserEvent) null, reader));
                                 ProtoReader.EndSubItem(token10, reader);
                             }
                             while (reader.TryReadFieldHeader(fieldNumber10));
@@ -149,7 +147,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 8:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             int val11 = reader.ReadInt32();
                             obj.randomseed = val11;
@@ -157,7 +155,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 9:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             bool val12 = reader.ReadBoolean();
                             obj.withdraw = val12;
@@ -165,7 +163,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 10:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                             }
                             int val13 = reader.ReadInt32();
                             obj.endTick = val13;
@@ -174,7 +172,7 @@ namespace BriviDex.Packets.Requests
                     default:
                         // The object is still created for unknown fields, so a message that holds
                         // only unknown fields yields an instance rather than null.
-                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
                         }
                         // Unknown field numbers are skipped. This keeps the reader working when
                         // the sender has fields this code does not know.
@@ -183,7 +181,7 @@ namespace BriviDex.Packets.Requests
                 }
             }
             // Covers an empty message: with no fields read, obj may still be null here.
-            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (Packets.Requests.EndInvadeRequest)tmp;
+            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.EndInvadeRequest(), reader); obj = (BriviDex.Packets.Requests.EndInvadeRequest)tmp;
             }
             return obj;
         }
@@ -196,8 +194,8 @@ namespace BriviDex.Packets.Requests
         {
             // Only the exact type is accepted. A subclass instance throws instead of being written
             // without its extra members.
-            if ((object)obj.GetType() != (object)typeof(Packets.Requests.RefillUnitRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(Packets.Requests.RefillUnitRequest), obj.GetType());
+            if ((object)obj.GetType() != (object)typeof(BriviDex.Packets.Requests.RefillUnitRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Requests.RefillUnitRequest), obj.GetType());
             {
                 global::System.Guid val = obj.playerID;
                 // A Guid.Empty playerID is not written at all.
@@ -240,7 +238,7 @@ namespace BriviDex.Packets.Requests
                 {
                     case 1:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (Packets.Requests.RefillUnitRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (BriviDex.Packets.Requests.RefillUnitRequest)tmp;
                             }
                             global::System.Guid val0 = BclHelpers.ReadGuid(reader);
                             obj.playerID = val0;
@@ -248,7 +246,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 2:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (Packets.Requests.RefillUnitRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (BriviDex.Packets.Requests.RefillUnitRequest)tmp;
                             }
                             List<int> val1 = obj.heroes;
                             var orig_val1 = val1;
@@ -280,13 +278,13 @@ namespace BriviDex.Packets.Requests
                         }
                         break;
                     default:
-                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (Packets.Requests.RefillUnitRequest)tmp;
+                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (BriviDex.Packets.Requests.RefillUnitRequest)tmp;
                         }
                         reader.SkipField();
                         break;;
                 }
             }
-            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (Packets.Requests.RefillUnitRequest)tmp;
+            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.RefillUnitRequest(), reader); obj = (BriviDex.Packets.Requests.RefillUnitRequest)tmp;
             }
             return obj;
         }
@@ -297,8 +295,8 @@ namespace BriviDex.Packets.Requests
         private static void Write(global::BriviDex.Packets.Requests.CollectRequest obj, ProtoWriter writer)
         {
             // Only the exact CollectRequest type is accepted.
-            if ((object)obj.GetType() != (object)typeof(Packets.Requests.CollectRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(Packets.Requests.CollectRequest), obj.GetType());
+            if ((object)obj.GetType() != (object)typeof(BriviDex.Packets.Requests.CollectRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Requests.CollectRequest), obj.GetType());
             {
                 global::System.Guid val = obj.playerID;
                 if (val != Guid.Empty)
@@ -324,7 +322,7 @@ namespace BriviDex.Packets.Requests
                 }
             }
             {
-                global::BriviDex.Packets.Requests.CollectRequest.ResourceType val = obj.type;
+                global::ResourceType val = obj.type;
                 // The check is on the enum's underlying value, before any mapping. A member whose
                 // underlying value is zero is therefore never written, and on reading the property
                 // keeps its prior value.
@@ -336,31 +334,31 @@ namespace BriviDex.Packets.Requests
                     // or it throws.
                     switch (val)
                     {
-                        case Packets.Requests.CollectRequest.ResourceType.Rice:
+                        case ResourceType.Rice:
                             ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Oil:
+                        case ResourceType.Oil:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Sapphire:
+                        case ResourceType.Sapphire:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Ruby:
+                        case ResourceType.Ruby:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Diamond:
+                        case ResourceType.Diamond:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.StageReward:
+                        case ResourceType.StageReward:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Rank:
+                        case ResourceType.Rank:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Invasion:
+                        case ResourceType.Invasion:
                             ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case Packets.Requests.CollectRequest.ResourceType.Item:
+                        case ResourceType.Item:
                             ProtoWriter.WriteInt32(8, writer);
                             break;
                         default:
@@ -384,7 +382,7 @@ namespace BriviDex.Packets.Requests
                 {
                     case 1:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
                             }
                             global::System.Guid val0 = BclHelpers.ReadGuid(reader);
                             obj.playerID = val0;
@@ -392,7 +390,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 2:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
                             }
                             int val1 = reader.ReadInt32();
                             obj.dbid = val1;
@@ -400,7 +398,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 3:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
                             }
                             int val2 = reader.ReadInt32();
                             obj.collected = val2;
@@ -408,58 +406,58 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 4:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
                             }
                             int val3 = reader.ReadInt32();
                             // The default is only a placeholder. Every valid wire value from 0 to
                             // 8 overwrites it, and any other value throws.
-                            global::BriviDex.Packets.Requests.CollectRequest.ResourceType enum3 = default(global::BriviDex.Packets.Requests.CollectRequest.ResourceType);
+                            global::ResourceType enum3 = default(global::ResourceType);
                             switch (val3)
                             {
                                 case 0:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Rice;
+                                    enum3 = ResourceType.Rice;
                                     break;
                                 case 1:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Oil;
+                                    enum3 = ResourceType.Oil;
                                     break;
                                 case 2:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Sapphire;
+                                    enum3 = ResourceType.Sapphire;
                                     break;
                                 case 3:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Ruby;
+                                    enum3 = ResourceType.Ruby;
                                     break;
                                 case 4:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Diamond;
+                                    enum3 = ResourceType.Diamond;
                                     break;
                                 case 5:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.StageReward;
+                                    enum3 = ResourceType.StageReward;
                                     break;
                                 case 6:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Rank;
+                                    enum3 = ResourceType.Rank;
                                     break;
                                 case 7:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Invasion;
+                                    enum3 = ResourceType.Invasion;
                                     break;
                                 case 8:
-                                    enum3 = Packets.Requests.CollectRequest.ResourceType.Item;
+                                    enum3 = ResourceType.Item;
                                     break;
                                 default:
                                     // A wire value outside 0 to 8 throws, so an unrecognised
                                     // resource type fails the whole read.
-                                    reader.ThrowEnumException(typeof(global::BriviDex.Packets.Requests.CollectRequest.ResourceType), val3);
+                                    reader.ThrowEnumException(typeof(global::ResourceType), val3);
                                     break;
                             }
                             obj.type = enum3;
                         }
                         break;
                     default:
-                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
                         }
                         reader.SkipField();
                         break;;
                 }
             }
-            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (Packets.Requests.CollectRequest)tmp;
+            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.CollectRequest(), reader); obj = (BriviDex.Packets.Requests.CollectRequest)tmp;
             }
             return obj;
         }
@@ -471,8 +469,8 @@ namespace BriviDex.Packets.Requests
         private static void Write(global::BriviDex.Packets.Requests.BuyShopRequest obj, ProtoWriter writer)
         {
             // Only the exact BuyShopRequest type is accepted.
-            if ((object)obj.GetType() != (object)typeof(Packets.Requests.BuyShopRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(Packets.Requests.BuyShopRequest), obj.GetType());
+            if ((object)obj.GetType() != (object)typeof(BriviDex.Packets.Requests.BuyShopRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Requests.BuyShopRequest), obj.GetType());
             {
                 global::System.Guid val = obj.playerID;
                 if (val != Guid.Empty)
@@ -514,7 +512,7 @@ namespace BriviDex.Packets.Requests
                 }
             }
             {
-                global::BriviDex.Packets.Requests.BuyShopRequest.PayGate val = obj.site;
+                global::PayGate val = obj.site;
                 // As with ResourceType, this compares the underlying enum value to zero before
                 // mapping, so a zero-valued PayGate member is not written.
                 if (val != 0)
@@ -524,25 +522,25 @@ namespace BriviDex.Packets.Requests
                     // same numbering.
                     switch (val)
                     {
-                        case Packets.Requests.BuyShopRequest.PayGate.ESTORE:
+                        case PayGate.ESTORE:
                             ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.APPSTORE:
+                        case PayGate.APPSTORE:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.PLAYSTORE:
+                        case PayGate.PLAYSTORE:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.PAYHEREGW:
+                        case PayGate.PAYHEREGW:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.GASHAPON:
+                        case PayGate.GASHAPON:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.PHONEGW:
+                        case PayGate.PHONEGW:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case Packets.Requests.BuyShopRequest.PayGate.I_STORE:
+                        case PayGate.I_STORE:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
                         default:
@@ -606,7 +604,7 @@ namespace BriviDex.Packets.Requests
                 {
                     case 1:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             global::System.Guid val0 = BclHelpers.ReadGuid(reader);
                             obj.playerID = val0;
@@ -614,7 +612,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 2:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val1 = reader.ReadString();
                             // The value is assigned only when it is non-null, so the property
@@ -625,7 +623,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 3:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             int val2 = reader.ReadInt32();
                             obj.itemcode = val2;
@@ -633,7 +631,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 4:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             int val3 = reader.ReadInt32();
                             obj.amount = val3;
@@ -641,7 +639,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 5:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val4 = reader.ReadString();
                             if (val4 != null)
@@ -650,38 +648,38 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 6:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             int val5 = reader.ReadInt32();
                             // The placeholder is overwritten by every valid wire value from 0 to
                             // 6; anything else throws.
-                            global::BriviDex.Packets.Requests.BuyShopRequest.PayGate enum5 = default(global::BriviDex.Packets.Requests.BuyShopRequest.PayGate);
+                            global::PayGate enum5 = default(global::PayGate);
                             switch (val5)
                             {
                                 case 0:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.ESTORE;
+                                    enum5 = PayGate.ESTORE;
                                     break;
                                 case 1:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.APPSTORE;
+                                    enum5 = PayGate.APPSTORE;
                                     break;
                                 case 2:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.PLAYSTORE;
+                                    enum5 = PayGate.PLAYSTORE;
                                     break;
                                 case 3:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.PAYHEREGW;
+                                    enum5 = PayGate.PAYHEREGW;
                                     break;
                                 case 4:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.GASHAPON;
+                                    enum5 = PayGate.GASHAPON;
                                     break;
                                 case 5:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.PHONEGW;
+                                    enum5 = PayGate.PHONEGW;
                                     break;
                                 case 6:
-                                    enum5 = Packets.Requests.BuyShopRequest.PayGate.I_STORE;
+                                    enum5 = PayGate.I_STORE;
                                     break;
                                 default:
                                     // A wire value outside 0 to 6 throws and aborts the read.
-                                    reader.ThrowEnumException(typeof(global::BriviDex.Packets.Requests.BuyShopRequest.PayGate), val5);
+                                    reader.ThrowEnumException(typeof(global::PayGate), val5);
                                     break;
                             }
                             obj.site = enum5;
@@ -689,7 +687,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 7:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val6 = reader.ReadString();
                             if (val6 != null)
@@ -698,7 +696,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 8:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val7 = reader.ReadString();
                             if (val7 != null)
@@ -707,7 +705,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 9:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val8 = reader.ReadString();
                             if (val8 != null)
@@ -716,7 +714,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 10:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val9 = reader.ReadString();
                             if (val9 != null)
@@ -725,7 +723,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 11:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                             }
                             string val10 = reader.ReadString();
                             if (val10 != null)
@@ -733,13 +731,13 @@ namespace BriviDex.Packets.Requests
                         }
                         break;
                     default:
-                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
                         }
                         reader.SkipField();
                         break;;
                 }
             }
-            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (Packets.Requests.BuyShopRequest)tmp;
+            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.BuyShopRequest(), reader); obj = (BriviDex.Packets.Requests.BuyShopRequest)tmp;
             }
             return obj;
         }
@@ -750,8 +748,8 @@ namespace BriviDex.Packets.Requests
         private static void Write(global::BriviDex.Packets.Requests.KeepAliveRequest obj, ProtoWriter writer)
         {
             // Only the exact KeepAliveRequest type is accepted.
-            if ((object)obj.GetType() != (object)typeof(Packets.Requests.KeepAliveRequest))
-                TypeModel.ThrowUnexpectedSubtype(typeof(Packets.Requests.KeepAliveRequest), obj.GetType());
+            if ((object)obj.GetType() != (object)typeof(BriviDex.Packets.Requests.KeepAliveRequest))
+                TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Requests.KeepAliveRequest), obj.GetType());
             {
                 global::System.Guid val = obj.playerID;
                 if (val != Guid.Empty)
@@ -790,7 +788,7 @@ namespace BriviDex.Packets.Requests
                 {
                     case 1:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (Packets.Requests.KeepAliveRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (BriviDex.Packets.Requests.KeepAliveRequest)tmp;
                             }
                             global::System.Guid val0 = BclHelpers.ReadGuid(reader);
                             obj.playerID = val0;
@@ -798,7 +796,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 2:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (Packets.Requests.KeepAliveRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (BriviDex.Packets.Requests.KeepAliveRequest)tmp;
                             }
                             string val1 = reader.ReadString();
                             // The property is assigned only when the read value is non-null.
@@ -808,7 +806,7 @@ namespace BriviDex.Packets.Requests
                         break;
                     case 3:
                         {
-                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (Packets.Requests.KeepAliveRequest)tmp;
+                            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (BriviDex.Packets.Requests.KeepAliveRequest)tmp;
                             }
                             string val2 = reader.ReadString();
                             if (val2 != null)
@@ -816,17 +814,16 @@ namespace BriviDex.Packets.Requests
                         }
                         break;
                     default:
-                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (Packets.Requests.KeepAliveRequest)tmp;
+                        if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (BriviDex.Packets.Requests.KeepAliveRequest)tmp;
                         }
                         reader.SkipField();
                         break;;
                 }
             }
-            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (Packets.Requests.KeepAliveRequest)tmp;
+            if (obj == null) { object tmp; ProtoReader.NoteObject(tmp = new global::BriviDex.Packets.Requests.KeepAliveRequest(), reader); obj = (BriviDex.Packets.Requests.KeepAliveRequest)tmp;
             }
             return obj;
         }
     }
-}
 
 #pragma warning restore 1591

@@ -98,22 +98,22 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        aiType = global::AIType.Chain;
+                        aiType = global::AIType.None;
                         break;
                     case 1:
+                        aiType = global::AIType.Any;
+                        break;
+                    case 5:
                         aiType = global::AIType.Defense;
                         break;
                     case 2:
-                        aiType = global::AIType.Offense;
+                        aiType = global::AIType.Unit;
                         break;
                     case 3:
-                        aiType = global::AIType.Support;
+                        aiType = global::AIType.Tower;
                         break;
                     case 4:
-                        aiType = global::AIType.Silence;
-                        break;
-                    case 5:
-                        aiType = global::AIType.Custom;
+                        aiType = global::AIType.Resource;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::AIType), number);
@@ -134,64 +134,64 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        heroKind = global::HeroKind.Bunny;
+                        heroKind = global::HeroKind.Lancelot;
                         break;
                     case 1:
-                        heroKind = global::HeroKind.Demon;
+                        heroKind = global::HeroKind.Freyr;
                         break;
                     case 2:
-                        heroKind = global::HeroKind.Dragon;
+                        heroKind = global::HeroKind.Rose;
                         break;
                     case 3:
-                        heroKind = global::HeroKind.Orc;
+                        heroKind = global::HeroKind.Ballena;
                         break;
                     case 4:
-                        heroKind = global::HeroKind.Magician;
+                        heroKind = global::HeroKind.Aria;
                         break;
                     case 5:
-                        heroKind = global::HeroKind.Pirates;
+                        heroKind = global::HeroKind.Bricks;
                         break;
                     case 6:
-                        heroKind = global::HeroKind.Priest;
+                        heroKind = global::HeroKind.Diz;
                         break;
                     case 7:
-                        heroKind = global::HeroKind.Reaper;
+                        heroKind = global::HeroKind.Mary;
                         break;
                     case 8:
-                        heroKind = global::HeroKind.Barbarian;
+                        heroKind = global::HeroKind.Lerad;
                         break;
                     case 9:
-                        heroKind = global::HeroKind.Raven;
+                        heroKind = global::HeroKind.Lin;
                         break;
                     case 10:
-                        heroKind = global::HeroKind.Robot;
+                        heroKind = global::HeroKind.Lan;
                         break;
                     case 11:
-                        heroKind = global::HeroKind.Succubus;
+                        heroKind = global::HeroKind.Huey;
                         break;
                     case 12:
-                        heroKind = global::HeroKind.Vampire;
+                        heroKind = global::HeroKind.Atami;
                         break;
                     case 13:
-                        heroKind = global::HeroKind.Warrior;
+                        heroKind = global::HeroKind.Sita;
                         break;
                     case 14:
-                        heroKind = global::HeroKind.EL;
+                        heroKind = global::HeroKind.Sigma;
                         break;
                     case 15:
-                        heroKind = global::HeroKind.Knight;
+                        heroKind = global::HeroKind.Wiz;
                         break;
                     case 16:
-                        heroKind = global::HeroKind.Agent;
+                        heroKind = global::HeroKind.MAX_HERO;
                         break;
                     case 17:
-                        heroKind = global::HeroKind.Archer;
+                        heroKind = global::HeroKind.TESTBOSS_0;
                         break;
                     case 18:
-                        heroKind = global::HeroKind.NJ;
+                        heroKind = global::HeroKind.TESTBOSS_1;
                         break;
                     case 19:
-                        heroKind = global::HeroKind.Custom;
+                        heroKind = global::HeroKind.TESTBOSS_2;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::HeroKind), number);
@@ -399,10 +399,10 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        skillShotType = global::SkillShotType.Normal;
+                        skillShotType = global::SkillShotType.Targeting;
                         break;
                     case 1:
-                        skillShotType = global::SkillShotType.TargetPoint;
+                        skillShotType = global::SkillShotType.Instant;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::SkillShotType), number);
@@ -525,13 +525,13 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (target)
             {
-                case TargetSourceType.AttackedUnit:
+                case TargetSourceType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TargetSourceType.Target:
+                case TargetSourceType.User:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TargetSourceType.AreaCenter:
+                case TargetSourceType.Target:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -546,16 +546,16 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (baseType)
             {
-                case StatusType.A:
+                case StatusType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case StatusType.B:
+                case StatusType.Base:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case StatusType.C:
+                case StatusType.Added:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case StatusType.NONE:
+                case StatusType.Final:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -572,76 +572,76 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (srcStatus)
             {
-                case StatusParam.MaxHp:
+                case StatusParam.CurrHP:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case StatusParam.H:
+                case StatusParam.MaxHP:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case StatusParam.MaxSp:
+                case StatusParam.Damage:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case StatusParam.Sp:
+                case StatusParam.DamageRecived:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case StatusParam.T:
+                case StatusParam.Defence:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case StatusParam.TSummon:
+                case StatusParam.MeleeDamage:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case StatusParam.A:
+                case StatusParam.RangeDamage:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case StatusParam.ADSP:
+                case StatusParam.AreaDamage:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case StatusParam.AOSP:
+                case StatusParam.SkillDamage:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case StatusParam.ADType:
+                case StatusParam.MeleeDefence:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case StatusParam.AOType:
+                case StatusParam.RangeDefence:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case StatusParam.ArdSummon:
+                case StatusParam.AreaDefence:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case StatusParam.OTTL:
+                case StatusParam.SkillDefence:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case StatusParam.ADATK:
+                case StatusParam.CCDuration:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case StatusParam.AODATK:
+                case StatusParam.Range:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case StatusParam.SkillDATK:
+                case StatusParam.BuildingDamage:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case StatusParam.SkillODATK:
+                case StatusParam.MoveSpeed:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case StatusParam.Exp:
+                case StatusParam.TowerDamage:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case StatusParam.AMOUNT:
+                case StatusParam.AttackSpeed:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case StatusParam.HpRegenPerSecond:
+                case StatusParam.HeroDamage:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case StatusParam.MpRegenPerSecond:
+                case StatusParam.TroopDamage:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case StatusParam.AOHealPerSecond:
+                case StatusParam.CriticalChance:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
-                case StatusParam.MAX_SHIELD:
+                case StatusParam.Capa:
                     ProtoWriter.WriteInt32(22, writer);
                     break;
-                case StatusParam.MAX_DAMAGE:
+                case StatusParam.Max:
                     ProtoWriter.WriteInt32(23, writer);
                     break;
                 default:
@@ -656,13 +656,13 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (applyType)
             {
-                case ApplyType.Per:
+                case ApplyType.NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ApplyType.Value:
+                case ApplyType.FIXED:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ApplyType.Set:
+                case ApplyType.PERCENT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -708,13 +708,13 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        target = global::TargetSourceType.AttackedUnit;
+                        target = global::TargetSourceType.None;
                         break;
                     case 1:
-                        target = global::TargetSourceType.Target;
+                        target = global::TargetSourceType.User;
                         break;
                     case 2:
-                        target = global::TargetSourceType.AreaCenter;
+                        target = global::TargetSourceType.Target;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::TargetSourceType), number);
@@ -735,16 +735,16 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        baseType = global::StatusType.A;
+                        baseType = global::StatusType.None;
                         break;
                     case 1:
-                        baseType = global::StatusType.B;
+                        baseType = global::StatusType.Base;
                         break;
                     case 2:
-                        baseType = global::StatusType.C;
+                        baseType = global::StatusType.Added;
                         break;
                     case 3:
-                        baseType = global::StatusType.NONE;
+                        baseType = global::StatusType.Final;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::StatusType), number);
@@ -766,76 +766,76 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        srcStatus = global::StatusParam.MaxHp;
+                        srcStatus = global::StatusParam.CurrHP;
                         break;
                     case 1:
-                        srcStatus = global::StatusParam.H;
+                        srcStatus = global::StatusParam.MaxHP;
                         break;
                     case 2:
-                        srcStatus = global::StatusParam.MaxSp;
+                        srcStatus = global::StatusParam.Damage;
                         break;
                     case 3:
-                        srcStatus = global::StatusParam.Sp;
+                        srcStatus = global::StatusParam.DamageRecived;
                         break;
                     case 4:
-                        srcStatus = global::StatusParam.T;
+                        srcStatus = global::StatusParam.Defence;
                         break;
                     case 5:
-                        srcStatus = global::StatusParam.TSummon;
+                        srcStatus = global::StatusParam.MeleeDamage;
                         break;
                     case 6:
-                        srcStatus = global::StatusParam.A;
+                        srcStatus = global::StatusParam.RangeDamage;
                         break;
                     case 7:
-                        srcStatus = global::StatusParam.ADSP;
+                        srcStatus = global::StatusParam.AreaDamage;
                         break;
                     case 8:
-                        srcStatus = global::StatusParam.AOSP;
+                        srcStatus = global::StatusParam.SkillDamage;
                         break;
                     case 9:
-                        srcStatus = global::StatusParam.ADType;
+                        srcStatus = global::StatusParam.MeleeDefence;
                         break;
                     case 10:
-                        srcStatus = global::StatusParam.AOType;
+                        srcStatus = global::StatusParam.RangeDefence;
                         break;
                     case 11:
-                        srcStatus = global::StatusParam.ArdSummon;
+                        srcStatus = global::StatusParam.AreaDefence;
                         break;
                     case 12:
-                        srcStatus = global::StatusParam.OTTL;
+                        srcStatus = global::StatusParam.SkillDefence;
                         break;
                     case 13:
-                        srcStatus = global::StatusParam.ADATK;
+                        srcStatus = global::StatusParam.CCDuration;
                         break;
                     case 14:
-                        srcStatus = global::StatusParam.AODATK;
+                        srcStatus = global::StatusParam.Range;
                         break;
                     case 15:
-                        srcStatus = global::StatusParam.SkillDATK;
+                        srcStatus = global::StatusParam.BuildingDamage;
                         break;
                     case 16:
-                        srcStatus = global::StatusParam.SkillODATK;
+                        srcStatus = global::StatusParam.MoveSpeed;
                         break;
                     case 17:
-                        srcStatus = global::StatusParam.Exp;
+                        srcStatus = global::StatusParam.TowerDamage;
                         break;
                     case 18:
-                        srcStatus = global::StatusParam.AMOUNT;
+                        srcStatus = global::StatusParam.AttackSpeed;
                         break;
                     case 19:
-                        srcStatus = global::StatusParam.HpRegenPerSecond;
+                        srcStatus = global::StatusParam.HeroDamage;
                         break;
                     case 20:
-                        srcStatus = global::StatusParam.MpRegenPerSecond;
+                        srcStatus = global::StatusParam.TroopDamage;
                         break;
                     case 21:
-                        srcStatus = global::StatusParam.AOHealPerSecond;
+                        srcStatus = global::StatusParam.CriticalChance;
                         break;
                     case 22:
-                        srcStatus = global::StatusParam.MAX_SHIELD;
+                        srcStatus = global::StatusParam.Capa;
                         break;
                     case 23:
-                        srcStatus = global::StatusParam.MAX_DAMAGE;
+                        srcStatus = global::StatusParam.Max;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::StatusParam), number);
@@ -856,13 +856,13 @@ public sealed partial class DataSerializer : TypeModel
                 switch (number)
                 {
                     case 0:
-                        applyType = global::ApplyType.Per;
+                        applyType = global::ApplyType.NONE;
                         break;
                     case 1:
-                        applyType = global::ApplyType.Value;
+                        applyType = global::ApplyType.FIXED;
                         break;
                     case 2:
-                        applyType = global::ApplyType.Set;
+                        applyType = global::ApplyType.PERCENT;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::ApplyType), number);

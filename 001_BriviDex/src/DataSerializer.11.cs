@@ -26,28 +26,28 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval)
             {
-                case global::AbilityType.OneHit:
+                case global::AbilityType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::AbilityType.Continuous:
+                case global::AbilityType.Damage:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::AbilityType.Healing:
+                case global::AbilityType.Projectile:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::AbilityType.FixedOverlapping:
+                case global::AbilityType.Heal:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::AbilityType.SuperimposedOverlay:
+                case global::AbilityType.Buff:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::AbilityType.Hurted:
+                case global::AbilityType.CC:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::AbilityType.Buff:
-                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                case global::AbilityType.Blink:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::AbilityType.SpecailThrow:
+                case global::AbilityType.MoveAll:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 default:
@@ -64,31 +64,31 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval0)
             {
-                case global::AbilityBaseType.BaseType_Physics:
+                case global::AbilityBaseType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Magic:
+                case global::AbilityBaseType.DamagePercent:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Treatment:
+                case global::AbilityBaseType.HPPercent:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::AbilityBaseType.BaseType_AddBuff:
+                case global::AbilityBaseType.ReducedHPPercent:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::AbilityBaseType.BaseType_ReduceBuff:
+                case global::AbilityBaseType.DamageReceivedPercent:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Other:
+                case global::AbilityBaseType.DamageFix:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Shield:
+                case global::AbilityBaseType.HPFix:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Invincible:
+                case global::AbilityBaseType.ReducedHPFix:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::AbilityBaseType.BaseType_Above:
+                case global::AbilityBaseType.DamageReceivedFix:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 default:
@@ -114,52 +114,52 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval4)
             {
-                case global::SkillEffectType.AttackNormal:
+                case global::SkillEffectType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::SkillEffectType.DeBuffConfuse:
+                case global::SkillEffectType.DR:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SkillEffectType.DeBuffSlow:
+                case global::SkillEffectType.MeleeDR:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::SkillEffectType.DeBuffPoison:
+                case global::SkillEffectType.RangeDR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::SkillEffectType.DeBuffDefence:
+                case global::SkillEffectType.SkillDR:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::SkillEffectType.DeBuffAtk:
+                case global::SkillEffectType.AreaDR:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::SkillEffectType.DeBuffStun:
+                case global::SkillEffectType.DI:
                     ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::SkillEffectType.AddBuffStrength:
+                case global::SkillEffectType.MeleeDI:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::SkillEffectType.AddBuffAttuned:
+                case global::SkillEffectType.RangeDI:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::SkillEffectType.AddBuffAccelerated:
+                case global::SkillEffectType.SkillDI:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::SkillEffectType.AddBuffArmored:
+                case global::SkillEffectType.AreaDI:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::SkillEffectType.AddBuffSubHurt:
+                case global::SkillEffectType.DOT:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::SkillEffectType.AddTreatment:
+                case global::SkillEffectType.HOT:
                     ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::SkillEffectType.AddBuffInvincible:
+                case global::SkillEffectType.KNOCKBACK:
                     ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::SkillEffectType.AddBuffShield:
+                case global::SkillEffectType.VACUUM:
                     ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::SkillEffectType.AddBuffReduceCd:
+                case global::SkillEffectType.STUN:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
                 default:
@@ -227,14 +227,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.abilType = global::AbilityType.OneHit; break;
-                        case 1: obj.abilType = global::AbilityType.Continuous; break;
-                        case 2: obj.abilType = global::AbilityType.Healing; break;
-                        case 3: obj.abilType = global::AbilityType.FixedOverlapping; break;
-                        case 4: obj.abilType = global::AbilityType.SuperimposedOverlay; break;
-                        case 5: obj.abilType = global::AbilityType.Hurted; break;
-                        case 6: obj.abilType = global::AbilityType.Buff; break;
-                        case 7: obj.abilType = global::AbilityType.SpecailThrow; break;
+                        case 0: obj.abilType = global::AbilityType.None; break;
+                        case 1: obj.abilType = global::AbilityType.Damage; break;
+                        case 2: obj.abilType = global::AbilityType.Projectile; break;
+                        case 3: obj.abilType = global::AbilityType.Heal; break;
+                        case 4: obj.abilType = global::AbilityType.Buff; break;
+                        case 5: obj.abilType = global::AbilityType.CC; break;
+                        case 6: obj.abilType = global::AbilityType.Blink; break;
+                        case 7: obj.abilType = global::AbilityType.MoveAll; break;
                         // A number with no member throws. An unknown enum value is never stored as
                         // a raw integer.
                         default: source.ThrowEnumException(typeof(global::AbilityType), enumValue); break;
@@ -244,15 +244,15 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.abilBaseType = global::AbilityBaseType.BaseType_Physics; break;
-                        case 1: obj.abilBaseType = global::AbilityBaseType.BaseType_Magic; break;
-                        case 2: obj.abilBaseType = global::AbilityBaseType.BaseType_Treatment; break;
-                        case 3: obj.abilBaseType = global::AbilityBaseType.BaseType_AddBuff; break;
-                        case 4: obj.abilBaseType = global::AbilityBaseType.BaseType_ReduceBuff; break;
-                        case 5: obj.abilBaseType = global::AbilityBaseType.BaseType_Other; break;
-                        case 6: obj.abilBaseType = global::AbilityBaseType.BaseType_Shield; break;
-                        case 7: obj.abilBaseType = global::AbilityBaseType.BaseType_Invincible; break;
-                        case 8: obj.abilBaseType = global::AbilityBaseType.BaseType_Above; break;
+                        case 0: obj.abilBaseType = global::AbilityBaseType.None; break;
+                        case 1: obj.abilBaseType = global::AbilityBaseType.DamagePercent; break;
+                        case 2: obj.abilBaseType = global::AbilityBaseType.HPPercent; break;
+                        case 3: obj.abilBaseType = global::AbilityBaseType.ReducedHPPercent; break;
+                        case 4: obj.abilBaseType = global::AbilityBaseType.DamageReceivedPercent; break;
+                        case 5: obj.abilBaseType = global::AbilityBaseType.DamageFix; break;
+                        case 6: obj.abilBaseType = global::AbilityBaseType.HPFix; break;
+                        case 7: obj.abilBaseType = global::AbilityBaseType.ReducedHPFix; break;
+                        case 8: obj.abilBaseType = global::AbilityBaseType.DamageReceivedFix; break;
                         default: source.ThrowEnumException(typeof(global::AbilityBaseType), enumValue); break;
                     }
                     break;
@@ -264,22 +264,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new global::Ability()), source);
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 0: obj.effecttype = global::SkillEffectType.AttackNormal; break;
-                        case 1: obj.effecttype = global::SkillEffectType.DeBuffConfuse; break;
-                        case 2: obj.effecttype = global::SkillEffectType.DeBuffSlow; break;
-                        case 3: obj.effecttype = global::SkillEffectType.DeBuffPoison; break;
-                        case 4: obj.effecttype = global::SkillEffectType.DeBuffDefence; break;
-                        case 5: obj.effecttype = global::SkillEffectType.DeBuffAtk; break;
-                        case 6: obj.effecttype = global::SkillEffectType.DeBuffStun; break;
-                        case 7: obj.effecttype = global::SkillEffectType.AddBuffStrength; break;
-                        case 8: obj.effecttype = global::SkillEffectType.AddBuffAttuned; break;
-                        case 9: obj.effecttype = global::SkillEffectType.AddBuffAccelerated; break;
-                        case 10: obj.effecttype = global::SkillEffectType.AddBuffArmored; break;
-                        case 11: obj.effecttype = global::SkillEffectType.AddBuffSubHurt; break;
-                        case 12: obj.effecttype = global::SkillEffectType.AddTreatment; break;
-                        case 13: obj.effecttype = global::SkillEffectType.AddBuffInvincible; break;
-                        case 14: obj.effecttype = global::SkillEffectType.AddBuffShield; break;
-                        case 15: obj.effecttype = global::SkillEffectType.AddBuffReduceCd; break;
+                        case 0: obj.effecttype = global::SkillEffectType.None; break;
+                        case 1: obj.effecttype = global::SkillEffectType.DR; break;
+                        case 2: obj.effecttype = global::SkillEffectType.MeleeDR; break;
+                        case 3: obj.effecttype = global::SkillEffectType.RangeDR; break;
+                        case 4: obj.effecttype = global::SkillEffectType.SkillDR; break;
+                        case 5: obj.effecttype = global::SkillEffectType.AreaDR; break;
+                        case 6: obj.effecttype = global::SkillEffectType.DI; break;
+                        case 7: obj.effecttype = global::SkillEffectType.MeleeDI; break;
+                        case 8: obj.effecttype = global::SkillEffectType.RangeDI; break;
+                        case 9: obj.effecttype = global::SkillEffectType.SkillDI; break;
+                        case 10: obj.effecttype = global::SkillEffectType.AreaDI; break;
+                        case 11: obj.effecttype = global::SkillEffectType.DOT; break;
+                        case 12: obj.effecttype = global::SkillEffectType.HOT; break;
+                        case 13: obj.effecttype = global::SkillEffectType.KNOCKBACK; break;
+                        case 14: obj.effecttype = global::SkillEffectType.VACUUM; break;
+                        case 15: obj.effecttype = global::SkillEffectType.STUN; break;
                         default: source.ThrowEnumException(typeof(global::SkillEffectType), enumValue); break;
                     }
                     break;
@@ -351,14 +351,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval3)
             {
-                case global::ProjectileMoveType.MoveType_Line:
-                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case global::ProjectileMoveType.MoveType_Parabola:
+                case global::ProjectileMoveType.STRAIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::ProjectileMoveType.MoveType_Guide:
+                case global::ProjectileMoveType.CURVE:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::ProjectileMoveType.TARGETCURVE:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval3);
@@ -393,23 +393,23 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval7)
             {
-                case global::SkillTargetType.UnSkill:
+                case global::SkillTargetType.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::SkillTargetType.SingleTarget:
+                case global::SkillTargetType.Arch:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SkillTargetType.PointTarget:
+                case global::SkillTargetType.Penetration:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::SkillTargetType.PointDirTarget:
+                case global::SkillTargetType.MySquad:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::SkillTargetType.SelfMaterial:
+                case global::SkillTargetType.Around:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::SkillTargetType.Around:
-                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                case global::SkillTargetType.Circle:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval7);
@@ -423,14 +423,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval8)
             {
-                case global::SkillTargetIdentity.He:
+                case global::SkillTargetIdentity.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::SkillTargetIdentity.Friend:
+                case global::SkillTargetIdentity.Enemy:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::SkillTargetIdentity.Enemy:
-                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                case global::SkillTargetIdentity.Ally:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval8);
@@ -445,14 +445,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval9)
             {
-                case global::TargetPositionType.AnimFix:
-                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
-                    break;
-                case global::TargetPositionType.LockSoliderFix:
+                case global::TargetPositionType.Ground:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::TargetPositionType.LockForceFix:
+                case global::TargetPositionType.Air:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::TargetPositionType.GroundNAir:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval9);
@@ -490,13 +490,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (enumValue = source.ReadInt32())
                     {
                         case 1:
-                            obj.moveType = global::ProjectileMoveType.MoveType_Line;
+                            obj.moveType = global::ProjectileMoveType.STRAIGHT;
                             break;
                         case 2:
-                            obj.moveType = global::ProjectileMoveType.MoveType_Parabola;
+                            obj.moveType = global::ProjectileMoveType.CURVE;
                             break;
                         case 3:
-                            obj.moveType = global::ProjectileMoveType.MoveType_Guide;
+                            obj.moveType = global::ProjectileMoveType.TARGETCURVE;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::ProjectileMoveType), enumValue);
@@ -532,22 +532,22 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (enumValue = source.ReadInt32())
                     {
                         case 0:
-                            obj.skillTarget = global::SkillTargetType.UnSkill;
+                            obj.skillTarget = global::SkillTargetType.None;
                             break;
                         case 1:
-                            obj.skillTarget = global::SkillTargetType.SingleTarget;
+                            obj.skillTarget = global::SkillTargetType.Arch;
                             break;
                         case 2:
-                            obj.skillTarget = global::SkillTargetType.PointTarget;
+                            obj.skillTarget = global::SkillTargetType.Penetration;
                             break;
                         case 3:
-                            obj.skillTarget = global::SkillTargetType.PointDirTarget;
+                            obj.skillTarget = global::SkillTargetType.MySquad;
                             break;
                         case 4:
-                            obj.skillTarget = global::SkillTargetType.SelfMaterial;
+                            obj.skillTarget = global::SkillTargetType.Around;
                             break;
                         case 5:
-                            obj.skillTarget = global::SkillTargetType.Around;
+                            obj.skillTarget = global::SkillTargetType.Circle;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::SkillTargetType), enumValue);
@@ -559,13 +559,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     switch (enumValue = source.ReadInt32())
                     {
                         case 0:
-                            obj.targetid = global::SkillTargetIdentity.He;
+                            obj.targetid = global::SkillTargetIdentity.None;
                             break;
                         case 1:
-                            obj.targetid = global::SkillTargetIdentity.Friend;
+                            obj.targetid = global::SkillTargetIdentity.Enemy;
                             break;
                         case 2:
-                            obj.targetid = global::SkillTargetIdentity.Enemy;
+                            obj.targetid = global::SkillTargetIdentity.Ally;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::SkillTargetIdentity), enumValue);
@@ -577,9 +577,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     // A wire value of 0 throws here, as it does for moveType.
                     switch (enumValue = source.ReadInt32())
                     {
-                        case 1: obj.targetPosType = global::TargetPositionType.AnimFix; break;
-                        case 2: obj.targetPosType = global::TargetPositionType.LockSoliderFix; break;
-                        case 3: obj.targetPosType = global::TargetPositionType.LockForceFix; break;
+                        case 1: obj.targetPosType = global::TargetPositionType.Ground; break;
+                        case 2: obj.targetPosType = global::TargetPositionType.Air; break;
+                        case 3: obj.targetPosType = global::TargetPositionType.GroundNAir; break;
                         default: source.ThrowEnumException(typeof(global::TargetPositionType), enumValue); break;
                     }
                     break;

@@ -216,27 +216,27 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             switch (skillTarget)
             {
-                case SkillTargetType.SKILL_TARGET_NONE:
+                case SkillTargetType.None:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case SkillTargetType.SKILL_TARGET_ENEMY:
+                case SkillTargetType.Arch:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case SkillTargetType.SKILL_TARGET_FRIEND:
+                case SkillTargetType.Penetration:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case SkillTargetType.SKILL_TARGET_ENEMY_FRIEND:
+                case SkillTargetType.MySquad:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case SkillTargetType.SKILL_TARGET_SELF:
+                case SkillTargetType.Around:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case SkillTargetType.SKILL_TARGET_POWER_FRIEND:
+                case SkillTargetType.Circle:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
@@ -251,15 +251,15 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             switch (targetid)
             {
-                case SkillTargetIdentity.TARGET_IDENTITY_NONE:
+                case SkillTargetIdentity.None:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case SkillTargetIdentity.TARGET_IDENTITY_SOLDIER:
+                case SkillTargetIdentity.Enemy:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case SkillTargetIdentity.TARGET_IDENTITY_HERO:
+                case SkillTargetIdentity.Ally:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
@@ -444,27 +444,27 @@ public sealed partial class DataSerializer : TypeModel
                 switch (intValue)
                 {
                     case 0:
-                        skillTarget = SkillTargetType.SKILL_TARGET_NONE;
+                        skillTarget = SkillTargetType.None;
                         break;
 
                     case 1:
-                        skillTarget = SkillTargetType.SKILL_TARGET_ENEMY;
+                        skillTarget = SkillTargetType.Arch;
                         break;
 
                     case 2:
-                        skillTarget = SkillTargetType.SKILL_TARGET_FRIEND;
+                        skillTarget = SkillTargetType.Penetration;
                         break;
 
                     case 3:
-                        skillTarget = SkillTargetType.SKILL_TARGET_ENEMY_FRIEND;
+                        skillTarget = SkillTargetType.MySquad;
                         break;
 
                     case 4:
-                        skillTarget = SkillTargetType.SKILL_TARGET_SELF;
+                        skillTarget = SkillTargetType.Around;
                         break;
 
                     case 5:
-                        skillTarget = SkillTargetType.SKILL_TARGET_POWER_FRIEND;
+                        skillTarget = SkillTargetType.Circle;
                         break;
 
                     default:
@@ -487,15 +487,15 @@ public sealed partial class DataSerializer : TypeModel
                 switch (intValue)
                 {
                     case 0:
-                        targetIdentity = SkillTargetIdentity.TARGET_IDENTITY_NONE;
+                        targetIdentity = SkillTargetIdentity.None;
                         break;
 
                     case 1:
-                        targetIdentity = SkillTargetIdentity.TARGET_IDENTITY_SOLDIER;
+                        targetIdentity = SkillTargetIdentity.Enemy;
                         break;
 
                     case 2:
-                        targetIdentity = SkillTargetIdentity.TARGET_IDENTITY_HERO;
+                        targetIdentity = SkillTargetIdentity.Ally;
                         break;
 
                     default:
@@ -748,11 +748,11 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             switch (applyTimeType)
             {
-                case SkillApplyTimeType.Instant:
+                case SkillApplyTimeType.Immediate:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case SkillApplyTimeType.Projectile_Hit:
+                case SkillApplyTimeType.ShotTrigger:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
@@ -788,15 +788,15 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(0x17, WireType.Variant, dest);
             switch (targetPosType)
             {
-                case TargetPositionType.TARGET_POS_TARGET:
+                case TargetPositionType.Ground:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case TargetPositionType.TARGET_POS_TARGET_CLOSEST_PLAYABLE_CHARACTER:
+                case TargetPositionType.Air:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case TargetPositionType.TARGET_POS_MOUSE_CLICKED:
+                case TargetPositionType.GroundNAir:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
@@ -813,15 +813,15 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(0x18, WireType.Variant, dest);
             switch (targetObj)
             {
-                case TargetObject.TARGET_OBJ_TARGET:
+                case TargetObject.Unit:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case TargetObject.TARGET_OBJ_TARGET_CLOSEST_PLAYABLE_CHARACTER:
+                case TargetObject.Building:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case TargetObject.TARGET_OBJ_CLOSEST_PLAYABLE_CHARACTERS:
+                case TargetObject.UnitNBuilding:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
@@ -850,55 +850,55 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(0x1b, WireType.Variant, dest);
             switch (bonusDamageType)
             {
-                case BonusDamageType.Normal:
+                case BonusDamageType.None:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
 
-                case BonusDamageType.Flesh:
+                case BonusDamageType.Unit:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case BonusDamageType.Hero:
+                case BonusDamageType.Troop:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case BonusDamageType.Billdig:
+                case BonusDamageType.Hero:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case BonusDamageType.Vehicle:
+                case BonusDamageType.MeleeUnit:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case BonusDamageType.Tank:
+                case BonusDamageType.RangeUnit:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
-                case BonusDamageType.Zep:
+                case BonusDamageType.Building:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
 
-                case BonusDamageType.Boss:
+                case BonusDamageType.Townhall:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
 
-                case BonusDamageType.Aerial:
+                case BonusDamageType.Resource:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
 
-                case BonusDamageType.Air:
+                case BonusDamageType.Tower:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
 
-                case BonusDamageType.Robot:
+                case BonusDamageType.Military:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
 
-                case BonusDamageType.Amphibian:
+                case BonusDamageType.Workshop:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
 
-                case BonusDamageType.Undead:
+                case BonusDamageType.Wall:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
 

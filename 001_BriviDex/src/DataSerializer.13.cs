@@ -171,49 +171,49 @@ public sealed partial class DataSerializer : TypeModel
 				// An enum value not listed here throws, and nothing more is written for it.
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, group);
 				break;
-			case ShopGroup.build:
+			case ShopGroup.Treasure:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ShopGroup.potion:
+			case ShopGroup.Shield:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ShopGroup.key:
+			case ShopGroup.Package:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ShopGroup.package:
+			case ShopGroup.Resources:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ShopGroup.setting:
+			case ShopGroup.Troops:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ShopGroup.shield:
+			case ShopGroup.Defense:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case ShopGroup.ancientstone:
+			case ShopGroup.Throphy_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 				break;
-			case ShopGroup.timepotion:
+			case ShopGroup.Dianmond_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 				break;
-			case ShopGroup.shieldtime:
+			case ShopGroup.Tutorial_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 				break;
-			case ShopGroup.strategylevelup1:
+			case ShopGroup.FirstBuy_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 				break;
-			case ShopGroup.strategylevelup2:
+			case ShopGroup.FreeThrophy_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(105, writer);
 				break;
-			case ShopGroup.strategyrandom1:
+			case ShopGroup.FreeDiamond__Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(106, writer);
 				break;
-			case ShopGroup.strategyrandom2:
+			case ShopGroup.Event_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(107, writer);
 				break;
-			case ShopGroup.strategyrandom3:
+			case ShopGroup.BonusThrophy_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(108, writer);
 				break;
-			case ShopGroup.item:
+			case ShopGroup.BonusDiamond_Gacha:
 				global::ProtoBuf.ProtoWriter.WriteInt32(109, writer);
 				break;
 			}
@@ -229,43 +229,43 @@ public sealed partial class DataSerializer : TypeModel
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, itemtype);
 				break;
-			case ShopItemType.ancientstonge:
+			case ShopItemType.Egg:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case ShopItemType.cash:
+			case ShopItemType.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case ShopItemType.gold:
+			case ShopItemType.Mana:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case ShopItemType.key:
+			case ShopItemType.Shield:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case ShopItemType.keyticket:
+			case ShopItemType.Package:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
-			case ShopItemType.infiniteticket:
+			case ShopItemType.Building:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
-			case ShopItemType.potion:
+			case ShopItemType.Hero:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
-			case ShopItemType.treasure:
+			case ShopItemType.Honor:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
-			case ShopItemType.building:
+			case ShopItemType.DailyEgg:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
-			case ShopItemType.shield:
+			case ShopItemType.HeroPackage:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
-			case ShopItemType.shieldcooltime:
+			case ShopItemType.CashHonor:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
-			case ShopItemType.item:
+			case ShopItemType.Jewel:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 				break;
-			case ShopItemType.level:
+			case ShopItemType.HeroGamble:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 				break;
 			}
@@ -281,22 +281,22 @@ public sealed partial class DataSerializer : TypeModel
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, purchasetype);
 				break;
-			case PurchaseType.ancientstone:
+			case PurchaseType.None:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
-			case PurchaseType.cash:
+			case PurchaseType.Gold:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
-			case PurchaseType.free:
+			case PurchaseType.Mana:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
-			case PurchaseType.gold:
+			case PurchaseType.Egg:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
-			case PurchaseType.key:
+			case PurchaseType.Cash:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
-			case PurchaseType.keyticket:
+			case PurchaseType.Custom:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			}
@@ -624,49 +624,49 @@ public sealed partial class DataSerializer : TypeModel
 				switch (value)
 				{
 				case 1:
-					group = ShopGroup.build;
+					group = ShopGroup.Treasure;
 					break;
 				case 2:
-					group = ShopGroup.potion;
+					group = ShopGroup.Shield;
 					break;
 				case 3:
-					group = ShopGroup.key;
+					group = ShopGroup.Package;
 					break;
 				case 4:
-					group = ShopGroup.package;
+					group = ShopGroup.Resources;
 					break;
 				case 5:
-					group = ShopGroup.setting;
+					group = ShopGroup.Troops;
 					break;
 				case 6:
-					group = ShopGroup.shield;
+					group = ShopGroup.Defense;
 					break;
 				case 101:
-					group = ShopGroup.ancientstone;
+					group = ShopGroup.Throphy_Gacha;
 					break;
 				case 102:
-					group = ShopGroup.timepotion;
+					group = ShopGroup.Dianmond_Gacha;
 					break;
 				case 103:
-					group = ShopGroup.shieldtime;
+					group = ShopGroup.Tutorial_Gacha;
 					break;
 				case 104:
-					group = ShopGroup.strategylevelup1;
+					group = ShopGroup.FirstBuy_Gacha;
 					break;
 				case 105:
-					group = ShopGroup.strategylevelup2;
+					group = ShopGroup.FreeThrophy_Gacha;
 					break;
 				case 106:
-					group = ShopGroup.strategyrandom1;
+					group = ShopGroup.FreeDiamond__Gacha;
 					break;
 				case 107:
-					group = ShopGroup.strategyrandom2;
+					group = ShopGroup.Event_Gacha;
 					break;
 				case 108:
-					group = ShopGroup.strategyrandom3;
+					group = ShopGroup.BonusThrophy_Gacha;
 					break;
 				case 109:
-					group = ShopGroup.item;
+					group = ShopGroup.BonusDiamond_Gacha;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ShopGroup), value);
@@ -688,43 +688,43 @@ public sealed partial class DataSerializer : TypeModel
 				switch (value)
 				{
 				case 1:
-					itemtype = ShopItemType.ancientstonge;
+					itemtype = ShopItemType.Egg;
 					break;
 				case 2:
-					itemtype = ShopItemType.cash;
+					itemtype = ShopItemType.Gold;
 					break;
 				case 3:
-					itemtype = ShopItemType.gold;
+					itemtype = ShopItemType.Mana;
 					break;
 				case 4:
-					itemtype = ShopItemType.key;
+					itemtype = ShopItemType.Shield;
 					break;
 				case 5:
-					itemtype = ShopItemType.keyticket;
+					itemtype = ShopItemType.Package;
 					break;
 				case 6:
-					itemtype = ShopItemType.infiniteticket;
+					itemtype = ShopItemType.Building;
 					break;
 				case 7:
-					itemtype = ShopItemType.potion;
+					itemtype = ShopItemType.Hero;
 					break;
 				case 8:
-					itemtype = ShopItemType.treasure;
+					itemtype = ShopItemType.Honor;
 					break;
 				case 9:
-					itemtype = ShopItemType.building;
+					itemtype = ShopItemType.DailyEgg;
 					break;
 				case 10:
-					itemtype = ShopItemType.shield;
+					itemtype = ShopItemType.HeroPackage;
 					break;
 				case 11:
-					itemtype = ShopItemType.shieldcooltime;
+					itemtype = ShopItemType.CashHonor;
 					break;
 				case 12:
-					itemtype = ShopItemType.item;
+					itemtype = ShopItemType.Jewel;
 					break;
 				case 13:
-					itemtype = ShopItemType.level;
+					itemtype = ShopItemType.HeroGamble;
 					break;
 				default:
 					source.ThrowEnumException(typeof(ShopItemType), value);
@@ -747,22 +747,22 @@ public sealed partial class DataSerializer : TypeModel
 				switch (value)
 				{
 				case 0:
-					purchasetype = PurchaseType.ancientstone;
+					purchasetype = PurchaseType.None;
 					break;
 				case 1:
-					purchasetype = PurchaseType.cash;
+					purchasetype = PurchaseType.Gold;
 					break;
 				case 2:
-					purchasetype = PurchaseType.free;
+					purchasetype = PurchaseType.Mana;
 					break;
 				case 3:
-					purchasetype = PurchaseType.gold;
+					purchasetype = PurchaseType.Egg;
 					break;
 				case 4:
-					purchasetype = PurchaseType.key;
+					purchasetype = PurchaseType.Cash;
 					break;
 				case 5:
-					purchasetype = PurchaseType.keyticket;
+					purchasetype = PurchaseType.Custom;
 					break;
 				default:
 					source.ThrowEnumException(typeof(PurchaseType), value);

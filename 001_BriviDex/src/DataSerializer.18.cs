@@ -233,31 +233,31 @@ public sealed partial class DataSerializer : TypeModel
                         // it throws.
                         switch(tmp7)
                         {
-                            case ResourceType.Wood:
+                            case ResourceType.None:
                                 ProtoWriter.WriteInt32(0, dest);
                                 break;
-                            case ResourceType.Emeraldine:
+                            case ResourceType.Gold:
                                 ProtoWriter.WriteInt32(1, dest);
                                 break;
-                            case ResourceType.Gold:
+                            case ResourceType.Mana:
                                 ProtoWriter.WriteInt32(2, dest);
                                 break;
-                            case ResourceType.Diamond:
+                            case ResourceType.Egg:
                                 ProtoWriter.WriteInt32(3, dest);
                                 break;
-                            case ResourceType.Spirit:
+                            case ResourceType.Cash:
                                 ProtoWriter.WriteInt32(4, dest);
                                 break;
-                            case ResourceType.Blood:
+                            case ResourceType.Honor:
                                 ProtoWriter.WriteInt32(5, dest);
                                 break;
-                            case ResourceType.SoulSand:
+                            case ResourceType.Hero:
                                 ProtoWriter.WriteInt32(6, dest);
                                 break;
-                            case ResourceType.Dark:
+                            case ResourceType.Custom:
                                 ProtoWriter.WriteInt32(7, dest);
                                 break;
-                            case ResourceType.LargeIron:
+                            case ResourceType.Stamina:
                                 ProtoWriter.WriteInt32(8, dest);
                                 break;
                             default:
@@ -402,31 +402,31 @@ public sealed partial class DataSerializer : TypeModel
                                 switch(resTypeKV)
                                 {
                                     case 0:
-                                        resTypeTmpDefault = ResourceType.Wood;
+                                        resTypeTmpDefault = ResourceType.None;
                                         break;
                                     case 1:
-                                        resTypeTmpDefault = ResourceType.Emeraldine;
-                                        break;
-                                    case 2:
                                         resTypeTmpDefault = ResourceType.Gold;
                                         break;
+                                    case 2:
+                                        resTypeTmpDefault = ResourceType.Mana;
+                                        break;
                                     case 3:
-                                        resTypeTmpDefault = ResourceType.Diamond;
+                                        resTypeTmpDefault = ResourceType.Egg;
                                         break;
                                     case 4:
-                                        resTypeTmpDefault = ResourceType.Spirit;
+                                        resTypeTmpDefault = ResourceType.Cash;
                                         break;
                                     case 5:
-                                        resTypeTmpDefault = ResourceType.Blood;
+                                        resTypeTmpDefault = ResourceType.Honor;
                                         break;
                                     case 6:
-                                        resTypeTmpDefault = ResourceType.SoulSand;
+                                        resTypeTmpDefault = ResourceType.Hero;
                                         break;
                                     case 7:
-                                        resTypeTmpDefault = ResourceType.Dark;
+                                        resTypeTmpDefault = ResourceType.Custom;
                                         break;
                                     case 8:
-                                        resTypeTmpDefault = ResourceType.LargeIron;
+                                        resTypeTmpDefault = ResourceType.Stamina;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(ResourceType), resTypeKV);
@@ -462,64 +462,64 @@ public sealed partial class DataSerializer : TypeModel
                         // member name. A new hero needs matching cases here and in Read.
                         switch(tmp1)
                         {
-                            case HeroKind.Sonia:
+                            case HeroKind.Lancelot:
                                 ProtoWriter.WriteInt32(0, dest);
                                 break;
-                            case HeroKind.Zola:
+                            case HeroKind.Freyr:
                                 ProtoWriter.WriteInt32(1, dest);
                                 break;
-                            case HeroKind.Shadow:
+                            case HeroKind.Rose:
                                 ProtoWriter.WriteInt32(2, dest);
                                 break;
-                            case HeroKind.InuYasha:
+                            case HeroKind.Ballena:
                                 ProtoWriter.WriteInt32(3, dest);
                                 break;
-                            case HeroKind.Sango:
+                            case HeroKind.Aria:
                                 ProtoWriter.WriteInt32(4, dest);
                                 break;
-                            case HeroKind.DarthVader:
+                            case HeroKind.Bricks:
                                 ProtoWriter.WriteInt32(5, dest);
                                 break;
-                            case HeroKind.MasterYi:
+                            case HeroKind.Diz:
                                 ProtoWriter.WriteInt32(6, dest);
                                 break;
-                            case HeroKind.HelloKitty:
+                            case HeroKind.Mary:
                                 ProtoWriter.WriteInt32(7, dest);
                                 break;
-                            case HeroKind.Cruz:
+                            case HeroKind.Lerad:
                                 ProtoWriter.WriteInt32(8, dest);
                                 break;
-                            case HeroKind.Yuna:
+                            case HeroKind.Lin:
                                 ProtoWriter.WriteInt32(9, dest);
                                 break;
-                            case HeroKind.Toosuke:
+                            case HeroKind.Lan:
                                 ProtoWriter.WriteInt32(10, dest);
                                 break;
-                            case HeroKind.Ivy:
+                            case HeroKind.Huey:
                                 ProtoWriter.WriteInt32(11, dest);
                                 break;
-                            case HeroKind.Charlotte:
+                            case HeroKind.Atami:
                                 ProtoWriter.WriteInt32(12, dest);
                                 break;
-                            case HeroKind.Lancelot:
+                            case HeroKind.Sita:
                                 ProtoWriter.WriteInt32(13, dest);
                                 break;
-                            case HeroKind.Nyan:
+                            case HeroKind.Sigma:
                                 ProtoWriter.WriteInt32(14, dest);
                                 break;
-                            case HeroKind.Nella:
+                            case HeroKind.Wiz:
                                 ProtoWriter.WriteInt32(15, dest);
                                 break;
-                            case HeroKind.RONIN:
+                            case HeroKind.MAX_HERO:
                                 ProtoWriter.WriteInt32(16, dest);
                                 break;
-                            case HeroKind.Iori:
+                            case HeroKind.TESTBOSS_0:
                                 ProtoWriter.WriteInt32(17, dest);
                                 break;
-                            case HeroKind.Cannan:
+                            case HeroKind.TESTBOSS_1:
                                 ProtoWriter.WriteInt32(18, dest);
                                 break;
-                            case HeroKind.Iroha:
+                            case HeroKind.TESTBOSS_2:
                                 ProtoWriter.WriteInt32(19, dest);
                                 break;
                             default:
@@ -555,64 +555,64 @@ public sealed partial class DataSerializer : TypeModel
                                 switch(kindKV)
                                 {
                                     case 0:
-                                        kindTmpDefault = HeroKind.Sonia;
-                                        break;
-                                    case 1:
-                                        kindTmpDefault = HeroKind.Zola;
-                                        break;
-                                    case 2:
-                                        kindTmpDefault = HeroKind.Shadow;
-                                        break;
-                                    case 3:
-                                        kindTmpDefault = HeroKind.InuYasha;
-                                        break;
-                                    case 4:
-                                        kindTmpDefault = HeroKind.Sango;
-                                        break;
-                                    case 5:
-                                        kindTmpDefault = HeroKind.DarthVader;
-                                        break;
-                                    case 6:
-                                        kindTmpDefault = HeroKind.MasterYi;
-                                        break;
-                                    case 7:
-                                        kindTmpDefault = HeroKind.HelloKitty;
-                                        break;
-                                    case 8:
-                                        kindTmpDefault = HeroKind.Cruz;
-                                        break;
-                                    case 9:
-                                        kindTmpDefault = HeroKind.Yuna;
-                                        break;
-                                    case 10:
-                                        kindTmpDefault = HeroKind.Toosuke;
-                                        break;
-                                    case 11:
-                                        kindTmpDefault = HeroKind.Ivy;
-                                        break;
-                                    case 12:
-                                        kindTmpDefault = HeroKind.Charlotte;
-                                        break;
-                                    case 13:
                                         kindTmpDefault = HeroKind.Lancelot;
                                         break;
+                                    case 1:
+                                        kindTmpDefault = HeroKind.Freyr;
+                                        break;
+                                    case 2:
+                                        kindTmpDefault = HeroKind.Rose;
+                                        break;
+                                    case 3:
+                                        kindTmpDefault = HeroKind.Ballena;
+                                        break;
+                                    case 4:
+                                        kindTmpDefault = HeroKind.Aria;
+                                        break;
+                                    case 5:
+                                        kindTmpDefault = HeroKind.Bricks;
+                                        break;
+                                    case 6:
+                                        kindTmpDefault = HeroKind.Diz;
+                                        break;
+                                    case 7:
+                                        kindTmpDefault = HeroKind.Mary;
+                                        break;
+                                    case 8:
+                                        kindTmpDefault = HeroKind.Lerad;
+                                        break;
+                                    case 9:
+                                        kindTmpDefault = HeroKind.Lin;
+                                        break;
+                                    case 10:
+                                        kindTmpDefault = HeroKind.Lan;
+                                        break;
+                                    case 11:
+                                        kindTmpDefault = HeroKind.Huey;
+                                        break;
+                                    case 12:
+                                        kindTmpDefault = HeroKind.Atami;
+                                        break;
+                                    case 13:
+                                        kindTmpDefault = HeroKind.Sita;
+                                        break;
                                     case 14:
-                                        kindTmpDefault = HeroKind.Nyan;
+                                        kindTmpDefault = HeroKind.Sigma;
                                         break;
                                     case 15:
-                                        kindTmpDefault = HeroKind.Nella;
+                                        kindTmpDefault = HeroKind.Wiz;
                                         break;
                                     case 16:
-                                        kindTmpDefault = HeroKind.RONIN;
+                                        kindTmpDefault = HeroKind.MAX_HERO;
                                         break;
                                     case 17:
-                                        kindTmpDefault = HeroKind.Iori;
+                                        kindTmpDefault = HeroKind.TESTBOSS_0;
                                         break;
                                     case 18:
-                                        kindTmpDefault = HeroKind.Cannan;
+                                        kindTmpDefault = HeroKind.TESTBOSS_1;
                                         break;
                                     case 19:
-                                        kindTmpDefault = HeroKind.Iroha;
+                                        kindTmpDefault = HeroKind.TESTBOSS_2;
                                         break;
                                     default:
                                         source.ThrowEnumException(typeof(HeroKind), kindKV);

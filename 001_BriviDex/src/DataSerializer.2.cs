@@ -145,25 +145,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // number.
             switch (obj.size)
             {
-                case TILE_SIZE.ONE_BY_ONE:
+                case TILE_SIZE.NONE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TILE_SIZE.TWO_BY_TWO:
+                case TILE_SIZE.X11:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TILE_SIZE.THREE_BY_THREE:
+                case TILE_SIZE.X22:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case TILE_SIZE.FOUR_BY_FOUR:
+                case TILE_SIZE.X33:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case TILE_SIZE.FIVE_BY_FIVE:
+                case TILE_SIZE.X44:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case TILE_SIZE.SIX_BY_SIX:
+                case TILE_SIZE.X55:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case TILE_SIZE.SEVEN_BY_SEVEN:
+                case TILE_SIZE.X66:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -198,31 +198,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // field 15 case in Read.
             switch (obj.buildResourceType)
             {
-                case ResourceType.NONE:
+                case ResourceType.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResourceType.GOLD:
+                case ResourceType.Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResourceType.FOOD:
+                case ResourceType.Mana:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResourceType.POPULATION:
+                case ResourceType.Egg:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ResourceType.WOOD:
+                case ResourceType.Cash:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ResourceType.CLAY:
+                case ResourceType.Honor:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ResourceType.IRON:
+                case ResourceType.Hero:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ResourceType.MONEY:
+                case ResourceType.Custom:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ResourceType.POWER:
+                case ResourceType.Stamina:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -257,28 +257,28 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // subtype field (100 to 600) was written above, so the two can disagree.
             switch (obj.type)
             {
-                case BuildingType.NONE:
+                case BuildingType.TownHall:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case BuildingType.TOWNHALL:
+                case BuildingType.ResourceBuilding:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case BuildingType.RESOURCE:
+                case BuildingType.DefenseBuilding:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case BuildingType.LIMIT:
+                case BuildingType.MilitaryBuilding:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case BuildingType.DEFENSE:
+                case BuildingType.WorkShop:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case BuildingType.MILITARY:
+                case BuildingType.Wall:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case BuildingType.WORKSHOP:
+                case BuildingType.Trap:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
-                case BuildingType.TRAP:
+                case BuildingType.Decoration:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 default:
@@ -293,13 +293,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
             // in Read.
             switch (obj.rotate)
             {
-                case RotateType.NOPE:
+                case RotateType.OnePoint:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RotateType.LINE:
+                case RotateType.OnePoint_MultiDir:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RotateType.CLOCK:
+                case RotateType.MulitPoint_OneDir:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -445,13 +445,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     int sizeValue = reader.ReadInt32();
                     switch (sizeValue)
                     {
-                        case 0: obj.size = TILE_SIZE.ONE_BY_ONE; break;
-                        case 1: obj.size = TILE_SIZE.TWO_BY_TWO; break;
-                        case 2: obj.size = TILE_SIZE.THREE_BY_THREE; break;
-                        case 3: obj.size = TILE_SIZE.FOUR_BY_FOUR; break;
-                        case 4: obj.size = TILE_SIZE.FIVE_BY_FIVE; break;
-                        case 5: obj.size = TILE_SIZE.SIX_BY_SIX; break;
-                        case 6: obj.size = TILE_SIZE.SEVEN_BY_SEVEN; break;
+                        case 0: obj.size = TILE_SIZE.NONE; break;
+                        case 1: obj.size = TILE_SIZE.X11; break;
+                        case 2: obj.size = TILE_SIZE.X22; break;
+                        case 3: obj.size = TILE_SIZE.X33; break;
+                        case 4: obj.size = TILE_SIZE.X44; break;
+                        case 5: obj.size = TILE_SIZE.X55; break;
+                        case 6: obj.size = TILE_SIZE.X66; break;
                         default: reader.ThrowEnumException(typeof(TILE_SIZE), sizeValue); break;
                     }
                     break;
@@ -477,15 +477,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     int resourceTypeValue = reader.ReadInt32();
                     switch (resourceTypeValue)
                     {
-                        case 0: obj.buildResourceType = ResourceType.NONE; break;
-                        case 1: obj.buildResourceType = ResourceType.GOLD; break;
-                        case 2: obj.buildResourceType = ResourceType.FOOD; break;
-                        case 3: obj.buildResourceType = ResourceType.POPULATION; break;
-                        case 4: obj.buildResourceType = ResourceType.WOOD; break;
-                        case 5: obj.buildResourceType = ResourceType.CLAY; break;
-                        case 6: obj.buildResourceType = ResourceType.IRON; break;
-                        case 7: obj.buildResourceType = ResourceType.MONEY; break;
-                        case 8: obj.buildResourceType = ResourceType.POWER; break;
+                        case 0: obj.buildResourceType = ResourceType.None; break;
+                        case 1: obj.buildResourceType = ResourceType.Gold; break;
+                        case 2: obj.buildResourceType = ResourceType.Mana; break;
+                        case 3: obj.buildResourceType = ResourceType.Egg; break;
+                        case 4: obj.buildResourceType = ResourceType.Cash; break;
+                        case 5: obj.buildResourceType = ResourceType.Honor; break;
+                        case 6: obj.buildResourceType = ResourceType.Hero; break;
+                        case 7: obj.buildResourceType = ResourceType.Custom; break;
+                        case 8: obj.buildResourceType = ResourceType.Stamina; break;
                         default: reader.ThrowEnumException(typeof(ResourceType), resourceTypeValue); break;
                     }
                     break;
@@ -511,14 +511,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     int typeValue = reader.ReadInt32();
                     switch (typeValue)
                     {
-                        case 0: obj.type = BuildingType.NONE; break;
-                        case 1: obj.type = BuildingType.TOWNHALL; break;
-                        case 2: obj.type = BuildingType.RESOURCE; break;
-                        case 3: obj.type = BuildingType.LIMIT; break;
-                        case 4: obj.type = BuildingType.DEFENSE; break;
-                        case 5: obj.type = BuildingType.MILITARY; break;
-                        case 6: obj.type = BuildingType.WORKSHOP; break;
-                        case 7: obj.type = BuildingType.TRAP; break;
+                        case 0: obj.type = BuildingType.TownHall; break;
+                        case 1: obj.type = BuildingType.ResourceBuilding; break;
+                        case 2: obj.type = BuildingType.DefenseBuilding; break;
+                        case 3: obj.type = BuildingType.MilitaryBuilding; break;
+                        case 4: obj.type = BuildingType.WorkShop; break;
+                        case 5: obj.type = BuildingType.Wall; break;
+                        case 6: obj.type = BuildingType.Trap; break;
+                        case 7: obj.type = BuildingType.Decoration; break;
                         default: reader.ThrowEnumException(typeof(BuildingType), typeValue); break;
                     }
                     break;
@@ -528,9 +528,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
                     int rotateValue = reader.ReadInt32();
                     switch (rotateValue)
                     {
-                        case 0: obj.rotate = RotateType.NOPE; break;
-                        case 1: obj.rotate = RotateType.LINE; break;
-                        case 2: obj.rotate = RotateType.CLOCK; break;
+                        case 0: obj.rotate = RotateType.OnePoint; break;
+                        case 1: obj.rotate = RotateType.OnePoint_MultiDir; break;
+                        case 2: obj.rotate = RotateType.MulitPoint_OneDir; break;
                         default: reader.ThrowEnumException(typeof(RotateType), rotateValue); break;
                     }
                     break;

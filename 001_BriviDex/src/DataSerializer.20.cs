@@ -461,46 +461,46 @@ public sealed partial class DataSerializer : TypeModel
 			// value written here will be decoded as a different upgrade or rejected.
 			switch (upgradeKind)
 			{
-				case UpgradeKind.ProspectaAttack:
+				case UpgradeKind.SwordGirl:
 					ProtoWriter.WriteInt32(11, writer);
 					break;
-				case UpgradeKind.ProspectaDefense:
+				case UpgradeKind.Archer:
 					ProtoWriter.WriteInt32(12, writer);
 					break;
-				case UpgradeKind.ProspectaHp:
+				case UpgradeKind.Defender:
 					ProtoWriter.WriteInt32(13, writer);
 					break;
-				case UpgradeKind.ProspectaSpeed:
+				case UpgradeKind.Musket:
 					ProtoWriter.WriteInt32(14, writer);
 					break;
-				case UpgradeKind.GreenbullAttack:
+				case UpgradeKind.Fairy:
 					ProtoWriter.WriteInt32(15, writer);
 					break;
-				case UpgradeKind.GreenbullDefense:
+				case UpgradeKind.Dragon:
 					ProtoWriter.WriteInt32(16, writer);
 					break;
-				case UpgradeKind.GreenbullHp:
+				case UpgradeKind.Alchemy:
 					ProtoWriter.WriteInt32(21, writer);
 					break;
-				case UpgradeKind.GreenbullSpeed:
+				case UpgradeKind.Mana:
 					ProtoWriter.WriteInt32(22, writer);
 					break;
-				case UpgradeKind.BulletonAttack:
+				case UpgradeKind.Construction:
 					ProtoWriter.WriteInt32(23, writer);
 					break;
-				case UpgradeKind.BulletonDefense:
+				case UpgradeKind.Recruit:
 					ProtoWriter.WriteInt32(24, writer);
 					break;
-				case UpgradeKind.BulletonHp:
+				case UpgradeKind.Weapon:
 					ProtoWriter.WriteInt32(31, writer);
 					break;
-				case UpgradeKind.BulletonSpeed:
+				case UpgradeKind.Armor:
 					ProtoWriter.WriteInt32(32, writer);
 					break;
-				case UpgradeKind.LiliputAttack:
+				case UpgradeKind.Transport:
 					ProtoWriter.WriteInt32(33, writer);
 					break;
-				case UpgradeKind.LiliputDefense:
+				case UpgradeKind.Command:
 					ProtoWriter.WriteInt32(34, writer);
 					break;
 				default:
@@ -553,20 +553,20 @@ public sealed partial class DataSerializer : TypeModel
 						// these fourteen throws.
 						switch (value)
 						{
-							case 11: kind = UpgradeKind.ProspectaAttack; break;
-							case 12: kind = UpgradeKind.ProspectaDefense; break;
-							case 13: kind = UpgradeKind.ProspectaHp; break;
-							case 14: kind = UpgradeKind.ProspectaSpeed; break;
-							case 15: kind = UpgradeKind.GreenbullAttack; break;
-							case 16: kind = UpgradeKind.GreenbullDefense; break;
-							case 21: kind = UpgradeKind.GreenbullHp; break;
-							case 22: kind = UpgradeKind.GreenbullSpeed; break;
-							case 23: kind = UpgradeKind.BulletonAttack; break;
-							case 24: kind = UpgradeKind.BulletonDefense; break;
-							case 31: kind = UpgradeKind.BulletonHp; break;
-							case 32: kind = UpgradeKind.BulletonSpeed; break;
-							case 33: kind = UpgradeKind.LiliputAttack; break;
-							case 34: kind = UpgradeKind.LiliputDefense; break;
+							case 11: kind = UpgradeKind.SwordGirl; break;
+							case 12: kind = UpgradeKind.Archer; break;
+							case 13: kind = UpgradeKind.Defender; break;
+							case 14: kind = UpgradeKind.Musket; break;
+							case 15: kind = UpgradeKind.Fairy; break;
+							case 16: kind = UpgradeKind.Dragon; break;
+							case 21: kind = UpgradeKind.Alchemy; break;
+							case 22: kind = UpgradeKind.Mana; break;
+							case 23: kind = UpgradeKind.Construction; break;
+							case 24: kind = UpgradeKind.Recruit; break;
+							case 31: kind = UpgradeKind.Weapon; break;
+							case 32: kind = UpgradeKind.Armor; break;
+							case 33: kind = UpgradeKind.Transport; break;
+							case 34: kind = UpgradeKind.Command; break;
 							default:
 								reader.ThrowEnumException(typeof(UpgradeKind), value);
 								// This assignment only satisfies definite assignment, because

@@ -633,13 +633,13 @@ public sealed partial class DataSerializer : TypeModel
             {
                 // Unreachable because FACEBOOK is filtered out above, but it keeps the mapping
                 // complete.
-                case SNSType.FACEBOOK: ProtoWriter.WriteInt32((int)0, writer); break;
-                case SNSType.GAMECENTER: ProtoWriter.WriteInt32((int)1, writer); break;
-                case SNSType.GOOGLE: ProtoWriter.WriteInt32((int)2, writer); break;
-                case SNSType.TWITTER: ProtoWriter.WriteInt32((int)3, writer); break;
-                case SNSType.WEIBO: ProtoWriter.WriteInt32((int)4, writer); break;
-                case SNSType.NEXON: ProtoWriter.WriteInt32((int)5, writer); break;
-                case SNSType.VK: ProtoWriter.WriteInt32((int)6, writer); break;
+                case SNSType.Facebook: ProtoWriter.WriteInt32((int)0, writer); break;
+                case SNSType.Twitter: ProtoWriter.WriteInt32((int)1, writer); break;
+                case SNSType.GooglePlus: ProtoWriter.WriteInt32((int)2, writer); break;
+                case SNSType.Kakao: ProtoWriter.WriteInt32((int)3, writer); break;
+                case SNSType.Wasabii: ProtoWriter.WriteInt32((int)4, writer); break;
+                case SNSType.Naver: ProtoWriter.WriteInt32((int)5, writer); break;
+                case SNSType.Ikina: ProtoWriter.WriteInt32((int)6, writer); break;
                 // A value outside the listed members, for example one cast from an int, throws
                 // instead of writing an unknown number.
                 default: ProtoWriter.ThrowEnumException(writer, val3); break;

@@ -36,25 +36,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 						switch (tmp1)
 						{
 							case 0:
-								tmp2 = SNSType.GuestSNS;
+								tmp2 = SNSType.Facebook;
 								break;
 							case 1:
-								tmp2 = SNSType.GooglePlaySnS;
+								tmp2 = SNSType.Twitter;
 								break;
 							case 2:
-								tmp2 = SNSType.GameCenterSNS;
+								tmp2 = SNSType.GooglePlus;
 								break;
 							case 3:
-								tmp2 = SNSType.FacebookSNS;
+								tmp2 = SNSType.Kakao;
 								break;
 							case 4:
-								tmp2 = SNSType.TelegramSNS;
+								tmp2 = SNSType.Wasabii;
 								break;
 							case 5:
-								tmp2 = SNSType.TwitterSNS;
+								tmp2 = SNSType.Naver;
 								break;
 							case 6:
-								tmp2 = SNSType.GooglePlay;
+								tmp2 = SNSType.Ikina;
 								break;
 							default:
 								// A wire value outside 0 to 6 throws instead of being stored as an
@@ -118,25 +118,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			// switch in the reader, and must not be tied to the enum's own numeric values. Any
 			// value outside these cases throws instead of being written.
 			switch (tmp6) {
-			case SNSType.GuestSNS:
+			case SNSType.Facebook:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 				break;
-			case SNSType.GooglePlaySnS:
+			case SNSType.Twitter:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 				break;
-			case SNSType.GameCenterSNS:
+			case SNSType.GooglePlus:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 				break;
-			case SNSType.FacebookSNS:
+			case SNSType.Kakao:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 				break;
-			case SNSType.TelegramSNS:
+			case SNSType.Wasabii:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 				break;
-			case SNSType.TwitterSNS:
+			case SNSType.Naver:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
 				break;
-			case SNSType.GooglePlay:
+			case SNSType.Ikina:
 				global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
 				break;
 			default:
@@ -191,25 +191,25 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 						switch (tmp14)
 						{
 							case 0:
-								tmp13 = SNSType.GuestSNS;
+								tmp13 = SNSType.Facebook;
 								break;
 							case 1:
-								tmp13 = SNSType.GooglePlaySnS;
+								tmp13 = SNSType.Twitter;
 								break;
 							case 2:
-								tmp13 = SNSType.GameCenterSNS;
+								tmp13 = SNSType.GooglePlus;
 								break;
 							case 3:
-								tmp13 = SNSType.FacebookSNS;
+								tmp13 = SNSType.Kakao;
 								break;
 							case 4:
-								tmp13 = SNSType.TelegramSNS;
+								tmp13 = SNSType.Wasabii;
 								break;
 							case 5:
-								tmp13 = SNSType.TwitterSNS;
+								tmp13 = SNSType.Naver;
 								break;
 							case 6:
-								tmp13 = SNSType.GooglePlay;
+								tmp13 = SNSType.Ikina;
 								break;
 							default:
 								source.ThrowEnumException(typeof(SNSType), tmp14);

@@ -114,64 +114,64 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             // after the field header has been written.
             switch (val__kind) {
                 case default(global::HeroKind):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Dynamite, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lancelot, writer);
                     break;
-                case global::HeroKind.Skyline:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Skyline, writer);
+                case global::HeroKind.Freyr:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Freyr, writer);
                     break;
-                case global::HeroKind.Fin:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Fin, writer);
+                case global::HeroKind.Rose:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Rose, writer);
                     break;
-                case global::HeroKind.Coco:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Coco, writer);
+                case global::HeroKind.Ballena:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ballena, writer);
                     break;
-                case global::HeroKind.Icarus:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Icarus, writer);
+                case global::HeroKind.Aria:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Aria, writer);
                     break;
-                case global::HeroKind.Sable:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sable, writer);
+                case global::HeroKind.Bricks:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Bricks, writer);
                     break;
-                case global::HeroKind.Ace:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ace, writer);
+                case global::HeroKind.Diz:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Diz, writer);
                     break;
-                case global::HeroKind.Tiger:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Tiger, writer);
+                case global::HeroKind.Mary:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Mary, writer);
                     break;
-                case global::HeroKind.Shao:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Shao, writer);
+                case global::HeroKind.Lerad:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lerad, writer);
                     break;
-                case global::HeroKind.Ray:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ray, writer);
+                case global::HeroKind.Lin:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lin, writer);
                     break;
-                case global::HeroKind.Hollywiz:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Hollywiz, writer);
+                case global::HeroKind.Lan:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lan, writer);
                     break;
-                case global::HeroKind.Wyn:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wyn, writer);
+                case global::HeroKind.Huey:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Huey, writer);
                     break;
-                case global::HeroKind.Xiong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Xiong, writer);
+                case global::HeroKind.Atami:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Atami, writer);
                     break;
-                case global::HeroKind.Verde:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Verde, writer);
+                case global::HeroKind.Sita:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sita, writer);
                     break;
-                case global::HeroKind.Hornix:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Hornix, writer);
+                case global::HeroKind.Sigma:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sigma, writer);
                     break;
-                case global::HeroKind.Gauge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Gauge, writer);
+                case global::HeroKind.Wiz:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wiz, writer);
                     break;
-                case global::HeroKind.Wraith:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wraith, writer);
+                case global::HeroKind.MAX_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.MAX_HERO, writer);
                     break;
-                case global::HeroKind.Q:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Q, writer);
+                case global::HeroKind.TESTBOSS_0:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_0, writer);
                     break;
-                case global::HeroKind.Edge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Edge, writer);
+                case global::HeroKind.TESTBOSS_1:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_1, writer);
                     break;
-                case global::HeroKind.Noir:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Noir, writer);
+                case global::HeroKind.TESTBOSS_2:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_2, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val__kind);
@@ -201,64 +201,64 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 global::HeroKind id__kind = default(global::HeroKind);
                 switch (raw__kind) {
                     case 0:
-                        id__kind = global::HeroKind.Dynamite;
+                        id__kind = global::HeroKind.Lancelot;
                         break;
                     case 1:
-                        id__kind = global::HeroKind.Skyline;
+                        id__kind = global::HeroKind.Freyr;
                         break;
                     case 2:
-                        id__kind = global::HeroKind.Fin;
+                        id__kind = global::HeroKind.Rose;
                         break;
                     case 3:
-                        id__kind = global::HeroKind.Coco;
+                        id__kind = global::HeroKind.Ballena;
                         break;
                     case 4:
-                        id__kind = global::HeroKind.Icarus;
+                        id__kind = global::HeroKind.Aria;
                         break;
                     case 5:
-                        id__kind = global::HeroKind.Sable;
+                        id__kind = global::HeroKind.Bricks;
                         break;
                     case 6:
-                        id__kind = global::HeroKind.Ace;
+                        id__kind = global::HeroKind.Diz;
                         break;
                     case 7:
-                        id__kind = global::HeroKind.Tiger;
+                        id__kind = global::HeroKind.Mary;
                         break;
                     case 8:
-                        id__kind = global::HeroKind.Shao;
+                        id__kind = global::HeroKind.Lerad;
                         break;
                     case 9:
-                        id__kind = global::HeroKind.Ray;
+                        id__kind = global::HeroKind.Lin;
                         break;
                     case 10:
-                        id__kind = global::HeroKind.Hollywiz;
+                        id__kind = global::HeroKind.Lan;
                         break;
                     case 11:
-                        id__kind = global::HeroKind.Wyn;
+                        id__kind = global::HeroKind.Huey;
                         break;
                     case 12:
-                        id__kind = global::HeroKind.Xiong;
+                        id__kind = global::HeroKind.Atami;
                         break;
                     case 13:
-                        id__kind = global::HeroKind.Verde;
+                        id__kind = global::HeroKind.Sita;
                         break;
                     case 14:
-                        id__kind = global::HeroKind.Hornix;
+                        id__kind = global::HeroKind.Sigma;
                         break;
                     case 15:
-                        id__kind = global::HeroKind.Gauge;
+                        id__kind = global::HeroKind.Wiz;
                         break;
                     case 16:
-                        id__kind = global::HeroKind.Wraith;
+                        id__kind = global::HeroKind.MAX_HERO;
                         break;
                     case 17:
-                        id__kind = global::HeroKind.Q;
+                        id__kind = global::HeroKind.TESTBOSS_0;
                         break;
                     case 18:
-                        id__kind = global::HeroKind.Edge;
+                        id__kind = global::HeroKind.TESTBOSS_1;
                         break;
                     case 19:
-                        id__kind = global::HeroKind.Noir;
+                        id__kind = global::HeroKind.TESTBOSS_2;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::HeroKind), raw__kind);
@@ -297,64 +297,64 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
             // written by one side but throws on the other.
             switch (val__kind) {
                 case default(global::HeroKind):
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Dynamite, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lancelot, writer);
                     break;
-                case global::HeroKind.Skyline:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Skyline, writer);
+                case global::HeroKind.Freyr:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Freyr, writer);
                     break;
-                case global::HeroKind.Fin:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Fin, writer);
+                case global::HeroKind.Rose:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Rose, writer);
                     break;
-                case global::HeroKind.Coco:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Coco, writer);
+                case global::HeroKind.Ballena:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ballena, writer);
                     break;
-                case global::HeroKind.Icarus:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Icarus, writer);
+                case global::HeroKind.Aria:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Aria, writer);
                     break;
-                case global::HeroKind.Sable:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sable, writer);
+                case global::HeroKind.Bricks:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Bricks, writer);
                     break;
-                case global::HeroKind.Ace:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ace, writer);
+                case global::HeroKind.Diz:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Diz, writer);
                     break;
-                case global::HeroKind.Tiger:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Tiger, writer);
+                case global::HeroKind.Mary:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Mary, writer);
                     break;
-                case global::HeroKind.Shao:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Shao, writer);
+                case global::HeroKind.Lerad:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lerad, writer);
                     break;
-                case global::HeroKind.Ray:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Ray, writer);
+                case global::HeroKind.Lin:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lin, writer);
                     break;
-                case global::HeroKind.Hollywiz:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Hollywiz, writer);
+                case global::HeroKind.Lan:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Lan, writer);
                     break;
-                case global::HeroKind.Wyn:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wyn, writer);
+                case global::HeroKind.Huey:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Huey, writer);
                     break;
-                case global::HeroKind.Xiong:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Xiong, writer);
+                case global::HeroKind.Atami:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Atami, writer);
                     break;
-                case global::HeroKind.Verde:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Verde, writer);
+                case global::HeroKind.Sita:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sita, writer);
                     break;
-                case global::HeroKind.Hornix:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Hornix, writer);
+                case global::HeroKind.Sigma:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Sigma, writer);
                     break;
-                case global::HeroKind.Gauge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Gauge, writer);
+                case global::HeroKind.Wiz:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wiz, writer);
                     break;
-                case global::HeroKind.Wraith:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Wraith, writer);
+                case global::HeroKind.MAX_HERO:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.MAX_HERO, writer);
                     break;
-                case global::HeroKind.Q:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Q, writer);
+                case global::HeroKind.TESTBOSS_0:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_0, writer);
                     break;
-                case global::HeroKind.Edge:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Edge, writer);
+                case global::HeroKind.TESTBOSS_1:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_1, writer);
                     break;
-                case global::HeroKind.Noir:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.Noir, writer);
+                case global::HeroKind.TESTBOSS_2:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_2, writer);
                     break;
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val__kind);
@@ -379,64 +379,64 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 // 19 becomes Noir. Any other number throws, so both tables must change together.
                 switch (raw__kind) {
                     case 0:
-                        id__kind = global::HeroKind.Dynamite;
+                        id__kind = global::HeroKind.Lancelot;
                         break;
                     case 1:
-                        id__kind = global::HeroKind.Skyline;
+                        id__kind = global::HeroKind.Freyr;
                         break;
                     case 2:
-                        id__kind = global::HeroKind.Fin;
+                        id__kind = global::HeroKind.Rose;
                         break;
                     case 3:
-                        id__kind = global::HeroKind.Coco;
+                        id__kind = global::HeroKind.Ballena;
                         break;
                     case 4:
-                        id__kind = global::HeroKind.Icarus;
+                        id__kind = global::HeroKind.Aria;
                         break;
                     case 5:
-                        id__kind = global::HeroKind.Sable;
+                        id__kind = global::HeroKind.Bricks;
                         break;
                     case 6:
-                        id__kind = global::HeroKind.Ace;
+                        id__kind = global::HeroKind.Diz;
                         break;
                     case 7:
-                        id__kind = global::HeroKind.Tiger;
+                        id__kind = global::HeroKind.Mary;
                         break;
                     case 8:
-                        id__kind = global::HeroKind.Shao;
+                        id__kind = global::HeroKind.Lerad;
                         break;
                     case 9:
-                        id__kind = global::HeroKind.Ray;
+                        id__kind = global::HeroKind.Lin;
                         break;
                     case 10:
-                        id__kind = global::HeroKind.Hollywiz;
+                        id__kind = global::HeroKind.Lan;
                         break;
                     case 11:
-                        id__kind = global::HeroKind.Wyn;
+                        id__kind = global::HeroKind.Huey;
                         break;
                     case 12:
-                        id__kind = global::HeroKind.Xiong;
+                        id__kind = global::HeroKind.Atami;
                         break;
                     case 13:
-                        id__kind = global::HeroKind.Verde;
+                        id__kind = global::HeroKind.Sita;
                         break;
                     case 14:
-                        id__kind = global::HeroKind.Hornix;
+                        id__kind = global::HeroKind.Sigma;
                         break;
                     case 15:
-                        id__kind = global::HeroKind.Gauge;
+                        id__kind = global::HeroKind.Wiz;
                         break;
                     case 16:
-                        id__kind = global::HeroKind.Wraith;
+                        id__kind = global::HeroKind.MAX_HERO;
                         break;
                     case 17:
-                        id__kind = global::HeroKind.Q;
+                        id__kind = global::HeroKind.TESTBOSS_0;
                         break;
                     case 18:
-                        id__kind = global::HeroKind.Edge;
+                        id__kind = global::HeroKind.TESTBOSS_1;
                         break;
                     case 19:
-                        id__kind = global::HeroKind.Noir;
+                        id__kind = global::HeroKind.TESTBOSS_2;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::HeroKind), raw__kind);

@@ -399,9 +399,9 @@ public sealed partial class DataSerializer : TypeModel {
 			switch ((obj.status)) {
 			default: ProtoWriter.ThrowEnumException(dest, (obj.status)); break;
 			case UserAccountStatus.Normal: ProtoWriter.WriteInt32(0, dest); break;
-			case UserAccountStatus.TransferPending: ProtoWriter.WriteInt32(1, dest); break;
-			case UserAccountStatus.TransferConfirmed: ProtoWriter.WriteInt32(2, dest); break;
-			case UserAccountStatus.TransferFailedAlreadyOutgoing: ProtoWriter.WriteInt32(4, dest); break;
+			case UserAccountStatus.Locked: ProtoWriter.WriteInt32(1, dest); break;
+			case UserAccountStatus.Banned: ProtoWriter.WriteInt32(2, dest); break;
+			case UserAccountStatus.Maintanence: ProtoWriter.WriteInt32(4, dest); break;
 			}
 		}
 		// The login time has no default check, so field 5 is always emitted, even for

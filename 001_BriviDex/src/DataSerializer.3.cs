@@ -171,43 +171,43 @@ public sealed partial class DataSerializer : TypeModel
             // added here and in Read, or ThrowEnumException will fire.
             switch (bdtype)
             {
-                case BonusDamageType.Fire:
+                case BonusDamageType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case BonusDamageType.Ice:
+                case BonusDamageType.Unit:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case BonusDamageType.Physical:
+                case BonusDamageType.Troop:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case BonusDamageType.Nature:
+                case BonusDamageType.Hero:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case BonusDamageType.Magic:
+                case BonusDamageType.MeleeUnit:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case BonusDamageType.Energy:
+                case BonusDamageType.RangeUnit:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case BonusDamageType.Toxic:
+                case BonusDamageType.Building:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case BonusDamageType.Death:
+                case BonusDamageType.Townhall:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case BonusDamageType.Healing:
+                case BonusDamageType.Resource:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case BonusDamageType.Prismatic:
+                case BonusDamageType.Tower:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case BonusDamageType.Piercing:
+                case BonusDamageType.Military:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case BonusDamageType.Slashing:
+                case BonusDamageType.Workshop:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case BonusDamageType.Bludgeoning:
+                case BonusDamageType.Wall:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
                 default:
@@ -235,16 +235,16 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             switch (ccType)
             {
-                case CCType.NONE:
+                case CCType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case CCType.STUN:
+                case CCType.Knockback:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case CCType.SLOW:
+                case CCType.Stun:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case CCType.SNARE:
+                case CCType.Attraction:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -264,19 +264,19 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             switch (rangeType)
             {
-                case RangeType.NONE:
+                case RangeType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case RangeType.LINEAR:
+                case RangeType.Melee:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case RangeType.SEMICIRCLE:
+                case RangeType.Range:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case RangeType.CIRCLE:
+                case RangeType.RangeHeal:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case RangeType.RING:
+                case RangeType.MeleeSplash:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -290,19 +290,19 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             switch (targetType)
             {
-                case TargetType.NONE:
+                case TargetType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TargetType.ANY:
+                case TargetType.Enemy:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TargetType.UNIT:
+                case TargetType.Ally:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case TargetType.BUILDING:
+                case TargetType.Neutral:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case TargetType.SIEGE:
+                case TargetType.Hero:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:
@@ -318,13 +318,13 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             switch (targetPosType)
             {
-                case TargetPositionType.SELF:
+                case TargetPositionType.Ground:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TargetPositionType.TARGET:
+                case TargetPositionType.Air:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case TargetPositionType.WORK:
+                case TargetPositionType.GroundNAir:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -340,10 +340,10 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             switch (attackType)
             {
-                case AttackType.PROJECTILE:
+                case AttackType.Attack:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case AttackType.MELEE:
+                case AttackType.Heal:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -357,10 +357,10 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             switch (targetingType)
             {
-                case TargetingType.ANY:
+                case TargetingType.Targeting:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TargetingType.TARGET:
+                case TargetingType.NonTargeting:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -533,43 +533,43 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            bonusDamageType = BonusDamageType.Fire;
+                            bonusDamageType = BonusDamageType.None;
                             break;
                         case 1:
-                            bonusDamageType = BonusDamageType.Ice;
+                            bonusDamageType = BonusDamageType.Unit;
                             break;
                         case 2:
-                            bonusDamageType = BonusDamageType.Physical;
+                            bonusDamageType = BonusDamageType.Troop;
                             break;
                         case 3:
-                            bonusDamageType = BonusDamageType.Nature;
+                            bonusDamageType = BonusDamageType.Hero;
                             break;
                         case 4:
-                            bonusDamageType = BonusDamageType.Magic;
+                            bonusDamageType = BonusDamageType.MeleeUnit;
                             break;
                         case 5:
-                            bonusDamageType = BonusDamageType.Energy;
+                            bonusDamageType = BonusDamageType.RangeUnit;
                             break;
                         case 6:
-                            bonusDamageType = BonusDamageType.Toxic;
+                            bonusDamageType = BonusDamageType.Building;
                             break;
                         case 7:
-                            bonusDamageType = BonusDamageType.Death;
+                            bonusDamageType = BonusDamageType.Townhall;
                             break;
                         case 8:
-                            bonusDamageType = BonusDamageType.Healing;
+                            bonusDamageType = BonusDamageType.Resource;
                             break;
                         case 9:
-                            bonusDamageType = BonusDamageType.Prismatic;
+                            bonusDamageType = BonusDamageType.Tower;
                             break;
                         case 10:
-                            bonusDamageType = BonusDamageType.Piercing;
+                            bonusDamageType = BonusDamageType.Military;
                             break;
                         case 11:
-                            bonusDamageType = BonusDamageType.Slashing;
+                            bonusDamageType = BonusDamageType.Workshop;
                             break;
                         case 12:
-                            bonusDamageType = BonusDamageType.Bludgeoning;
+                            bonusDamageType = BonusDamageType.Wall;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (BonusDamageType), raw);
@@ -615,16 +615,16 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            ccType = CCType.NONE;
+                            ccType = CCType.None;
                             break;
                         case 1:
-                            ccType = CCType.STUN;
+                            ccType = CCType.Knockback;
                             break;
                         case 2:
-                            ccType = CCType.SLOW;
+                            ccType = CCType.Stun;
                             break;
                         case 3:
-                            ccType = CCType.SNARE;
+                            ccType = CCType.Attraction;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (CCType), raw);
@@ -658,19 +658,19 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            rangeType = RangeType.NONE;
+                            rangeType = RangeType.None;
                             break;
                         case 1:
-                            rangeType = RangeType.LINEAR;
+                            rangeType = RangeType.Melee;
                             break;
                         case 2:
-                            rangeType = RangeType.SEMICIRCLE;
+                            rangeType = RangeType.Range;
                             break;
                         case 3:
-                            rangeType = RangeType.CIRCLE;
+                            rangeType = RangeType.RangeHeal;
                             break;
                         case 4:
-                            rangeType = RangeType.RING;
+                            rangeType = RangeType.MeleeSplash;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (RangeType), raw);
@@ -692,19 +692,19 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            targetType = TargetType.NONE;
+                            targetType = TargetType.None;
                             break;
                         case 1:
-                            targetType = TargetType.ANY;
+                            targetType = TargetType.Enemy;
                             break;
                         case 2:
-                            targetType = TargetType.UNIT;
+                            targetType = TargetType.Ally;
                             break;
                         case 3:
-                            targetType = TargetType.BUILDING;
+                            targetType = TargetType.Neutral;
                             break;
                         case 4:
-                            targetType = TargetType.SIEGE;
+                            targetType = TargetType.Hero;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (TargetType), raw);
@@ -728,13 +728,13 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 1:
-                            targetPosType = TargetPositionType.SELF;
+                            targetPosType = TargetPositionType.Ground;
                             break;
                         case 2:
-                            targetPosType = TargetPositionType.TARGET;
+                            targetPosType = TargetPositionType.Air;
                             break;
                         case 3:
-                            targetPosType = TargetPositionType.WORK;
+                            targetPosType = TargetPositionType.GroundNAir;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (TargetPositionType), raw);
@@ -758,10 +758,10 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 1:
-                            attackType = AttackType.PROJECTILE;
+                            attackType = AttackType.Attack;
                             break;
                         case 2:
-                            attackType = AttackType.MELEE;
+                            attackType = AttackType.Heal;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (AttackType), raw);
@@ -783,10 +783,10 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 1:
-                            targetingType = TargetingType.ANY;
+                            targetingType = TargetingType.Targeting;
                             break;
                         case 2:
-                            targetingType = TargetingType.TARGET;
+                            targetingType = TargetingType.NonTargeting;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (TargetingType), raw);

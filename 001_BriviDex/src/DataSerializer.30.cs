@@ -56,16 +56,16 @@ public sealed partial class DataSerializer : TypeModel
                         switch (raw)
                         {
                             case 0:
-                                status = UserAccountStatus.None;
+                                status = UserAccountStatus.Normal;
                                 break;
                             case 1:
-                                status = UserAccountStatus.Active;
+                                status = UserAccountStatus.Locked;
                                 break;
                             case 2:
                                 status = UserAccountStatus.Banned;
                                 break;
                             case 4:
-                                status = UserAccountStatus.Deleted;
+                                status = UserAccountStatus.Maintanence;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(UserAccountStatus), raw);

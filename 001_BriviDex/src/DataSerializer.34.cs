@@ -39,13 +39,14 @@
             // unknown number. A mode equal to default(BuyShopMode) is not written at all, so the
             // reader leaves the field at its default.
             if (obj.mode != default(BuyShopMode)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); BuyShopMode value = obj.mode; switch (value) { case BuyShopMode.UseGold:    ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case BuyShopMode.UseGem: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case BuyShopMode.FbLink: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case BuyShopMode.FbFollow: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case BuyShopMode.FbInvite: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case BuyShopMode.FbSuggest: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case BuyShopMode.FbShare: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case BuyShopMode.HonorPointItem: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case BuyShopMode.BuyShield: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case BuyShopMode.BuyResources: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case BuyShopMode.BuyEggs: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case BuyShopMode.BuyWasabiiEggs: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case BuyShopMode.ConfirmWasabiiEggs: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case BuyShopMode.BuyDailyEggs: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case BuyShopMode.BuyHeroPackage: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case BuyShopMode.BuyJewel: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
                 default:    ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);     break; }
             }
             // A zero honor is omitted, so after reading it stays at whatever the target object
@@ -115,14 +116,14 @@
                         // 8 upward, or a negative one, throws instead of being skipped.
                         switch (cb_nmode)
                         {
-                            case 0: cb_mode = BuyShopMode.UseGold; break;
-                            case 1: cb_mode = BuyShopMode.UseGem; break;
-                            case 2: cb_mode = BuyShopMode.FbLink; break;
-                            case 3: cb_mode = BuyShopMode.FbFollow; break;
-                            case 4: cb_mode = BuyShopMode.FbInvite; break;
-                            case 5: cb_mode = BuyShopMode.FbSuggest; break;
-                            case 6: cb_mode = BuyShopMode.FbShare; break;
-                            case 7: cb_mode = BuyShopMode.HonorPointItem; break;
+                            case 0: cb_mode = BuyShopMode.BuyShield; break;
+                            case 1: cb_mode = BuyShopMode.BuyResources; break;
+                            case 2: cb_mode = BuyShopMode.BuyEggs; break;
+                            case 3: cb_mode = BuyShopMode.BuyWasabiiEggs; break;
+                            case 4: cb_mode = BuyShopMode.ConfirmWasabiiEggs; break;
+                            case 5: cb_mode = BuyShopMode.BuyDailyEggs; break;
+                            case 6: cb_mode = BuyShopMode.BuyHeroPackage; break;
+                            case 7: cb_mode = BuyShopMode.BuyJewel; break;
                             default: reader.ThrowEnumException(typeof(BuyShopMode), cb_nmode); break;
                         }
                         BuyShopMode val5 = cb_mode;

@@ -811,19 +811,19 @@ public sealed partial class DataSerializer : TypeModel
 			switch (missionType)
 			{
 			// Unreachable after the None check above, kept so the mapping lists every member.
-			case MissionStageType.None:
+			case MissionStageType.Boss:
 				ProtoWriter.WriteInt32(0, protoWriter);
 				break;
-			case MissionStageType.Normal:
+			case MissionStageType.Finish:
 				ProtoWriter.WriteInt32(1, protoWriter);
 				break;
-			case MissionStageType.Easycore:
+			case MissionStageType.Battle:
 				ProtoWriter.WriteInt32(2, protoWriter);
 				break;
-			case MissionStageType.Hardcore:
+			case MissionStageType.Resource:
 				ProtoWriter.WriteInt32(3, protoWriter);
 				break;
-			case MissionStageType.ExceedCore:
+			case MissionStageType.Trap:
 				ProtoWriter.WriteInt32(4, protoWriter);
 				break;
 			default:

@@ -338,31 +338,31 @@ public sealed partial class DataSerializer : TypeModel {
 	private static void Write(ResourceType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case ResourceType.Bread:
+		case ResourceType.None:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case ResourceType.Coffee:
+		case ResourceType.Gold:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case ResourceType.VegetableOil:
+		case ResourceType.Mana:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case ResourceType.Cotton:
+		case ResourceType.Egg:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case ResourceType.Tomato:
+		case ResourceType.Cash:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case ResourceType.Kebab:
+		case ResourceType.Honor:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case ResourceType.Salad:
+		case ResourceType.Hero:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ResourceType.Cert:
+		case ResourceType.Custom:
 			ProtoWriter.WriteInt32(7, dest);
 			break;
-		case ResourceType.WeeklyCert:
+		case ResourceType.Stamina:
 			ProtoWriter.WriteInt32(8, dest);
 			break;
 		default:
@@ -380,31 +380,31 @@ public sealed partial class DataSerializer : TypeModel {
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
-			result = ResourceType.Bread;
+			result = ResourceType.None;
 			break;
 		case 1:
-			result = ResourceType.Coffee;
+			result = ResourceType.Gold;
 			break;
 		case 2:
-			result = ResourceType.VegetableOil;
+			result = ResourceType.Mana;
 			break;
 		case 3:
-			result = ResourceType.Cotton;
+			result = ResourceType.Egg;
 			break;
 		case 4:
-			result = ResourceType.Tomato;
+			result = ResourceType.Cash;
 			break;
 		case 5:
-			result = ResourceType.Kebab;
+			result = ResourceType.Honor;
 			break;
 		case 6:
-			result = ResourceType.Salad;
+			result = ResourceType.Hero;
 			break;
 		case 7:
-			result = ResourceType.Cert;
+			result = ResourceType.Custom;
 			break;
 		case 8:
-			result = ResourceType.WeeklyCert;
+			result = ResourceType.Stamina;
 			break;
 		default:
 			source.ThrowEnumException(typeof(ResourceType), value);
@@ -491,25 +491,25 @@ public sealed partial class DataSerializer : TypeModel {
 	private static void Write(TILE_SIZE instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case TILE_SIZE.INVALID:
+		case TILE_SIZE.NONE:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case TILE_SIZE.TILE_2x2:
+		case TILE_SIZE.X11:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case TILE_SIZE.TILE_2x5:
+		case TILE_SIZE.X22:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case TILE_SIZE.TILE_4x2:
+		case TILE_SIZE.X33:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case TILE_SIZE.TILE_5x2:
+		case TILE_SIZE.X44:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
-		case TILE_SIZE.TILE_5x5:
+		case TILE_SIZE.X55:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case TILE_SIZE.TILE_NxN:
+		case TILE_SIZE.X66:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		default:
@@ -523,25 +523,25 @@ public sealed partial class DataSerializer : TypeModel {
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
-			result = TILE_SIZE.INVALID;
+			result = TILE_SIZE.NONE;
 			break;
 		case 1:
-			result = TILE_SIZE.TILE_2x2;
+			result = TILE_SIZE.X11;
 			break;
 		case 2:
-			result = TILE_SIZE.TILE_2x5;
+			result = TILE_SIZE.X22;
 			break;
 		case 3:
-			result = TILE_SIZE.TILE_4x2;
+			result = TILE_SIZE.X33;
 			break;
 		case 4:
-			result = TILE_SIZE.TILE_5x2;
+			result = TILE_SIZE.X44;
 			break;
 		case 5:
-			result = TILE_SIZE.TILE_5x5;
+			result = TILE_SIZE.X55;
 			break;
 		case 6:
-			result = TILE_SIZE.TILE_NxN;
+			result = TILE_SIZE.X66;
 			break;
 		default:
 			source.ThrowEnumException(typeof(TILE_SIZE), value);
@@ -557,25 +557,25 @@ public sealed partial class DataSerializer : TypeModel {
 	private static void Write(BuildingType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case BuildingType.Wall:
+		case BuildingType.TownHall:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case BuildingType.System:
-			ProtoWriter.WriteInt32(1, dest);
-			break;
-		case BuildingType.Work:
-			ProtoWriter.WriteInt32(2, dest);
-			break;
-		case BuildingType.Dormitory:
-			ProtoWriter.WriteInt32(3, dest);
-			break;
-		case BuildingType.Defence:
-			ProtoWriter.WriteInt32(4, dest);
-			break;
-		case BuildingType.Resource:
+		case BuildingType.Wall:
 			ProtoWriter.WriteInt32(5, dest);
 			break;
-		case BuildingType.Storage:
+		case BuildingType.ResourceBuilding:
+			ProtoWriter.WriteInt32(1, dest);
+			break;
+		case BuildingType.DefenseBuilding:
+			ProtoWriter.WriteInt32(2, dest);
+			break;
+		case BuildingType.MilitaryBuilding:
+			ProtoWriter.WriteInt32(3, dest);
+			break;
+		case BuildingType.WorkShop:
+			ProtoWriter.WriteInt32(4, dest);
+			break;
+		case BuildingType.Trap:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
 		case BuildingType.Decoration:
@@ -592,25 +592,25 @@ public sealed partial class DataSerializer : TypeModel {
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
+			result = BuildingType.TownHall;
+			break;
+		case 5:
 			result = BuildingType.Wall;
 			break;
 		case 1:
-			result = BuildingType.System;
+			result = BuildingType.ResourceBuilding;
 			break;
 		case 2:
-			result = BuildingType.Work;
+			result = BuildingType.DefenseBuilding;
 			break;
 		case 3:
-			result = BuildingType.Dormitory;
+			result = BuildingType.MilitaryBuilding;
 			break;
 		case 4:
-			result = BuildingType.Defence;
-			break;
-		case 5:
-			result = BuildingType.Resource;
+			result = BuildingType.WorkShop;
 			break;
 		case 6:
-			result = BuildingType.Storage;
+			result = BuildingType.Trap;
 			break;
 		case 7:
 			result = BuildingType.Decoration;
@@ -628,13 +628,13 @@ public sealed partial class DataSerializer : TypeModel {
 	private static void Write(RotateType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case RotateType.FourDirection:
+		case RotateType.OnePoint:
 			ProtoWriter.WriteInt32(0, dest);
 			break;
-		case RotateType.TwoDirection:
+		case RotateType.OnePoint_MultiDir:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case RotateType.Empty:
+		case RotateType.MulitPoint_OneDir:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -648,13 +648,13 @@ public sealed partial class DataSerializer : TypeModel {
 		int value = source.ReadInt32();
 		switch (value) {
 		case 0:
-			result = RotateType.FourDirection;
+			result = RotateType.OnePoint;
 			break;
 		case 1:
-			result = RotateType.TwoDirection;
+			result = RotateType.OnePoint_MultiDir;
 			break;
 		case 2:
-			result = RotateType.Empty;
+			result = RotateType.MulitPoint_OneDir;
 			break;
 		default:
 			source.ThrowEnumException(typeof(RotateType), value);
@@ -692,13 +692,13 @@ public sealed partial class DataSerializer : TypeModel {
 		if (moveType != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			switch (moveType) {
-			case ProjectileMoveType.Straight:
+			case ProjectileMoveType.STRAIGHT:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ProjectileMoveType.BackAndForth:
+			case ProjectileMoveType.CURVE:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ProjectileMoveType.Parabola:
+			case ProjectileMoveType.TARGETCURVE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -759,16 +759,16 @@ public sealed partial class DataSerializer : TypeModel {
 		if (targetEntity != 0) {
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			switch (targetEntity) {
-			case ObjectEntity.None:
+			case ObjectEntity.Body:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ObjectEntity.Player:
+			case ObjectEntity.Tile:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ObjectEntity.Building:
+			case ObjectEntity.Shadow:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ObjectEntity.Obstacle:
+			case ObjectEntity.HPBar:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:
@@ -782,10 +782,10 @@ public sealed partial class DataSerializer : TypeModel {
 		if (targetingType != 0) {
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			switch (targetingType) {
-			case TargetingType.NearestPlayer:
+			case TargetingType.Targeting:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TargetingType.NearestDangerousBuilding:
+			case TargetingType.NonTargeting:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -817,13 +817,13 @@ public sealed partial class DataSerializer : TypeModel {
 		if (targetObj != 0) {
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			switch (targetObj) {
-			case TargetObject.One:
+			case TargetObject.Unit:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TargetObject.Scope:
+			case TargetObject.Building:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case TargetObject.All:
+			case TargetObject.UnitNBuilding:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			default:

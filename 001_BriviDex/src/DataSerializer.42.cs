@@ -67,9 +67,9 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				// Only the three listed move types are accepted. Any other wire value throws
 				// instead of storing an undefined enum value.
 				switch (value) {
-				case (int)ProjectileMoveType.MOVE_BY_FORCE: aux0 = ProjectileMoveType.MOVE_BY_FORCE; break;
-				case (int)ProjectileMoveType.MOVE_BY_POSITION: aux0 = ProjectileMoveType.MOVE_BY_POSITION; break;
-				case (int)ProjectileMoveType.MOVE_BY_VELOCITY: aux0 = ProjectileMoveType.MOVE_BY_VELOCITY; break;
+				case (int)ProjectileMoveType.STRAIGHT: aux0 = ProjectileMoveType.STRAIGHT; break;
+				case (int)ProjectileMoveType.CURVE: aux0 = ProjectileMoveType.CURVE; break;
+				case (int)ProjectileMoveType.TARGETCURVE: aux0 = ProjectileMoveType.TARGETCURVE; break;
 				default: source.ThrowEnumException(typeof(ProjectileMoveType), value); break;
 				}
 				aux1 = aux0;
@@ -180,10 +180,10 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				int value0 = source.ReadInt32();
 				switch (value0) {
 				// Only the four listed entity kinds are accepted. Anything else throws.
-				case (int)ObjectEntity.ALLY: aux2 = ObjectEntity.ALLY; break;
-				case (int)ObjectEntity.ENEMY: aux2 = ObjectEntity.ENEMY; break;
-				case (int)ObjectEntity.TERRAIN: aux2 = ObjectEntity.TERRAIN; break;
-				case (int)ObjectEntity.NONE: aux2 = ObjectEntity.NONE; break;
+				case (int)ObjectEntity.Body: aux2 = ObjectEntity.Body; break;
+				case (int)ObjectEntity.Tile: aux2 = ObjectEntity.Tile; break;
+				case (int)ObjectEntity.Shadow: aux2 = ObjectEntity.Shadow; break;
+				case (int)ObjectEntity.HPBar: aux2 = ObjectEntity.HPBar; break;
 				default: source.ThrowEnumException(typeof(ObjectEntity), value0); break;
 				}
 				aux2 = aux2;
@@ -198,8 +198,8 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				int value1 = source.ReadInt32();
 				switch (value1) {
 				// Only the two listed targeting kinds are accepted. Anything else throws.
-				case (int)TargetingType.TARGETING: aux3 = TargetingType.TARGETING; break;
-				case (int)TargetingType.NO_TARGETING: aux3 = TargetingType.NO_TARGETING; break;
+				case (int)TargetingType.Targeting: aux3 = TargetingType.Targeting; break;
+				case (int)TargetingType.NonTargeting: aux3 = TargetingType.NonTargeting; break;
 				default: source.ThrowEnumException(typeof(TargetingType), value1); break;
 				}
 				aux4 = aux3;
@@ -259,9 +259,9 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				int value2 = source.ReadInt32();
 				switch (value2) {
 				// Only the three listed target objects are accepted. Anything else throws.
-				case (int)TargetObject.INFORMATION: aux5 = TargetObject.INFORMATION; break;
-				case (int)TargetObject.STRUCTURE: aux5 = TargetObject.STRUCTURE; break;
-				case (int)TargetObject.VEHICLE: aux5 = TargetObject.VEHICLE; break;
+				case (int)TargetObject.Unit: aux5 = TargetObject.Unit; break;
+				case (int)TargetObject.Building: aux5 = TargetObject.Building; break;
+				case (int)TargetObject.UnitNBuilding: aux5 = TargetObject.UnitNBuilding; break;
 				default: source.ThrowEnumException(typeof(TargetObject), value2); break;
 				}
 				aux6 = aux5;
@@ -292,19 +292,19 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(BonusDamageType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case BonusDamageType.BONUS_DAMAGE_NONE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_NONE, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_ANGLE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_ANGLE, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_CC: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_CC_ONLY: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_ONLY, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_CONSUME: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_CONSUME, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_DISTANCE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_DISTANCE, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_HP: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_HP, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_RANK: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_RANK, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_RODE: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_RODE, dest); break;
-		case BonusDamageType.BONUS_DAMAGE_WPN: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_DAMAGE_WPN, dest); break;
-		case BonusDamageType.BONUS_ONLY_DAMAGE_RANK: ProtoWriter.WriteInt32((int)BonusDamageType.BONUS_ONLY_DAMAGE_RANK, dest); break;
+		case BonusDamageType.None: ProtoWriter.WriteInt32((int)BonusDamageType.None, dest); break;
+		case BonusDamageType.Unit: ProtoWriter.WriteInt32((int)BonusDamageType.Unit, dest); break;
+		case BonusDamageType.Troop: ProtoWriter.WriteInt32((int)BonusDamageType.Troop, dest); break;
+		case BonusDamageType.Hero: ProtoWriter.WriteInt32((int)BonusDamageType.Hero, dest); break;
+		case BonusDamageType.MeleeUnit: ProtoWriter.WriteInt32((int)BonusDamageType.MeleeUnit, dest); break;
+		case BonusDamageType.RangeUnit: ProtoWriter.WriteInt32((int)BonusDamageType.RangeUnit, dest); break;
+		case BonusDamageType.Building: ProtoWriter.WriteInt32((int)BonusDamageType.Building, dest); break;
+		case BonusDamageType.Townhall: ProtoWriter.WriteInt32((int)BonusDamageType.Townhall, dest); break;
+		case BonusDamageType.Resource: ProtoWriter.WriteInt32((int)BonusDamageType.Resource, dest); break;
+		case BonusDamageType.Tower: ProtoWriter.WriteInt32((int)BonusDamageType.Tower, dest); break;
+		case BonusDamageType.Military: ProtoWriter.WriteInt32((int)BonusDamageType.Military, dest); break;
+		case BonusDamageType.Workshop: ProtoWriter.WriteInt32((int)BonusDamageType.Workshop, dest); break;
+		case BonusDamageType.Wall: ProtoWriter.WriteInt32((int)BonusDamageType.Wall, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
@@ -315,19 +315,19 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static BonusDamageType Read(BonusDamageType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)BonusDamageType.BONUS_DAMAGE_NONE: return BonusDamageType.BONUS_DAMAGE_NONE;
-		case (int)BonusDamageType.BONUS_DAMAGE_ANGLE: return BonusDamageType.BONUS_DAMAGE_ANGLE;
-		case (int)BonusDamageType.BONUS_DAMAGE_CC: return BonusDamageType.BONUS_DAMAGE_CC;
-		case (int)BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV: return BonusDamageType.BONUS_DAMAGE_CC_MINUS_RECV;
-		case (int)BonusDamageType.BONUS_DAMAGE_CC_ONLY: return BonusDamageType.BONUS_DAMAGE_CC_ONLY;
-		case (int)BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV: return BonusDamageType.BONUS_DAMAGE_CC_SUB_RECV;
-		case (int)BonusDamageType.BONUS_DAMAGE_CONSUME: return BonusDamageType.BONUS_DAMAGE_CONSUME;
-		case (int)BonusDamageType.BONUS_DAMAGE_DISTANCE: return BonusDamageType.BONUS_DAMAGE_DISTANCE;
-		case (int)BonusDamageType.BONUS_DAMAGE_HP: return BonusDamageType.BONUS_DAMAGE_HP;
-		case (int)BonusDamageType.BONUS_DAMAGE_RANK: return BonusDamageType.BONUS_DAMAGE_RANK;
-		case (int)BonusDamageType.BONUS_DAMAGE_RODE: return BonusDamageType.BONUS_DAMAGE_RODE;
-		case (int)BonusDamageType.BONUS_DAMAGE_WPN: return BonusDamageType.BONUS_DAMAGE_WPN;
-		case (int)BonusDamageType.BONUS_ONLY_DAMAGE_RANK: return BonusDamageType.BONUS_ONLY_DAMAGE_RANK;
+		case (int)BonusDamageType.None: return BonusDamageType.None;
+		case (int)BonusDamageType.Unit: return BonusDamageType.Unit;
+		case (int)BonusDamageType.Troop: return BonusDamageType.Troop;
+		case (int)BonusDamageType.Hero: return BonusDamageType.Hero;
+		case (int)BonusDamageType.MeleeUnit: return BonusDamageType.MeleeUnit;
+		case (int)BonusDamageType.RangeUnit: return BonusDamageType.RangeUnit;
+		case (int)BonusDamageType.Building: return BonusDamageType.Building;
+		case (int)BonusDamageType.Townhall: return BonusDamageType.Townhall;
+		case (int)BonusDamageType.Resource: return BonusDamageType.Resource;
+		case (int)BonusDamageType.Tower: return BonusDamageType.Tower;
+		case (int)BonusDamageType.Military: return BonusDamageType.Military;
+		case (int)BonusDamageType.Workshop: return BonusDamageType.Workshop;
+		case (int)BonusDamageType.Wall: return BonusDamageType.Wall;
 		// Unlisted values throw, so the default return below only satisfies the compiler.
 		default: source.ThrowEnumException(typeof(BonusDamageType), value); break;
 		}
@@ -340,10 +340,10 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(CCType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case CCType.NONE: ProtoWriter.WriteInt32((int)CCType.NONE, dest); break;
-		case CCType.BOMBING: ProtoWriter.WriteInt32((int)CCType.BOMBING, dest); break;
-		case CCType.HOMING: ProtoWriter.WriteInt32((int)CCType.HOMING, dest); break;
-		case CCType.SUPPORTING: ProtoWriter.WriteInt32((int)CCType.SUPPORTING, dest); break;
+		case CCType.None: ProtoWriter.WriteInt32((int)CCType.None, dest); break;
+		case CCType.Knockback: ProtoWriter.WriteInt32((int)CCType.Knockback, dest); break;
+		case CCType.Stun: ProtoWriter.WriteInt32((int)CCType.Stun, dest); break;
+		case CCType.Attraction: ProtoWriter.WriteInt32((int)CCType.Attraction, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
@@ -354,10 +354,10 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static CCType Read(CCType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)CCType.NONE: return CCType.NONE;
-		case (int)CCType.BOMBING: return CCType.BOMBING;
-		case (int)CCType.HOMING: return CCType.HOMING;
-		case (int)CCType.SUPPORTING: return CCType.SUPPORTING;
+		case (int)CCType.None: return CCType.None;
+		case (int)CCType.Knockback: return CCType.Knockback;
+		case (int)CCType.Stun: return CCType.Stun;
+		case (int)CCType.Attraction: return CCType.Attraction;
 		default: source.ThrowEnumException(typeof(CCType), value); break;
 		}
 		return default(CCType);
@@ -368,22 +368,22 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(RangeType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case RangeType.RANGE_TYPE_NONE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_NONE, dest); break;
-		case RangeType.RANGE_TYPE_BEGIN: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_BEGIN, dest); break;
-		case RangeType.RANGE_TYPE_DECREASE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_DECREASE, dest); break;
-		case RangeType.RANGE_TYPE_INCLUDE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_INCLUDE, dest); break;
-		case RangeType.RANGE_TYPE_INCREASE: ProtoWriter.WriteInt32((int)RangeType.RANGE_TYPE_INCREASE, dest); break;
+		case RangeType.None: ProtoWriter.WriteInt32((int)RangeType.None, dest); break;
+		case RangeType.Melee: ProtoWriter.WriteInt32((int)RangeType.Melee, dest); break;
+		case RangeType.Range: ProtoWriter.WriteInt32((int)RangeType.Range, dest); break;
+		case RangeType.RangeHeal: ProtoWriter.WriteInt32((int)RangeType.RangeHeal, dest); break;
+		case RangeType.MeleeSplash: ProtoWriter.WriteInt32((int)RangeType.MeleeSplash, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
 	private static RangeType Read(RangeType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)RangeType.RANGE_TYPE_NONE: return RangeType.RANGE_TYPE_NONE;
-		case (int)RangeType.RANGE_TYPE_BEGIN: return RangeType.RANGE_TYPE_BEGIN;
-		case (int)RangeType.RANGE_TYPE_DECREASE: return RangeType.RANGE_TYPE_DECREASE;
-		case (int)RangeType.RANGE_TYPE_INCLUDE: return RangeType.RANGE_TYPE_INCLUDE;
-		case (int)RangeType.RANGE_TYPE_INCREASE: return RangeType.RANGE_TYPE_INCREASE;
+		case (int)RangeType.None: return RangeType.None;
+		case (int)RangeType.Melee: return RangeType.Melee;
+		case (int)RangeType.Range: return RangeType.Range;
+		case (int)RangeType.RangeHeal: return RangeType.RangeHeal;
+		case (int)RangeType.MeleeSplash: return RangeType.MeleeSplash;
 		default: source.ThrowEnumException(typeof(RangeType), value); break;
 		}
 		return default(RangeType);
@@ -394,22 +394,22 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(TargetType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case TargetType.GROUND: ProtoWriter.WriteInt32((int)TargetType.GROUND, dest); break;
-		case TargetType.ALL: ProtoWriter.WriteInt32((int)TargetType.ALL, dest); break;
-		case TargetType.GROUND_AND_AIR: ProtoWriter.WriteInt32((int)TargetType.GROUND_AND_AIR, dest); break;
-		case TargetType.AIR: ProtoWriter.WriteInt32((int)TargetType.AIR, dest); break;
-		case TargetType.SEA: ProtoWriter.WriteInt32((int)TargetType.SEA, dest); break;
+		case TargetType.None: ProtoWriter.WriteInt32((int)TargetType.None, dest); break;
+		case TargetType.Enemy: ProtoWriter.WriteInt32((int)TargetType.Enemy, dest); break;
+		case TargetType.Ally: ProtoWriter.WriteInt32((int)TargetType.Ally, dest); break;
+		case TargetType.Neutral: ProtoWriter.WriteInt32((int)TargetType.Neutral, dest); break;
+		case TargetType.Hero: ProtoWriter.WriteInt32((int)TargetType.Hero, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
 	private static TargetType Read(TargetType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)TargetType.GROUND: return TargetType.GROUND;
-		case (int)TargetType.ALL: return TargetType.ALL;
-		case (int)TargetType.GROUND_AND_AIR: return TargetType.GROUND_AND_AIR;
-		case (int)TargetType.AIR: return TargetType.AIR;
-		case (int)TargetType.SEA: return TargetType.SEA;
+		case (int)TargetType.None: return TargetType.None;
+		case (int)TargetType.Enemy: return TargetType.Enemy;
+		case (int)TargetType.Ally: return TargetType.Ally;
+		case (int)TargetType.Neutral: return TargetType.Neutral;
+		case (int)TargetType.Hero: return TargetType.Hero;
 		default: source.ThrowEnumException(typeof(TargetType), value); break;
 		}
 		return default(TargetType);
@@ -420,18 +420,18 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(TargetPositionType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case TargetPositionType.DIRECT: ProtoWriter.WriteInt32((int)TargetPositionType.DIRECT, dest); break;
-		case TargetPositionType.GUIDED: ProtoWriter.WriteInt32((int)TargetPositionType.GUIDED, dest); break;
-		case TargetPositionType.INDIRECT: ProtoWriter.WriteInt32((int)TargetPositionType.INDIRECT, dest); break;
+		case TargetPositionType.Ground: ProtoWriter.WriteInt32((int)TargetPositionType.Ground, dest); break;
+		case TargetPositionType.Air: ProtoWriter.WriteInt32((int)TargetPositionType.Air, dest); break;
+		case TargetPositionType.GroundNAir: ProtoWriter.WriteInt32((int)TargetPositionType.GroundNAir, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
 	private static TargetPositionType Read(TargetPositionType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)TargetPositionType.DIRECT: return TargetPositionType.DIRECT;
-		case (int)TargetPositionType.GUIDED: return TargetPositionType.GUIDED;
-		case (int)TargetPositionType.INDIRECT: return TargetPositionType.INDIRECT;
+		case (int)TargetPositionType.Ground: return TargetPositionType.Ground;
+		case (int)TargetPositionType.Air: return TargetPositionType.Air;
+		case (int)TargetPositionType.GroundNAir: return TargetPositionType.GroundNAir;
 		default: source.ThrowEnumException(typeof(TargetPositionType), value); break;
 		}
 		return default(TargetPositionType);
@@ -442,16 +442,16 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(AttackType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case AttackType.INSTANT: ProtoWriter.WriteInt32((int)AttackType.INSTANT, dest); break;
-		case AttackType.PROJECTILE: ProtoWriter.WriteInt32((int)AttackType.PROJECTILE, dest); break;
+		case AttackType.Attack: ProtoWriter.WriteInt32((int)AttackType.Attack, dest); break;
+		case AttackType.Heal: ProtoWriter.WriteInt32((int)AttackType.Heal, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
 	private static AttackType Read(AttackType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)AttackType.INSTANT: return AttackType.INSTANT;
-		case (int)AttackType.PROJECTILE: return AttackType.PROJECTILE;
+		case (int)AttackType.Attack: return AttackType.Attack;
+		case (int)AttackType.Heal: return AttackType.Heal;
 		default: source.ThrowEnumException(typeof(AttackType), value); break;
 		}
 		return default(AttackType);
@@ -462,16 +462,16 @@ sealed public partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(TargetingType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
-		case TargetingType.TARGETING: ProtoWriter.WriteInt32((int)TargetingType.TARGETING, dest); break;
-		case TargetingType.NO_TARGETING: ProtoWriter.WriteInt32((int)TargetingType.NO_TARGETING, dest); break;
+		case TargetingType.Targeting: ProtoWriter.WriteInt32((int)TargetingType.Targeting, dest); break;
+		case TargetingType.NonTargeting: ProtoWriter.WriteInt32((int)TargetingType.NonTargeting, dest); break;
 		default: ProtoWriter.ThrowEnumException(dest, (object)instance); break;
 		}
 	}
 	private static TargetingType Read(TargetingType instance, ProtoReader source) {
 		int value = source.ReadInt32();
 		switch (value) {
-		case (int)TargetingType.TARGETING: return TargetingType.TARGETING;
-		case (int)TargetingType.NO_TARGETING: return TargetingType.NO_TARGETING;
+		case (int)TargetingType.Targeting: return TargetingType.Targeting;
+		case (int)TargetingType.NonTargeting: return TargetingType.NonTargeting;
 		default: source.ThrowEnumException(typeof(TargetingType), value); break;
 		}
 		return default(TargetingType);

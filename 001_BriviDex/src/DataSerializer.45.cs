@@ -69,15 +69,15 @@ public sealed partial class DataSerializer : TypeModel {
       if(val != default(global::UnitKind)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch(val) {
-          case global::UnitKind.None: ProtoWriter.WriteInt32(0, dest); break;
-          case global::UnitKind.Hero: ProtoWriter.WriteInt32(1, dest); break;
-          case global::UnitKind.Knight: ProtoWriter.WriteInt32(2, dest); break;
-          case global::UnitKind.Bowman: ProtoWriter.WriteInt32(3, dest); break;
-          case global::UnitKind.Pikeman: ProtoWriter.WriteInt32(4, dest); break;
-          case global::UnitKind.Mage: ProtoWriter.WriteInt32(5, dest); break;
-          case global::UnitKind.Healer: ProtoWriter.WriteInt32(6, dest); break;
-          case global::UnitKind.Heavy: ProtoWriter.WriteInt32(7, dest); break;
-          case global::UnitKind.Guardian: ProtoWriter.WriteInt32(8, dest); break;
+          case global::UnitKind.SwordGirl: ProtoWriter.WriteInt32(0, dest); break;
+          case global::UnitKind.Archer: ProtoWriter.WriteInt32(1, dest); break;
+          case global::UnitKind.Defender: ProtoWriter.WriteInt32(2, dest); break;
+          case global::UnitKind.Musketeer: ProtoWriter.WriteInt32(3, dest); break;
+          case global::UnitKind.Fairy: ProtoWriter.WriteInt32(4, dest); break;
+          case global::UnitKind.Dragon: ProtoWriter.WriteInt32(5, dest); break;
+          case global::UnitKind.Max: ProtoWriter.WriteInt32(6, dest); break;
+          case global::UnitKind.Workman: ProtoWriter.WriteInt32(7, dest); break;
+          case global::UnitKind.Patrol: ProtoWriter.WriteInt32(8, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, val); break;
         }
       }
@@ -108,15 +108,15 @@ public sealed partial class DataSerializer : TypeModel {
           int val = source.ReadInt32();
           global::UnitKind kind;
           switch(val) {
-            case 0: kind = global::UnitKind.None; break;
-            case 1: kind = global::UnitKind.Hero; break;
-            case 2: kind = global::UnitKind.Knight; break;
-            case 3: kind = global::UnitKind.Bowman; break;
-            case 4: kind = global::UnitKind.Pikeman; break;
-            case 5: kind = global::UnitKind.Mage; break;
-            case 6: kind = global::UnitKind.Healer; break;
-            case 7: kind = global::UnitKind.Heavy; break;
-            case 8: kind = global::UnitKind.Guardian; break;
+            case 0: kind = global::UnitKind.SwordGirl; break;
+            case 1: kind = global::UnitKind.Archer; break;
+            case 2: kind = global::UnitKind.Defender; break;
+            case 3: kind = global::UnitKind.Musketeer; break;
+            case 4: kind = global::UnitKind.Fairy; break;
+            case 5: kind = global::UnitKind.Dragon; break;
+            case 6: kind = global::UnitKind.Max; break;
+            case 7: kind = global::UnitKind.Workman; break;
+            case 8: kind = global::UnitKind.Patrol; break;
             // Unknown unit kinds throw rather than being stored as raw numbers, so a newer sender
             // with an extra kind breaks older readers.
             default: source.ThrowEnumException(typeof(global::UnitKind), val); kind = default(global::UnitKind); break;
@@ -168,12 +168,12 @@ public sealed partial class DataSerializer : TypeModel {
         // The default value is never written, so None (wire 0) is left out on the wire and a
         // reader falls back to the type's default.
         switch(val) {
-          case global::UserEventType.None: ProtoWriter.WriteInt32(0, dest); break;
-          case global::UserEventType.SpawnSquad: ProtoWriter.WriteInt32(1, dest); break;
+          case global::UserEventType.SpawnSquad: ProtoWriter.WriteInt32(0, dest); break;
           case global::UserEventType.UseSkill: ProtoWriter.WriteInt32(2, dest); break;
           case global::UserEventType.DoSkill: ProtoWriter.WriteInt32(3, dest); break;
           case global::UserEventType.EndSkill: ProtoWriter.WriteInt32(4, dest); break;
           case global::UserEventType.UseUserSpell: ProtoWriter.WriteInt32(5, dest); break;
+          case global::UserEventType.AIUseSkill: ProtoWriter.WriteInt32(0, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, val); break;
         }
       }
@@ -200,12 +200,12 @@ public sealed partial class DataSerializer : TypeModel {
           int val = source.ReadInt32();
           global::UserEventType type;
           switch(val) {
-            case 0: type = global::UserEventType.None; break;
-            case 1: type = global::UserEventType.SpawnSquad; break;
-            case 2: type = global::UserEventType.UseSkill; break;
-            case 3: type = global::UserEventType.DoSkill; break;
-            case 4: type = global::UserEventType.EndSkill; break;
-            case 5: type = global::UserEventType.UseUserSpell; break;
+            case 0: type = global::UserEventType.SpawnSquad; break;
+            case 1: type = global::UserEventType.UseSkill; break;
+            case 2: type = global::UserEventType.DoSkill; break;
+            case 3: type = global::UserEventType.EndSkill; break;
+            case 4: type = global::UserEventType.UseUserSpell; break;
+            case 5: type = global::UserEventType.AIUseSkill; break;
             default: source.ThrowEnumException(typeof(global::UserEventType), val); type = default(global::UserEventType); break;
           }
           obj.type = type;
@@ -305,9 +305,9 @@ public sealed partial class DataSerializer : TypeModel {
       if(val != default(global::Team)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch(val) {
-          case global::Team.Player: ProtoWriter.WriteInt32(0, dest); break;
-          case global::Team.Enemy: ProtoWriter.WriteInt32(1, dest); break;
-          case global::Team.AI: ProtoWriter.WriteInt32(2, dest); break;
+          case global::Team.None: ProtoWriter.WriteInt32(0, dest); break;
+          case global::Team.Defender: ProtoWriter.WriteInt32(1, dest); break;
+          case global::Team.Attacker: ProtoWriter.WriteInt32(2, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, val); break;
         }
       }
@@ -317,9 +317,9 @@ public sealed partial class DataSerializer : TypeModel {
       if(val != default(global::TeamIDentity)) {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         switch(val) {
-          case global::TeamIDentity.Player: ProtoWriter.WriteInt32(0, dest); break;
+          case global::TeamIDentity.None: ProtoWriter.WriteInt32(0, dest); break;
           case global::TeamIDentity.Enemy: ProtoWriter.WriteInt32(1, dest); break;
-          case global::TeamIDentity.AI: ProtoWriter.WriteInt32(2, dest); break;
+          case global::TeamIDentity.Ally: ProtoWriter.WriteInt32(2, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, val); break;
         }
       }
@@ -349,9 +349,9 @@ public sealed partial class DataSerializer : TypeModel {
           int val = source.ReadInt32();
           global::Team team;
           switch(val) {
-            case 0: team = global::Team.Player; break;
-            case 1: team = global::Team.Enemy; break;
-            case 2: team = global::Team.AI; break;
+            case 0: team = global::Team.None; break;
+            case 1: team = global::Team.Defender; break;
+            case 2: team = global::Team.Attacker; break;
             default: source.ThrowEnumException(typeof(global::Team), val); team = default(global::Team); break;
           }
           obj.team = team;
@@ -362,9 +362,9 @@ public sealed partial class DataSerializer : TypeModel {
           int val = source.ReadInt32();
           global::TeamIDentity teamIdentity;
           switch(val) {
-            case 0: teamIdentity = global::TeamIDentity.Player; break;
+            case 0: teamIdentity = global::TeamIDentity.None; break;
             case 1: teamIdentity = global::TeamIDentity.Enemy; break;
-            case 2: teamIdentity = global::TeamIDentity.AI; break;
+            case 2: teamIdentity = global::TeamIDentity.Ally; break;
             default: source.ThrowEnumException(typeof(global::TeamIDentity), val); teamIdentity = default(global::TeamIDentity); break;
           }
           obj.teamIdentity = teamIdentity;

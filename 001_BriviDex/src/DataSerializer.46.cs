@@ -167,15 +167,15 @@ using ProtoBuf.Meta;
 			// throws with a half-written field already in the stream.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
-				case global::PayGate.Type_0: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
-				case global::PayGate.Type_1: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-				// Type_pg1 goes out as 2, not 1: the pg members sit after Type_0 and Type_1,
+				case global::PayGate.Wasabi: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
+				case global::PayGate.Google: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+				// Type_pg1 goes out as 2, not 1: the pg members sit after Type_0 and Google,
 				// giving pg N the wire number N + 1 (pg5 = 6).
-				case global::PayGate.Type_pg1: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-				case global::PayGate.Type_pg2: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-				case global::PayGate.Type_pg3: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
-				case global::PayGate.Type_pg4: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
-				case global::PayGate.Type_pg5: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
+				case global::PayGate.Apple: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+				case global::PayGate.YellowEgg: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+				case global::PayGate.TStore: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+				case global::PayGate.NaverEgg: ProtoBuf.ProtoWriter.WriteInt32(5, dest); return;
+				case global::PayGate.OneStore: ProtoBuf.ProtoWriter.WriteInt32(6, dest); return;
 			}
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);;
 		}
@@ -185,13 +185,13 @@ using ProtoBuf.Meta;
 			// compiler's need for a value on every path.
 			int num = source.ReadInt32();
 			switch(num) {
-				case 0: return global::PayGate.Type_0;
-				case 1: return global::PayGate.Type_1;
-				case 2: return global::PayGate.Type_pg1;
-				case 3: return global::PayGate.Type_pg2;
-				case 4: return global::PayGate.Type_pg3;
-				case 5: return global::PayGate.Type_pg4;
-				case 6: return global::PayGate.Type_pg5;
+				case 0: return global::PayGate.Wasabi;
+				case 1: return global::PayGate.Google;
+				case 2: return global::PayGate.Apple;
+				case 3: return global::PayGate.YellowEgg;
+				case 4: return global::PayGate.TStore;
+				case 5: return global::PayGate.NaverEgg;
+				case 6: return global::PayGate.OneStore;
 			}
 			source.ThrowEnumException(typeof(global::PayGate), num);; return default(global::PayGate);
 		}
@@ -314,20 +314,20 @@ using ProtoBuf.Meta;
 		private static void Write(global::UpgradeKind instance, global::ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
-				case global::UpgradeKind.Tile_Invasion: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Tile_TigerTrap: ProtoBuf.ProtoWriter.WriteInt32(12, dest); return;
-				case global::UpgradeKind.Tile_ShieldTower: ProtoBuf.ProtoWriter.WriteInt32(13, dest); return;
-				case global::UpgradeKind.Tile_ResourceTitan: ProtoBuf.ProtoWriter.WriteInt32(14, dest); return;
-				case global::UpgradeKind.Tile_SpeedInvasion: ProtoBuf.ProtoWriter.WriteInt32(15, dest); return;
-				case global::UpgradeKind.Tile_WarBase: ProtoBuf.ProtoWriter.WriteInt32(16, dest); return;
-				case global::UpgradeKind.Squad_Ehs_Infantry: ProtoBuf.ProtoWriter.WriteInt32(21, dest); return;
-				case global::UpgradeKind.Squad_Ehs_Cavalry: ProtoBuf.ProtoWriter.WriteInt32(22, dest); return;
-				case global::UpgradeKind.Squad_Ehs_Mecha: ProtoBuf.ProtoWriter.WriteInt32(23, dest); return;
-				case global::UpgradeKind.Squad_Ehs_Artillery: ProtoBuf.ProtoWriter.WriteInt32(24, dest); return;
-				case global::UpgradeKind.Tile_Crystal: ProtoBuf.ProtoWriter.WriteInt32(31, dest); return;
-				case global::UpgradeKind.Tile_Command: ProtoBuf.ProtoWriter.WriteInt32(32, dest); return;
-				case global::UpgradeKind.Tile_HeavyCannon: ProtoBuf.ProtoWriter.WriteInt32(33, dest); return;
-				case global::UpgradeKind.Tile_GuardTower: ProtoBuf.ProtoWriter.WriteInt32(34, dest); return;
+				case global::UpgradeKind.SwordGirl: ProtoBuf.ProtoWriter.WriteInt32(32, dest); return;
+				case global::UpgradeKind.Archer: ProtoBuf.ProtoWriter.WriteInt32(33, dest); return;
+				case global::UpgradeKind.Defender: ProtoBuf.ProtoWriter.WriteInt32(34, dest); return;
+				case global::UpgradeKind.Musket: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Fairy: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Dragon: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Alchemy: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Mana: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Construction: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Recruit: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Weapon: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Armor: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Transport: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Command: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
 			}
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);;
 		}
@@ -337,20 +337,20 @@ using ProtoBuf.Meta;
 			// value cannot silently become a member.
 			int num = source.ReadInt32();
 			switch(num) {
-				case 11: return global::UpgradeKind.Tile_Invasion;
-				case 12: return global::UpgradeKind.Tile_TigerTrap;
-				case 13: return global::UpgradeKind.Tile_ShieldTower;
-				case 14: return global::UpgradeKind.Tile_ResourceTitan;
-				case 15: return global::UpgradeKind.Tile_SpeedInvasion;
-				case 16: return global::UpgradeKind.Tile_WarBase;
-				case 21: return global::UpgradeKind.Squad_Ehs_Infantry;
-				case 22: return global::UpgradeKind.Squad_Ehs_Cavalry;
-				case 23: return global::UpgradeKind.Squad_Ehs_Mecha;
-				case 24: return global::UpgradeKind.Squad_Ehs_Artillery;
-				case 31: return global::UpgradeKind.Tile_Crystal;
-				case 32: return global::UpgradeKind.Tile_Command;
-				case 33: return global::UpgradeKind.Tile_HeavyCannon;
-				case 34: return global::UpgradeKind.Tile_GuardTower;
+				case 11: return global::UpgradeKind.SwordGirl;
+				case 12: return global::UpgradeKind.Archer;
+				case 13: return global::UpgradeKind.Defender;
+				case 14: return global::UpgradeKind.Musket;
+				case 15: return global::UpgradeKind.Fairy;
+				case 16: return global::UpgradeKind.Dragon;
+				case 21: return global::UpgradeKind.Alchemy;
+				case 22: return global::UpgradeKind.Mana;
+				case 23: return global::UpgradeKind.Construction;
+				case 24: return global::UpgradeKind.Recruit;
+				case 31: return global::UpgradeKind.Weapon;
+				case 32: return global::UpgradeKind.Armor;
+				case 33: return global::UpgradeKind.Transport;
+				case 34: return global::UpgradeKind.Command;
 			}
 			source.ThrowEnumException(typeof(global::UpgradeKind), num);; return default(global::UpgradeKind);
 		}
@@ -432,11 +432,11 @@ using ProtoBuf.Meta;
 		private static void Write(global::PvpResultGrade instance, global::ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
-				case global::PvpResultGrade.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
-				case global::PvpResultGrade.Win: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-				case global::PvpResultGrade.Greatwin: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
-				case global::PvpResultGrade.Lose: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
-				case global::PvpResultGrade.Draw: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
+				case global::PvpResultGrade.D: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
+				case global::PvpResultGrade.C: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
+				case global::PvpResultGrade.B: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
+				case global::PvpResultGrade.A: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
+				case global::PvpResultGrade.S: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
 			}
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);;
 		}
@@ -447,11 +447,11 @@ using ProtoBuf.Meta;
 		private static global::PvpResultGrade Read(global::PvpResultGrade value , ProtoBuf.ProtoReader source) {
 			int num = source.ReadInt32();
 			switch(num) {
-				case 0: return global::PvpResultGrade.None;
-				case 1: return global::PvpResultGrade.Win;
-				case 2: return global::PvpResultGrade.Greatwin;
-				case 3: return global::PvpResultGrade.Lose;
-				case 4: return global::PvpResultGrade.Draw;
+				case 0: return global::PvpResultGrade.D;
+				case 1: return global::PvpResultGrade.C;
+				case 2: return global::PvpResultGrade.B;
+				case 3: return global::PvpResultGrade.A;
+				case 4: return global::PvpResultGrade.S;
 			}
 			source.ThrowEnumException(typeof(global::PvpResultGrade), num);; return default(global::PvpResultGrade);
 		}
@@ -529,14 +529,12 @@ using ProtoBuf.Meta;
 			if (wireFieldValue11 != default(global::UserAccountStatus)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				switch(wireFieldValue11) { // enum
-					case global::UserAccountStatus.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-					case global::UserAccountStatus.Normal: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-					case global::UserAccountStatus.Blocked: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					case global::UserAccountStatus.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case global::UserAccountStatus.Locked: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case global::UserAccountStatus.Banned: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 					// WithDraw is 4, not 3: the wire numbers here must match the Read switch
 					// exactly, and 3 has no mapping in either direction, so an incoming 3 throws.
-					case global::UserAccountStatus.WithDraw: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-					// A status cast from an unmapped integer throws after the field header has
-					// already been written, leaving the output stream unusable.
+					case global::UserAccountStatus.Maintanence: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, wireFieldValue11); break;
 				}
 			}
@@ -720,10 +718,10 @@ using ProtoBuf.Meta;
 						// report the offending value.
 						int raw = source.ReadInt32();
 						switch(raw) {
-							case 0: tmp = global::UserAccountStatus.None; break;
-							case 1: tmp = global::UserAccountStatus.Normal; break;
-							case 2: tmp = global::UserAccountStatus.Blocked; break;
-							case 4: tmp = global::UserAccountStatus.WithDraw; break;
+							case 0: tmp = global::UserAccountStatus.Normal; break;
+							case 1: tmp = global::UserAccountStatus.Locked; break;
+							case 2: tmp = global::UserAccountStatus.Banned; break;
+							case 4: tmp = global::UserAccountStatus.Maintanence; break;
 							// Unknown status numbers throw rather than being stored as a raw cast,
 							// so adding a new status needs a case both here and in Write.
 							default: source.ThrowEnumException(typeof(global::UserAccountStatus), raw); tmp = default(global::UserAccountStatus); break;

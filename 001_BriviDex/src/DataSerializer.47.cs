@@ -51,15 +51,15 @@ public sealed partial class DataSerializer: TypeModel {
       if (_tmp != ObjectType.none) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (_tmp) {
-          case global::ObjectType.none: ProtoWriter.WriteInt32((int)global::ObjectType.none, dest); break;
-          case global::ObjectType.castle: ProtoWriter.WriteInt32((int)global::ObjectType.castle, dest); break;
-          case global::ObjectType.statueS: ProtoWriter.WriteInt32((int)global::ObjectType.statueS, dest); break;
-          case global::ObjectType.statueM: ProtoWriter.WriteInt32((int)global::ObjectType.statueM, dest); break;
-          case global::ObjectType.statueL: ProtoWriter.WriteInt32((int)global::ObjectType.statueL, dest); break;
-          case global::ObjectType.resource_wood: ProtoWriter.WriteInt32((int)global::ObjectType.resource_wood, dest); break;
-          case global::ObjectType.resource_stone: ProtoWriter.WriteInt32((int)global::ObjectType.resource_stone, dest); break;
-          case global::ObjectType.resource_iron: ProtoWriter.WriteInt32((int)global::ObjectType.resource_iron, dest); break;
-          case global::ObjectType.resource_mithril: ProtoWriter.WriteInt32((int)global::ObjectType.resource_mithril, dest); break;
+          case global::ObjectType.None: ProtoWriter.WriteInt32((int)global::ObjectType.None, dest); break;
+          case global::ObjectType.Unit: ProtoWriter.WriteInt32((int)global::ObjectType.Unit, dest); break;
+          case global::ObjectType.Building: ProtoWriter.WriteInt32((int)global::ObjectType.Building, dest); break;
+          case global::ObjectType.Projectile: ProtoWriter.WriteInt32((int)global::ObjectType.Projectile, dest); break;
+          case global::ObjectType.Squad: ProtoWriter.WriteInt32((int)global::ObjectType.Squad, dest); break;
+          case global::ObjectType.Tile: ProtoWriter.WriteInt32((int)global::ObjectType.Tile, dest); break;
+          case global::ObjectType.Obstacle: ProtoWriter.WriteInt32((int)global::ObjectType.Obstacle, dest); break;
+          case global::ObjectType.Trap: ProtoWriter.WriteInt32((int)global::ObjectType.Trap, dest); break;
+          case global::ObjectType.Decoration: ProtoWriter.WriteInt32((int)global::ObjectType.Decoration, dest); break;
           // A value outside the listed members, for example from a cast int, throws instead of
           // writing a number the reader would reject.
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
@@ -96,11 +96,11 @@ public sealed partial class DataSerializer: TypeModel {
       if (_tmp != WBuildingState.Idle) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         switch (_tmp) {
-          case global::WBuildingState.Idle: ProtoWriter.WriteInt32((int)global::WBuildingState.Idle, dest); break;
-          case global::WBuildingState.Work: ProtoWriter.WriteInt32((int)global::WBuildingState.Work, dest); break;
-          case global::WBuildingState.LevelUp: ProtoWriter.WriteInt32((int)global::WBuildingState.LevelUp, dest); break;
-          case global::WBuildingState.Pay: ProtoWriter.WriteInt32((int)global::WBuildingState.Pay, dest); break;
-          case global::WBuildingState.Upgrade: ProtoWriter.WriteInt32((int)global::WBuildingState.Upgrade, dest); break;
+          case global::WBuildingState.Built: ProtoWriter.WriteInt32((int)global::WBuildingState.Built, dest); break;
+          case global::WBuildingState.Constructing: ProtoWriter.WriteInt32((int)global::WBuildingState.Constructing, dest); break;
+          case global::WBuildingState.Upgrading: ProtoWriter.WriteInt32((int)global::WBuildingState.Upgrading, dest); break;
+          case global::WBuildingState.Destroyed: ProtoWriter.WriteInt32((int)global::WBuildingState.Destroyed, dest); break;
+          case global::WBuildingState.ConstructReady: ProtoWriter.WriteInt32((int)global::WBuildingState.ConstructReady, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
       }
@@ -204,15 +204,15 @@ public sealed partial class DataSerializer: TypeModel {
         // needs a case in both switches, or reading it throws.
         int tmp3 = source.ReadInt32();
         switch(tmp3) {
-          case 0: _this.type = global::ObjectType.none; break;
-          case 1: _this.type = global::ObjectType.castle; break;
-          case 2: _this.type = global::ObjectType.statueS; break;
-          case 3: _this.type = global::ObjectType.statueM; break;
-          case 4: _this.type = global::ObjectType.statueL; break;
-          case 5: _this.type = global::ObjectType.resource_wood; break;
-          case 6: _this.type = global::ObjectType.resource_stone; break;
-          case 7: _this.type = global::ObjectType.resource_iron; break;
-          case 8: _this.type = global::ObjectType.resource_mithril; break;
+          case 0: _this.type = global::ObjectType.None; break;
+          case 1: _this.type = global::ObjectType.Unit; break;
+          case 2: _this.type = global::ObjectType.Building; break;
+          case 3: _this.type = global::ObjectType.Projectile; break;
+          case 4: _this.type = global::ObjectType.Squad; break;
+          case 5: _this.type = global::ObjectType.Tile; break;
+          case 6: _this.type = global::ObjectType.Obstacle; break;
+          case 7: _this.type = global::ObjectType.Trap; break;
+          case 8: _this.type = global::ObjectType.Decoration; break;
           // An unknown number throws rather than storing an undefined enum value.
           default: source.ThrowEnumException(typeof(global::ObjectType), tmp3); break;
         }
@@ -250,11 +250,11 @@ public sealed partial class DataSerializer: TypeModel {
         // The numbers 0 to 4 must match the WBuildingState casts in Write.
         int tmp6 = source.ReadInt32();
         switch(tmp6) {
-          case 0: _this.state = global::WBuildingState.Idle; break;
-          case 1: _this.state = global::WBuildingState.Work; break;
-          case 2: _this.state = global::WBuildingState.LevelUp; break;
-          case 3: _this.state = global::WBuildingState.Pay; break;
-          case 4: _this.state = global::WBuildingState.Upgrade; break;
+          case 0: _this.state = global::WBuildingState.Built; break;
+          case 1: _this.state = global::WBuildingState.Constructing; break;
+          case 2: _this.state = global::WBuildingState.Upgrading; break;
+          case 3: _this.state = global::WBuildingState.Destroyed; break;
+          case 4: _this.state = global::WBuildingState.ConstructReady; break;
           default: source.ThrowEnumException(typeof(global::WBuildingState), tmp6); break;
         }
 
@@ -366,26 +366,26 @@ public sealed partial class DataSerializer: TypeModel {
       if (_tmp != HeroKind.Gunner) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (_tmp) {
-          case global::HeroKind.Gunner: ProtoWriter.WriteInt32((int)global::HeroKind.Gunner, dest); break;
-          case global::HeroKind.Kinght: ProtoWriter.WriteInt32((int)global::HeroKind.Kinght, dest); break;
-          case global::HeroKind.Dino: ProtoWriter.WriteInt32((int)global::HeroKind.Dino, dest); break;
-          case global::HeroKind.Archer: ProtoWriter.WriteInt32((int)global::HeroKind.Archer, dest); break;
-          case global::HeroKind.Santa: ProtoWriter.WriteInt32((int)global::HeroKind.Santa, dest); break;
-          case global::HeroKind.Queen: ProtoWriter.WriteInt32((int)global::HeroKind.Queen, dest); break;
-          case global::HeroKind.Horse: ProtoWriter.WriteInt32((int)global::HeroKind.Horse, dest); break;
-          case global::HeroKind.FireDragon: ProtoWriter.WriteInt32((int)global::HeroKind.FireDragon, dest); break;
-          case global::HeroKind.Samuri: ProtoWriter.WriteInt32((int)global::HeroKind.Samuri, dest); break;
-          case global::HeroKind.Rogue: ProtoWriter.WriteInt32((int)global::HeroKind.Rogue, dest); break;
-          case global::HeroKind.Inca: ProtoWriter.WriteInt32((int)global::HeroKind.Inca, dest); break;
-          case global::HeroKind.Fox: ProtoWriter.WriteInt32((int)global::HeroKind.Fox, dest); break;
-          case global::HeroKind.Corrosion: ProtoWriter.WriteInt32((int)global::HeroKind.Corrosion, dest); break;
-          case global::HeroKind.PhantomFire: ProtoWriter.WriteInt32((int)global::HeroKind.PhantomFire, dest); break;
-          case global::HeroKind.BigRockDefense: ProtoWriter.WriteInt32((int)global::HeroKind.BigRockDefense, dest); break;
-          case global::HeroKind.Pinguin: ProtoWriter.WriteInt32((int)global::HeroKind.Pinguin, dest); break;
-          case global::HeroKind.IceGolem: ProtoWriter.WriteInt32((int)global::HeroKind.IceGolem, dest); break;
-          case global::HeroKind.Witch: ProtoWriter.WriteInt32((int)global::HeroKind.Witch, dest); break;
-          case global::HeroKind.Viking: ProtoWriter.WriteInt32((int)global::HeroKind.Viking, dest); break;
-          case global::HeroKind.Ninja: ProtoWriter.WriteInt32((int)global::HeroKind.Ninja, dest); break;
+          case global::HeroKind.Lancelot: ProtoWriter.WriteInt32((int)global::HeroKind.Lancelot, dest); break;
+          case global::HeroKind.Freyr: ProtoWriter.WriteInt32((int)global::HeroKind.Freyr, dest); break;
+          case global::HeroKind.Rose: ProtoWriter.WriteInt32((int)global::HeroKind.Rose, dest); break;
+          case global::HeroKind.Ballena: ProtoWriter.WriteInt32((int)global::HeroKind.Ballena, dest); break;
+          case global::HeroKind.Aria: ProtoWriter.WriteInt32((int)global::HeroKind.Aria, dest); break;
+          case global::HeroKind.Bricks: ProtoWriter.WriteInt32((int)global::HeroKind.Bricks, dest); break;
+          case global::HeroKind.Diz: ProtoWriter.WriteInt32((int)global::HeroKind.Diz, dest); break;
+          case global::HeroKind.Mary: ProtoWriter.WriteInt32((int)global::HeroKind.Mary, dest); break;
+          case global::HeroKind.Lerad: ProtoWriter.WriteInt32((int)global::HeroKind.Lerad, dest); break;
+          case global::HeroKind.Lin: ProtoWriter.WriteInt32((int)global::HeroKind.Lin, dest); break;
+          case global::HeroKind.Lan: ProtoWriter.WriteInt32((int)global::HeroKind.Lan, dest); break;
+          case global::HeroKind.Huey: ProtoWriter.WriteInt32((int)global::HeroKind.Huey, dest); break;
+          case global::HeroKind.Atami: ProtoWriter.WriteInt32((int)global::HeroKind.Atami, dest); break;
+          case global::HeroKind.Sita: ProtoWriter.WriteInt32((int)global::HeroKind.Sita, dest); break;
+          case global::HeroKind.Sigma: ProtoWriter.WriteInt32((int)global::HeroKind.Sigma, dest); break;
+          case global::HeroKind.Wiz: ProtoWriter.WriteInt32((int)global::HeroKind.Wiz, dest); break;
+          case global::HeroKind.MAX_HERO: ProtoWriter.WriteInt32((int)global::HeroKind.MAX_HERO, dest); break;
+          case global::HeroKind.TESTBOSS_0: ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_0, dest); break;
+          case global::HeroKind.TESTBOSS_1: ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_1, dest); break;
+          case global::HeroKind.TESTBOSS_2: ProtoWriter.WriteInt32((int)global::HeroKind.TESTBOSS_2, dest); break;
           // A HeroKind value outside the listed members throws here.
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
@@ -493,11 +493,11 @@ public sealed partial class DataSerializer: TypeModel {
       if (_tmp != HeroGrade.Normal) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         switch (_tmp) {
-          case global::HeroGrade.Normal: ProtoWriter.WriteInt32((int)global::HeroGrade.Normal, dest); break;
-          case global::HeroGrade.Legend1: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend1, dest); break;
-          case global::HeroGrade.Legend2: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend2, dest); break;
-          case global::HeroGrade.Legend3: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend3, dest); break;
-          case global::HeroGrade.Legend4: ProtoWriter.WriteInt32((int)global::HeroGrade.Legend4, dest); break;
+          case global::HeroGrade.None: ProtoWriter.WriteInt32((int)global::HeroGrade.None, dest); break;
+          case global::HeroGrade.C: ProtoWriter.WriteInt32((int)global::HeroGrade.C, dest); break;
+          case global::HeroGrade.B: ProtoWriter.WriteInt32((int)global::HeroGrade.B, dest); break;
+          case global::HeroGrade.A: ProtoWriter.WriteInt32((int)global::HeroGrade.A, dest); break;
+          case global::HeroGrade.S: ProtoWriter.WriteInt32((int)global::HeroGrade.S, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, _tmp); break;
         }
       }

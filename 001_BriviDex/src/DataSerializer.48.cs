@@ -31,64 +31,64 @@ public sealed partial class DataSerializer : TypeModel
                     switch (kindValue)
                     {
                         case 0:
-                            kind = HeroKind.Wien;
+                            kind = HeroKind.Lancelot;
                             break;
                         case 1:
-                            kind = HeroKind.Ghat;
+                            kind = HeroKind.Freyr;
                             break;
                         case 2:
-                            kind = HeroKind.Mint;
+                            kind = HeroKind.Rose;
                             break;
                         case 3:
-                            kind = HeroKind.Pio;
+                            kind = HeroKind.Ballena;
                             break;
                         case 4:
-                            kind = HeroKind.Cliff;
+                            kind = HeroKind.Aria;
                             break;
                         case 5:
-                            kind = HeroKind.Rute;
+                            kind = HeroKind.Bricks;
                             break;
                         case 6:
-                            kind = HeroKind.Nick;
+                            kind = HeroKind.Diz;
                             break;
                         case 7:
-                            kind = HeroKind.Doris;
+                            kind = HeroKind.Mary;
                             break;
                         case 8:
-                            kind = HeroKind.Atrea;
+                            kind = HeroKind.Lerad;
                             break;
                         case 9:
-                            kind = HeroKind.Quote;
+                            kind = HeroKind.Lin;
                             break;
                         case 10:
-                            kind = HeroKind.Iris;
+                            kind = HeroKind.Lan;
                             break;
                         case 11:
-                            kind = HeroKind.Wolf;
+                            kind = HeroKind.Huey;
                             break;
                         case 12:
-                            kind = HeroKind.Quiqui;
+                            kind = HeroKind.Atami;
                             break;
                         case 13:
-                            kind = HeroKind.Zero;
+                            kind = HeroKind.Sita;
                             break;
                         case 14:
-                            kind = HeroKind.Nana;
+                            kind = HeroKind.Sigma;
                             break;
                         case 15:
-                            kind = HeroKind.Tony;
+                            kind = HeroKind.Wiz;
                             break;
                         case 16:
-                            kind = HeroKind.Dragos;
+                            kind = HeroKind.MAX_HERO;
                             break;
                         case 17:
-                            kind = HeroKind.Garm;
+                            kind = HeroKind.TESTBOSS_0;
                             break;
                         case 18:
-                            kind = HeroKind.Yazyx;
+                            kind = HeroKind.TESTBOSS_1;
                             break;
                         case 19:
-                            kind = HeroKind.Enemy;
+                            kind = HeroKind.TESTBOSS_2;
                             break;
                         default:
                             source.ThrowEnumException(typeof(HeroKind), kindValue);
@@ -178,19 +178,19 @@ public sealed partial class DataSerializer : TypeModel
                     switch (gradeValue)
                     {
                         case 0:
-                            heroGrade = HeroGrade.Normal;
+                            heroGrade = HeroGrade.None;
                             break;
                         case 1:
-                            heroGrade = HeroGrade.Green;
+                            heroGrade = HeroGrade.C;
                             break;
                         case 2:
-                            heroGrade = HeroGrade.Blue;
+                            heroGrade = HeroGrade.B;
                             break;
                         case 3:
-                            heroGrade = HeroGrade.Purple;
+                            heroGrade = HeroGrade.A;
                             break;
                         case 4:
-                            heroGrade = HeroGrade.Red;
+                            heroGrade = HeroGrade.S;
                             break;
                         default:
                             source.ThrowEnumException(typeof(HeroGrade), gradeValue);
@@ -538,16 +538,16 @@ public sealed partial class DataSerializer : TypeModel
                     switch (num)
                     {
                         case 0:
-                            wobstacleState = WObstacleState.Idel;
+                            wobstacleState = WObstacleState.None;
                             break;
                         case 1:
-                            wobstacleState = WObstacleState.Create;
+                            wobstacleState = WObstacleState.Idle;
                             break;
                         case 2:
-                            wobstacleState = WObstacleState.Remove;
+                            wobstacleState = WObstacleState.Destructing;
                             break;
                         case 3:
-                            wobstacleState = WObstacleState.DestroyEff;
+                            wobstacleState = WObstacleState.Destructed;
                             break;
                         default:
                             source.ThrowEnumException(typeof(WObstacleState), num);

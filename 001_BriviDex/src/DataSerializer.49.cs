@@ -33,20 +33,20 @@ public sealed partial class DataSerializer : TypeModel
                     int kindValue = b.ReadInt32();
                     switch (kindValue)
                     {
-                        case 11: a.kind = UpgradeKind.UPGRADE_LACTOSE_LEVEL; continue;
-                        case 12: a.kind = UpgradeKind.UPGRADE_LACTOSE_SPEED; continue;
-                        case 13: a.kind = UpgradeKind.UPGRADE_LACTOSE_DOUBLE; continue;
-                        case 14: a.kind = UpgradeKind.UPGRADE_LACTOSE_MAX; continue;
-                        case 15: a.kind = UpgradeKind.UPGRADE_LACTOSE_MAGNET; continue;
-                        case 16: a.kind = UpgradeKind.UPGRADE_LACTOSE_SAVE; continue;
-                        case 21: a.kind = UpgradeKind.UPGRADE_BANK_LEVEL; continue;
-                        case 22: a.kind = UpgradeKind.UPGRADE_BANK_SPEED; continue;
-                        case 23: a.kind = UpgradeKind.UPGRADE_BANK_HEROSPEED; continue;
-                        case 24: a.kind = UpgradeKind.UPGRADE_BANK_SAFE; continue;
-                        case 31: a.kind = UpgradeKind.UPGRADE_HOT_LEVEL; continue;
-                        case 32: a.kind = UpgradeKind.UPGRADE_HOT_TEMP; continue;
-                        case 33: a.kind = UpgradeKind.UPGRADE_HOT_POINT; continue;
-                        case 34: a.kind = UpgradeKind.UPGRADE_HOT_HEAL; continue;
+                        case 11: a.kind = UpgradeKind.SwordGirl; continue;
+                        case 12: a.kind = UpgradeKind.Archer; continue;
+                        case 13: a.kind = UpgradeKind.Defender; continue;
+                        case 14: a.kind = UpgradeKind.Musket; continue;
+                        case 15: a.kind = UpgradeKind.Fairy; continue;
+                        case 16: a.kind = UpgradeKind.Dragon; continue;
+                        case 21: a.kind = UpgradeKind.Alchemy; continue;
+                        case 22: a.kind = UpgradeKind.Mana; continue;
+                        case 23: a.kind = UpgradeKind.Construction; continue;
+                        case 24: a.kind = UpgradeKind.Recruit; continue;
+                        case 31: a.kind = UpgradeKind.Weapon; continue;
+                        case 32: a.kind = UpgradeKind.Armor; continue;
+                        case 33: a.kind = UpgradeKind.Transport; continue;
+                        case 34: a.kind = UpgradeKind.Command; continue;
                         default:
                             b.ThrowEnumException(typeof(UpgradeKind), kindValue);
                             continue;
@@ -197,64 +197,64 @@ public sealed partial class DataSerializer : TypeModel
             // Read.
             switch (c)
             {
-                case HeroKind.HERO_NONE:
+                case HeroKind.Lancelot:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case HeroKind.HERO_CYRITIX:
+                case HeroKind.Freyr:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case HeroKind.HERO_HOT:
+                case HeroKind.Rose:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case HeroKind.HERO_LUXE:
+                case HeroKind.Ballena:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case HeroKind.HERO_FITNESS:
+                case HeroKind.Aria:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case HeroKind.HERO_KIDS:
+                case HeroKind.Bricks:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case HeroKind.HERO_D3:
+                case HeroKind.Diz:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case HeroKind.HERO_D4:
+                case HeroKind.Mary:
                     ProtoWriter.WriteInt32(7, b);
                     break;
-                case HeroKind.HERO_D5:
+                case HeroKind.Lerad:
                     ProtoWriter.WriteInt32(8, b);
                     break;
-                case HeroKind.HERO_D6:
+                case HeroKind.Lin:
                     ProtoWriter.WriteInt32(9, b);
                     break;
-                case HeroKind.HERO_D7:
+                case HeroKind.Lan:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case HeroKind.HERO_BUNNY:
+                case HeroKind.Huey:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                case HeroKind.HERO_CATALINA:
+                case HeroKind.Atami:
                     ProtoWriter.WriteInt32(12, b);
                     break;
-                case HeroKind.HERO_MAY:
+                case HeroKind.Sita:
                     ProtoWriter.WriteInt32(13, b);
                     break;
-                case HeroKind.HERO_CHRISTMAS:
+                case HeroKind.Sigma:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case HeroKind.HERO_TRIATHLON:
+                case HeroKind.Wiz:
                     ProtoWriter.WriteInt32(15, b);
                     break;
-                case HeroKind.HERO_PANDA:
+                case HeroKind.MAX_HERO:
                     ProtoWriter.WriteInt32(16, b);
                     break;
-                case HeroKind.HERO_OWL:
+                case HeroKind.TESTBOSS_0:
                     ProtoWriter.WriteInt32(17, b);
                     break;
-                case HeroKind.HERO_CROCODILE:
+                case HeroKind.TESTBOSS_1:
                     ProtoWriter.WriteInt32(18, b);
                     break;
-                case HeroKind.HERO_PENGUIN:
+                case HeroKind.TESTBOSS_2:
                     ProtoWriter.WriteInt32(19, b);
                     break;
                 default:
@@ -290,26 +290,26 @@ public sealed partial class DataSerializer : TypeModel
                     int kindValue = b.ReadInt32();
                     switch (kindValue)
                     {
-                        case 0: a.kind = HeroKind.HERO_NONE; continue;
-                        case 1: a.kind = HeroKind.HERO_CYRITIX; continue;
-                        case 2: a.kind = HeroKind.HERO_HOT; continue;
-                        case 3: a.kind = HeroKind.HERO_LUXE; continue;
-                        case 4: a.kind = HeroKind.HERO_FITNESS; continue;
-                        case 5: a.kind = HeroKind.HERO_KIDS; continue;
-                        case 6: a.kind = HeroKind.HERO_D3; continue;
-                        case 7: a.kind = HeroKind.HERO_D4; continue;
-                        case 8: a.kind = HeroKind.HERO_D5; continue;
-                        case 9: a.kind = HeroKind.HERO_D6; continue;
-                        case 10: a.kind = HeroKind.HERO_D7; continue;
-                        case 11: a.kind = HeroKind.HERO_BUNNY; continue;
-                        case 12: a.kind = HeroKind.HERO_CATALINA; continue;
-                        case 13: a.kind = HeroKind.HERO_MAY; continue;
-                        case 14: a.kind = HeroKind.HERO_CHRISTMAS; continue;
-                        case 15: a.kind = HeroKind.HERO_TRIATHLON; continue;
-                        case 16: a.kind = HeroKind.HERO_PANDA; continue;
-                        case 17: a.kind = HeroKind.HERO_OWL; continue;
-                        case 18: a.kind = HeroKind.HERO_CROCODILE; continue;
-                        case 19: a.kind = HeroKind.HERO_PENGUIN; continue;
+                        case 0: a.kind = HeroKind.Lancelot; continue;
+                        case 1: a.kind = HeroKind.Freyr; continue;
+                        case 2: a.kind = HeroKind.Rose; continue;
+                        case 3: a.kind = HeroKind.Ballena; continue;
+                        case 4: a.kind = HeroKind.Aria; continue;
+                        case 5: a.kind = HeroKind.Bricks; continue;
+                        case 6: a.kind = HeroKind.Diz; continue;
+                        case 7: a.kind = HeroKind.Mary; continue;
+                        case 8: a.kind = HeroKind.Lerad; continue;
+                        case 9: a.kind = HeroKind.Lin; continue;
+                        case 10: a.kind = HeroKind.Lan; continue;
+                        case 11: a.kind = HeroKind.Huey; continue;
+                        case 12: a.kind = HeroKind.Atami; continue;
+                        case 13: a.kind = HeroKind.Sita; continue;
+                        case 14: a.kind = HeroKind.Sigma; continue;
+                        case 15: a.kind = HeroKind.Wiz; continue;
+                        case 16: a.kind = HeroKind.MAX_HERO; continue;
+                        case 17: a.kind = HeroKind.TESTBOSS_0; continue;
+                        case 18: a.kind = HeroKind.TESTBOSS_1; continue;
+                        case 19: a.kind = HeroKind.TESTBOSS_2; continue;
                         default:
                             b.ThrowEnumException(typeof(HeroKind), kindValue);
                             continue;
@@ -413,13 +413,13 @@ public sealed partial class DataSerializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            case OSType.Unknown:
+            case OSType.Editor:
                 ProtoWriter.WriteInt32(0, b);
                 break;
             case OSType.Android:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case OSType.iPhonePlayer:
+            case OSType.IOS:
                 ProtoWriter.WriteInt32(2, b);
                 break;
             default:
@@ -437,9 +437,9 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case 0: return OSType.Unknown;
+            case 0: return OSType.Editor;
             case 1: return OSType.Android;
-            case 2: return OSType.iPhonePlayer;
+            case 2: return OSType.IOS;
         }
         // Unknown platform numbers are reported through ThrowEnumException rather than being
         // mapped to OSType.Unknown. The return after it only satisfies the compiler's need for a
@@ -510,16 +510,16 @@ public sealed partial class DataSerializer : TypeModel
             // UserAccountStatus is written on a sparse scale: 0, 1, 2, then 4 for ROOKIE, with 3
             // unused. The reader accepts the same four values, so a stream holding 3 is rejected
             // on read.
-            case UserAccountStatus.None:
+            case UserAccountStatus.Normal:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case UserAccountStatus.NUBIE:
+            case UserAccountStatus.Locked:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case UserAccountStatus.VETERAN:
+            case UserAccountStatus.Banned:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case UserAccountStatus.ROOKIE:
+            case UserAccountStatus.Maintanence:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -536,10 +536,10 @@ public sealed partial class DataSerializer : TypeModel
         int value = b.ReadInt32();
         switch (value)
         {
-            case 0: return UserAccountStatus.None;
-            case 1: return UserAccountStatus.NUBIE;
-            case 2: return UserAccountStatus.VETERAN;
-            case 4: return UserAccountStatus.ROOKIE;
+            case 0: return UserAccountStatus.Normal;
+            case 1: return UserAccountStatus.Locked;
+            case 2: return UserAccountStatus.Banned;
+            case 4: return UserAccountStatus.Maintanence;
         }
         // The return after ThrowEnumException is reached only if that call comes back without
         // throwing.

@@ -19,374 +19,374 @@ public sealed partial class DataSerializer : TypeModel {
             // If two enum members ever share an underlying value, their case labels collide and
             // this switch stops compiling. Each member therefore needs a distinct value for this
             // mapping to exist.
-            case global::BriviDex.Packets.Responses.ResponseType.forbidden:
+            case global::BriviDex.Packets.Responses.ResponseType.OverReset:
                 // Zero is still written explicitly, because the header is already out and a header
                 // must be followed by a value. A reader that treats an absent field as 0 sees the
-                // same code either way, so forbidden cannot be told apart from a missing field on
+                // same code either way, so OverReset cannot be told apart from a missing field on
                 // that side.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_tier_too_low:
+            case global::BriviDex.Packets.Responses.ResponseType.Login:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_not_ready_to_upvote:
+            case global::BriviDex.Packets.Responses.ResponseType.RegUser:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_new_immediate_upvote:
+            case global::BriviDex.Packets.Responses.ResponseType.AddAuth:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.internal_exception:
-                // internal_exception is only a value on the wire here. This method does not log
+            case global::BriviDex.Packets.Responses.ResponseType.CreatePlayer:
+                // CreatePlayer is only a value on the wire here. This method does not log
                 // anything, carry exception details or act differently for it.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.visible_for_everyone:
+            case global::BriviDex.Packets.Responses.ResponseType.GetPlayer:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.not_viewable_for_you:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdatePlayer:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.success:
+            case global::BriviDex.Packets.Responses.ResponseType.CreateDefaultHero:
                 // Varints store 7 bits per byte, so every code from 0 to 127 fits in one byte. For
-                // example, success (7) goes out as 08 07, two bytes in total.
+                // example, CreateDefaultHero (7) goes out as 08 07, two bytes in total.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.deactivation_pending:
+            case global::BriviDex.Packets.Responses.ResponseType.CreateNewHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.deactivation_canceled:
+            case global::BriviDex.Packets.Responses.ResponseType.GetHeroes:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.deactivation_denied:
+            case global::BriviDex.Packets.Responses.ResponseType.RecoverHero:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.blacklist_add:
+            case global::BriviDex.Packets.Responses.ResponseType.GetUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.blacklist_remove:
+            case global::BriviDex.Packets.Responses.ResponseType.TrainUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.blacklist_all:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.whitelist_add:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdatePresets:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.whitelist_remove:
+            case global::BriviDex.Packets.Responses.ResponseType.GetUnitLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 15, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.whitelist_all:
+            case global::BriviDex.Packets.Responses.ResponseType.UnlockUnit:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 16, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.user_data_groups:
+            case global::BriviDex.Packets.Responses.ResponseType.UnitLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 17, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.user_data_perms:
+            case global::BriviDex.Packets.Responses.ResponseType.GetDefaultBuildings:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 18, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.user_data_level:
+            case global::BriviDex.Packets.Responses.ResponseType.GetBuildings:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 19, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.user_data_all:
+            case global::BriviDex.Packets.Responses.ResponseType.ConstructBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.user_data_update:
-                // user_data_update (21) sits between the user_data_* codes and whitelist_skip
+            case global::BriviDex.Packets.Responses.ResponseType.UpgradeBuilding:
+                // UpgradeBuilding (21) sits between the user_data_* codes and whitelist_skip
                 // (22). The order on the wire follows these numbers, not the grouping of the
                 // names.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.whitelist_skip:
+            case global::BriviDex.Packets.Responses.ResponseType.CancelConstructBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 22, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.request_code:
+            case global::BriviDex.Packets.Responses.ResponseType.CancelUpgradeBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 23, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.connection_rate_limited:
+            case global::BriviDex.Packets.Responses.ResponseType.MoveBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 24, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.link_query:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 25, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.link_insert:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyBuildings:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 26, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.link_update:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyObstacles:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 27, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.link_manual_code:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyHeros:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 28, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.unbound:
-                // unbound is mapped like any other member and gets no special handling in this
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyUnits:
+                // GetEnemyUnits is mapped like any other member and gets no special handling in this
                 // method.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 29, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_not_viewable:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyUnitLevel:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 30, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_sender_muted:
+            case global::BriviDex.Packets.Responses.ResponseType.GetExtraInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 31, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_muted:
+            case global::BriviDex.Packets.Responses.ResponseType.AddSlot:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 32, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_vote_limit_reached:
+            case global::BriviDex.Packets.Responses.ResponseType.InvadeSearch:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 33, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_downvote_immediate_removal:
+            case global::BriviDex.Packets.Responses.ResponseType.StartInvade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 34, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_downvote_decreased_impact:
+            case global::BriviDex.Packets.Responses.ResponseType.EndInvade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 35, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_upvote_imported:
+            case global::BriviDex.Packets.Responses.ResponseType.RefillUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 36, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_downvote_imported:
+            case global::BriviDex.Packets.Responses.ResponseType.FinishBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 37, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_user_clicked_promotion_message:
+            case global::BriviDex.Packets.Responses.ResponseType.CollectResources:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 38, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_awaiting_review:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateAttackUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 39, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_lacks_permissions_mod:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateDefBuildings:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 40, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_lacks_permissions_admin:
+            case global::BriviDex.Packets.Responses.ResponseType.Upgrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 41, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_lacks_permissions_root:
+            case global::BriviDex.Packets.Responses.ResponseType.BattleLog:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 42, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_deactivated:
+            case global::BriviDex.Packets.Responses.ResponseType.GetEnemyUpgrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 43, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_sender_deactivated:
+            case global::BriviDex.Packets.Responses.ResponseType.DefenseCamp:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 44, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_review_denied_id:
+            case global::BriviDex.Packets.Responses.ResponseType.Crossbow:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
                 break;
             // The time_extension_request_* codes run contiguously from 46 to 54. A reader that
             // checks a range should use these exact bounds.
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_activated:
+            case global::BriviDex.Packets.Responses.ResponseType.SkillLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_activated_dynamic_data_update:
+            case global::BriviDex.Packets.Responses.ResponseType.BuildingFinished:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 47, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_denied_cant_unlink:
+            case global::BriviDex.Packets.Responses.ResponseType.GetObstacles:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 48, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_denied_invalid_data:
+            case global::BriviDex.Packets.Responses.ResponseType.StartRemove:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 49, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_denied_not_found:
+            case global::BriviDex.Packets.Responses.ResponseType.EndRemove:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 50, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_denied_not_donator:
+            case global::BriviDex.Packets.Responses.ResponseType.FinishRemove:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 51, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_denied_already_used:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateObsPos:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 52, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_immediate_renewal:
+            case global::BriviDex.Packets.Responses.ResponseType.InvadeReplay:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 53, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_extension_request_delayed_renewal:
+            case global::BriviDex.Packets.Responses.ResponseType.DailyRanking:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 54, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.mark_screenshot_save_pending:
+            case global::BriviDex.Packets.Responses.ResponseType.CampaignList:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 55, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.mark_screenshot_already_saved:
+            case global::BriviDex.Packets.Responses.ResponseType.CampaignClear:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 56, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_redundant_vote:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateCampaignSquad:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 57, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_review_denied_trust_factor:
+            case global::BriviDex.Packets.Responses.ResponseType.QuestList:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 58, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_review_denied_bad_words:
+            case global::BriviDex.Packets.Responses.ResponseType.QuestReward:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 59, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_room_rejected_as_scam:
+            case global::BriviDex.Packets.Responses.ResponseType.RandomQuest:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 60, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_invalid_room_title:
+            case global::BriviDex.Packets.Responses.ResponseType.RefreshUnits:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 61, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_review_denied_anti_immediate_upvote:
+            case global::BriviDex.Packets.Responses.ResponseType.RefreshUnitLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
                 break;
             // The nickname_set_* codes run from 63 to 67, with 63 as the only success value among
             // them.
-            case global::BriviDex.Packets.Responses.ResponseType.nickname_set_successful:
+            case global::BriviDex.Packets.Responses.ResponseType.RefreshUpgrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.nickname_set_rejected_dictionary_check:
+            case global::BriviDex.Packets.Responses.ResponseType.UpdateAttackHeroes:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 64, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.nickname_set_rejected_reserved:
+            case global::BriviDex.Packets.Responses.ResponseType.UserData:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 65, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.nickname_set_rejected_format:
+            case global::BriviDex.Packets.Responses.ResponseType.UseHearts:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 66, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.nickname_set_rejected_character_count:
+            case global::BriviDex.Packets.Responses.ResponseType.RegisterSNS:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 67, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_studio_code_banned:
+            case global::BriviDex.Packets.Responses.ResponseType.UnRegisterSNS:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 68, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tag_added_successful:
+            case global::BriviDex.Packets.Responses.ResponseType.FriendProgress:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 69, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tag_already_added:
+            case global::BriviDex.Packets.Responses.ResponseType.AddCampaignBuff:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 70, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tag_removed_successful:
+            case global::BriviDex.Packets.Responses.ResponseType.BoostBuilding:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 71, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tag_already_removed:
+            case global::BriviDex.Packets.Responses.ResponseType.StartCampaign:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 72, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.announcement_sent:
+            case global::BriviDex.Packets.Responses.ResponseType.CreateBot:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 73, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.role_updated:
+            case global::BriviDex.Packets.Responses.ResponseType.BuyBattleItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 74, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.rank_upated:
+            case global::BriviDex.Packets.Responses.ResponseType.RequestRevenge:
                 // The member name is used exactly as declared on the enum. Renaming it in the enum
                 // also means updating this label, but the wire number 75 stays as written here.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 75, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.permissions_updated:
+            case global::BriviDex.Packets.Responses.ResponseType.UseUserSkill:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 76, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.mute_added:
+            case global::BriviDex.Packets.Responses.ResponseType.Status:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 77, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.mute_removed:
+            case global::BriviDex.Packets.Responses.ResponseType.RealmInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 78, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.brand_fetched:
+            case global::BriviDex.Packets.Responses.ResponseType.RealmJoin:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 79, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.time_set:
+            case global::BriviDex.Packets.Responses.ResponseType.FinishGuide:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 80, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.supporter_purchase_pending:
+            case global::BriviDex.Packets.Responses.ResponseType.Mail:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 81, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.supporter_purchase_valid:
+            case global::BriviDex.Packets.Responses.ResponseType.InviteFriend:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 82, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.supporter_level_too_high:
+            case global::BriviDex.Packets.Responses.ResponseType.CheckEvent:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 83, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_disabled:
+            case global::BriviDex.Packets.Responses.ResponseType.HeroLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 84, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_pending:
+            case global::BriviDex.Packets.Responses.ResponseType.UpgradeHeroStarGrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 85, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_enabled:
+            case global::BriviDex.Packets.Responses.ResponseType.KeepAlive:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 86, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_expired:
+            case global::BriviDex.Packets.Responses.ResponseType.ByeBye:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 87, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_claimed:
+            case global::BriviDex.Packets.Responses.ResponseType.Coupon:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 88, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_status:
+            case global::BriviDex.Packets.Responses.ResponseType.Auth:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 89, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.bonus_period_status:
+            case global::BriviDex.Packets.Responses.ResponseType.SkipTutorial:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 90, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.band_updated:
+            case global::BriviDex.Packets.Responses.ResponseType.RecommendedGuilds:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 91, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.band_not_found:
+            case global::BriviDex.Packets.Responses.ResponseType.SearchGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
                 break;
             // The voucher codes span 93 to 100. vouchers_fetched (97) is plural, unlike the
             // others, and still falls inside that span.
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_redeemed:
+            case global::BriviDex.Packets.Responses.ResponseType.JoinGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_already_redeemed:
+            case global::BriviDex.Packets.Responses.ResponseType.CreateGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 94, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_invalid:
+            case global::BriviDex.Packets.Responses.ResponseType.ByeByeGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 95, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_not_donator:
+            case global::BriviDex.Packets.Responses.ResponseType.KickOutGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 96, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.vouchers_fetched:
+            case global::BriviDex.Packets.Responses.ResponseType.RequestGuildBattle:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 97, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_created:
+            case global::BriviDex.Packets.Responses.ResponseType.GetMyGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 98, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_not_owned:
+            case global::BriviDex.Packets.Responses.ResponseType.SetShow:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 99, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.voucher_deleted:
+            case global::BriviDex.Packets.Responses.ResponseType.SavePreviewPlayed:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.whisper_sent:
+            case global::BriviDex.Packets.Responses.ResponseType.HeroMissionStart:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.grant_sent_dest:
-                // The grant_sent_dest and grant_sent_src codes are distinct numbers, 102 and 103.
+            case global::BriviDex.Packets.Responses.ResponseType.HeroMissionFinish:
+                // The HeroMissionFinish and grant_sent_src codes are distinct numbers, 102 and 103.
                 // A reader has to keep them apart and must not fold them into one value.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.grant_sent_src:
+            case global::BriviDex.Packets.Responses.ResponseType.HeroMissionRefresh:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 103, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.balance_fetched:
+            case global::BriviDex.Packets.Responses.ResponseType.Jewel:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 104, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.grant_cost_insufficient:
+            case global::BriviDex.Packets.Responses.ResponseType.Stamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 105, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.grant_cost_fetched:
+            case global::BriviDex.Packets.Responses.ResponseType.GachaInfo:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 106, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.food_fetched:
+            case global::BriviDex.Packets.Responses.ResponseType.UseLiquidExpItem:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 107, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.tracker_ignored_receiver_monkeyserver_banned:
+            case global::BriviDex.Packets.Responses.ResponseType.ItemInfo:
                 // Code 108 is one of the tracker_ignored_* codes, but it sits far from the others
                 // in the numbering. Readers should not assume codes in one family are contiguous:
                 // for example, 30–45, 57–62 and 68 are tracker_ignored_* too.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 108, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.report_ingame_denied:
+            case global::BriviDex.Packets.Responses.ResponseType.HeroStorage:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 109, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.report_ingame_denied_own_bans:
+            case global::BriviDex.Packets.Responses.ResponseType.HeroStorageList:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 110, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.report_ingame_denied_outdated:
+            case global::BriviDex.Packets.Responses.ResponseType.RechargeStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 111, dest);
                 break;
             // The report_ingame_* codes run from 109 to 112. The three denial codes come before
             // activation, at 112.
-            case global::BriviDex.Packets.Responses.ResponseType.report_ingame_activated:
+            case global::BriviDex.Packets.Responses.ResponseType.StaminaBuyLimit:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 112, dest);
                 break;
-            case global::BriviDex.Packets.Responses.ResponseType.ban_created:
+            case global::BriviDex.Packets.Responses.ResponseType.CampaignLimit:
                 // This is the highest code, 113, which encodes as the single byte 0x71 after the
                 // 08 header. Codes of 128 and above would take two value bytes, so the message
                 // grows once the list passes 127.

@@ -19,19 +19,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             if(tmp != ShopItemType.Nothing) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(tmp) {
-                    case ShopItemType.Gold: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
-                    case ShopItemType.Jam: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
-                    case ShopItemType.Hero: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
-                    case ShopItemType.Premium: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
-                    case ShopItemType.Random: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
-                    case ShopItemType.BattleItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
-                    case ShopItemType.Hiring: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
-                    case ShopItemType.GoldBox: ProtoBuf.ProtoWriter.WriteInt32(((int) 8), dest); break;
-                    case ShopItemType.JamBox: ProtoBuf.ProtoWriter.WriteInt32(((int) 9), dest); break;
-                    case ShopItemType.GemBox: ProtoBuf.ProtoWriter.WriteInt32(((int) 10), dest); break;
-                    case ShopItemType.HeroBox: ProtoBuf.ProtoWriter.WriteInt32(((int) 11), dest); break;
-                    case ShopItemType.ItemBox: ProtoBuf.ProtoWriter.WriteInt32(((int) 12), dest); break;
-                    case ShopItemType.GoldKit: ProtoBuf.ProtoWriter.WriteInt32(((int) 13), dest); break;
+                    case ShopItemType.Egg: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
+                    case ShopItemType.Gold: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
+                    case ShopItemType.Mana: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
+                    case ShopItemType.Hero: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
+                    case ShopItemType.Shield: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
+                    case ShopItemType.Package: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
+                    case ShopItemType.Building: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
+                    case ShopItemType.Honor: ProtoBuf.ProtoWriter.WriteInt32(((int) 8), dest); break;
+                    case ShopItemType.DailyEgg: ProtoBuf.ProtoWriter.WriteInt32(((int) 9), dest); break;
+                    case ShopItemType.HeroPackage: ProtoBuf.ProtoWriter.WriteInt32(((int) 10), dest); break;
+                    case ShopItemType.CashHonor: ProtoBuf.ProtoWriter.WriteInt32(((int) 11), dest); break;
+                    case ShopItemType.Jewel: ProtoBuf.ProtoWriter.WriteInt32(((int) 12), dest); break;
+                    case ShopItemType.HeroGamble: ProtoBuf.ProtoWriter.WriteInt32(((int) 13), dest); break;
                     // An enum value outside the listed members throws instead of writing an
                     // unknown number the reader would reject.
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
@@ -106,19 +106,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
                     if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new BriviDex.Models.ShopItem(), source);
                     int value = source.ReadInt32();
                     switch (value){
-                        case 1: obj.type = (ShopItemType.Gold); break;
-                        case 2: obj.type = (ShopItemType.Jam); break;
-                        case 3: obj.type = (ShopItemType.Hero); break;
-                        case 4: obj.type = (ShopItemType.Premium); break;
-                        case 5: obj.type = (ShopItemType.Random); break;
-                        case 6: obj.type = (ShopItemType.BattleItem); break;
-                        case 7: obj.type = (ShopItemType.Hiring); break;
-                        case 8: obj.type = (ShopItemType.GoldBox); break;
-                        case 9: obj.type = (ShopItemType.JamBox); break;
-                        case 10: obj.type = (ShopItemType.GemBox); break;
-                        case 11: obj.type = (ShopItemType.HeroBox); break;
-                        case 12: obj.type = (ShopItemType.ItemBox); break;
-                        case 13: obj.type = (ShopItemType.GoldKit); break;
+                        case 1: obj.type = (ShopItemType.Egg); break;
+                        case 2: obj.type = (ShopItemType.Gold); break;
+                        case 3: obj.type = (ShopItemType.Mana); break;
+                        case 7: obj.type = (ShopItemType.Hero); break;
+                        case 4: obj.type = (ShopItemType.Shield); break;
+                        case 5: obj.type = (ShopItemType.Package); break;
+                        case 6: obj.type = (ShopItemType.Building); break;
+                        case 8: obj.type = (ShopItemType.Honor); break;
+                        case 9: obj.type = (ShopItemType.DailyEgg); break;
+                        case 10: obj.type = (ShopItemType.HeroPackage); break;
+                        case 11: obj.type = (ShopItemType.CashHonor); break;
+                        case 12: obj.type = (ShopItemType.Jewel); break;
+                        case 13: obj.type = (ShopItemType.HeroGamble); break;
                         // An unknown type number throws, so adding a member on the writer without
                         // adding it here breaks reading.
                         default: source.ThrowEnumException(typeof(ShopItemType), value); break;
@@ -183,14 +183,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(BuyShopMode obj, ProtoBuf.ProtoWriter dest) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(obj) {
-            case BuyShopMode.TheMoney: ProtoBuf.ProtoWriter.WriteInt32(((int) 0), dest); break;
-            case BuyShopMode.Favorite: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
-            case BuyShopMode.AttackItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
-            case BuyShopMode.DefenseItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
-            case BuyShopMode.BoxHero: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
-            case BuyShopMode.BoxGem: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
-            case BuyShopMode.BoxItem: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
-            case BuyShopMode.Hiring: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
+            case BuyShopMode.BuyShield: ProtoBuf.ProtoWriter.WriteInt32(((int) 0), dest); break;
+            case BuyShopMode.BuyResources: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;
+            case BuyShopMode.BuyEggs: ProtoBuf.ProtoWriter.WriteInt32(((int) 2), dest); break;
+            case BuyShopMode.BuyWasabiiEggs: ProtoBuf.ProtoWriter.WriteInt32(((int) 3), dest); break;
+            case BuyShopMode.ConfirmWasabiiEggs: ProtoBuf.ProtoWriter.WriteInt32(((int) 4), dest); break;
+            case BuyShopMode.BuyDailyEggs: ProtoBuf.ProtoWriter.WriteInt32(((int) 5), dest); break;
+            case BuyShopMode.BuyHeroPackage: ProtoBuf.ProtoWriter.WriteInt32(((int) 6), dest); break;
+            case BuyShopMode.BuyJewel: ProtoBuf.ProtoWriter.WriteInt32(((int) 7), dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj); break;
         }
     }
@@ -201,14 +201,14 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     private static BuyShopMode Read(BuyShopMode obj, ProtoBuf.ProtoReader source) {
         int value = source.ReadInt32();
         switch (value){
-            case 0: return (BuyShopMode.TheMoney);
-            case 1: return (BuyShopMode.Favorite);
-            case 2: return (BuyShopMode.AttackItem);
-            case 3: return (BuyShopMode.DefenseItem);
-            case 4: return (BuyShopMode.BoxHero);
-            case 5: return (BuyShopMode.BoxGem);
-            case 6: return (BuyShopMode.BoxItem);
-            case 7: return (BuyShopMode.Hiring);
+            case 0: return (BuyShopMode.BuyShield);
+            case 1: return (BuyShopMode.BuyResources);
+            case 2: return (BuyShopMode.BuyEggs);
+            case 3: return (BuyShopMode.BuyWasabiiEggs);
+            case 4: return (BuyShopMode.ConfirmWasabiiEggs);
+            case 5: return (BuyShopMode.BuyDailyEggs);
+            case 6: return (BuyShopMode.BuyHeroPackage);
+            case 7: return (BuyShopMode.BuyJewel);
             // An unknown number throws; the return below only satisfies the compiler after the
             // throw.
             default: source.ThrowEnumException(typeof(BuyShopMode), value); break;

@@ -63,19 +63,19 @@ public sealed partial class DataSerializer : TypeModel {
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-			case MissionStageType.MapA:
+			case MissionStageType.Boss:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case MissionStageType.MapB:
+			case MissionStageType.Finish:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case MissionStageType.MapC:
+			case MissionStageType.Battle:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case MissionStageType.MapD:
+			case MissionStageType.Resource:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case MissionStageType.MapE:
+			case MissionStageType.Trap:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -93,11 +93,11 @@ public sealed partial class DataSerializer : TypeModel {
 		int token = source.ReadInt32();
 		switch (token)
 		{
-			case 0: return global::MissionStageType.MapA;
-			case 1: return global::MissionStageType.MapB;
-			case 2: return global::MissionStageType.MapC;
-			case 3: return global::MissionStageType.MapD;
-			case 4: return global::MissionStageType.MapE;
+			case 0: return global::MissionStageType.Boss;
+			case 1: return global::MissionStageType.Finish;
+			case 2: return global::MissionStageType.Battle;
+			case 3: return global::MissionStageType.Resource;
+			case 4: return global::MissionStageType.Trap;
 			default: source.ThrowEnumException(typeof(global::MissionStageType), token); return default(global::MissionStageType);
 		}
 	}
@@ -287,10 +287,10 @@ public sealed partial class DataSerializer : TypeModel {
 			// this switch throws rather than writing a number the reader would reject.
 			switch (val)
 			{
-				case LoginType.Normal:
+				case LoginType.On:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case LoginType.Null:
+				case LoginType.Off:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -304,10 +304,10 @@ public sealed partial class DataSerializer : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			switch (val2)
 			{
-				case ServerStatus.New:
+				case ServerStatus.On:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ServerStatus.Hot:
+				case ServerStatus.Maintanence:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -356,8 +356,8 @@ public sealed partial class DataSerializer : TypeModel {
 					global::LoginType val;
 					switch (token)
 					{
-						case 0: val = global::LoginType.Normal; break;
-						case 1: val = global::LoginType.Null; break;
+						case 0: val = global::LoginType.On; break;
+						case 1: val = global::LoginType.Off; break;
 						default: source.ThrowEnumException(typeof(global::LoginType), token); val = default(global::LoginType); break;
 					}
 					instance.logintype = val;
@@ -371,8 +371,8 @@ public sealed partial class DataSerializer : TypeModel {
 					global::ServerStatus val2;
 					switch (token2)
 					{
-						case 0: val2 = global::ServerStatus.New; break;
-						case 1: val2 = global::ServerStatus.Hot; break;
+						case 0: val2 = global::ServerStatus.On; break;
+						case 1: val2 = global::ServerStatus.Maintanence; break;
 						default: source.ThrowEnumException(typeof(global::ServerStatus), token2); val2 = default(global::ServerStatus); break;
 					}
 					instance.status = val2;

@@ -473,16 +473,16 @@ public sealed partial class DataSerializer : TypeModel
 			HeroDeckType heroDeckType = type;
 			switch (heroDeckType)
 			{
-			case HeroDeckType.NORMAL1:
+			case HeroDeckType.NONE:
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case HeroDeckType.NORMAL2:
+			case HeroDeckType.Invade:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case HeroDeckType.NORMAL3:
+			case HeroDeckType.League:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case HeroDeckType.RAID:
+			case HeroDeckType.Campaign:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
 			default:

@@ -400,61 +400,64 @@ public sealed partial class DataSerializer : TypeModel
 			// 8.
 			switch (kind)
 			{
-			case HeroKind.Lemos:
+			case HeroKind.Lancelot:
+				ProtoWriter.WriteInt32(0, writer);
+				break;
+			case HeroKind.Freyr:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case HeroKind.AcidFlask:
+			case HeroKind.Rose:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case HeroKind.Kenon:
+			case HeroKind.Ballena:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case HeroKind.Xenesis:
+			case HeroKind.Aria:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case HeroKind.Siege:
+			case HeroKind.Bricks:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case HeroKind.ViperII:
+			case HeroKind.Diz:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case HeroKind.Zess:
+			case HeroKind.Mary:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case HeroKind.Samurai:
+			case HeroKind.Lerad:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case HeroKind.Chaser:
+			case HeroKind.Lin:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case HeroKind.Admin:
+			case HeroKind.Lan:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case HeroKind.Legion:
+			case HeroKind.Huey:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case HeroKind.Djinn:
+			case HeroKind.Atami:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
-			case HeroKind.Jin:
+			case HeroKind.Sita:
 				ProtoWriter.WriteInt32(13, writer);
 				break;
-			case HeroKind.Helios:
+			case HeroKind.Sigma:
 				ProtoWriter.WriteInt32(14, writer);
 				break;
-			case HeroKind.Guard:
+			case HeroKind.Wiz:
 				ProtoWriter.WriteInt32(15, writer);
 				break;
-			case HeroKind.Daemon:
+			case HeroKind.MAX_HERO:
 				ProtoWriter.WriteInt32(16, writer);
 				break;
-			case HeroKind.Banner:
+			case HeroKind.TESTBOSS_0:
 				ProtoWriter.WriteInt32(17, writer);
 				break;
-			case HeroKind.Ecris:
+			case HeroKind.TESTBOSS_1:
 				ProtoWriter.WriteInt32(18, writer);
 				break;
-			case HeroKind.Xenophis:
+			case HeroKind.TESTBOSS_2:
 				ProtoWriter.WriteInt32(19, writer);
 				break;
 			default:
@@ -503,64 +506,64 @@ public sealed partial class DataSerializer : TypeModel
 				{
 				// An explicit 0 is accepted and reads as None, although Write never emits it.
 				case 0:
-					kind = HeroKind.None;
+					kind = HeroKind.Lancelot;
 					break;
 				case 1:
-					kind = HeroKind.Lemos;
+					kind = HeroKind.Freyr;
 					break;
 				case 2:
-					kind = HeroKind.AcidFlask;
+					kind = HeroKind.Rose;
 					break;
 				case 3:
-					kind = HeroKind.Kenon;
+					kind = HeroKind.Ballena;
 					break;
 				case 4:
-					kind = HeroKind.Xenesis;
+					kind = HeroKind.Aria;
 					break;
 				case 5:
-					kind = HeroKind.Siege;
+					kind = HeroKind.Bricks;
 					break;
 				case 6:
-					kind = HeroKind.ViperII;
+					kind = HeroKind.Diz;
 					break;
 				case 7:
-					kind = HeroKind.Zess;
+					kind = HeroKind.Mary;
 					break;
 				case 8:
-					kind = HeroKind.Samurai;
+					kind = HeroKind.Lerad;
 					break;
 				case 9:
-					kind = HeroKind.Chaser;
+					kind = HeroKind.Lin;
 					break;
 				case 10:
-					kind = HeroKind.Admin;
+					kind = HeroKind.Lan;
 					break;
 				case 11:
-					kind = HeroKind.Legion;
+					kind = HeroKind.Huey;
 					break;
 				case 12:
-					kind = HeroKind.Djinn;
+					kind = HeroKind.Atami;
 					break;
 				case 13:
-					kind = HeroKind.Jin;
+					kind = HeroKind.Sita;
 					break;
 				case 14:
-					kind = HeroKind.Helios;
+					kind = HeroKind.Sigma;
 					break;
 				case 15:
-					kind = HeroKind.Guard;
+					kind = HeroKind.Wiz;
 					break;
 				case 16:
-					kind = HeroKind.Daemon;
+					kind = HeroKind.MAX_HERO;
 					break;
 				case 17:
-					kind = HeroKind.Banner;
+					kind = HeroKind.TESTBOSS_0;
 					break;
 				case 18:
-					kind = HeroKind.Ecris;
+					kind = HeroKind.TESTBOSS_1;
 					break;
 				case 19:
-					kind = HeroKind.Xenophis;
+					kind = HeroKind.TESTBOSS_2;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(HeroKind), value);

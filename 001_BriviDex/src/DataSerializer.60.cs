@@ -31,16 +31,16 @@ public sealed partial class DataSerializer : TypeModel
             // that has already been written.
             switch (type)
             {
-                case UpgradeType.Armor:
+                case UpgradeType.UnitUpgrade:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case UpgradeType.Weapon:
+                case UpgradeType.ConstructionUpgrade:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case UpgradeType.Siege:
+                case UpgradeType.BattleUpgrade:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case UpgradeType.Count:
+                case UpgradeType.UpgradeMAX:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 // A value outside the known members, for example a cast integer, raises an error
@@ -57,25 +57,25 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (subtype)
             {
-                case UpgradeSubType.SpLightHp:
+                case UpgradeSubType.SwordGirl:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case UpgradeSubType.SpLightAttack:
+                case UpgradeSubType.Archer:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case UpgradeSubType.SpLightDefence:
+                case UpgradeSubType.Defender:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case UpgradeSubType.SpLightCritical:
+                case UpgradeSubType.Musket:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case UpgradeSubType.SpLightSpeed:
+                case UpgradeSubType.Fairy:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case UpgradeSubType.SpLightHit:
+                case UpgradeSubType.Dragon:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case UpgradeSubType.SpLightAvoid:
+                case UpgradeSubType.UpgradeSubMax:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -100,28 +100,28 @@ public sealed partial class DataSerializer : TypeModel
                 case ResourceType.None:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case ResourceType.Wood:
+                case ResourceType.Gold:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case ResourceType.Food:
+                case ResourceType.Mana:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case ResourceType.Stone:
+                case ResourceType.Egg:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case ResourceType.Gold:
+                case ResourceType.Cash:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case ResourceType.Ap:
+                case ResourceType.Honor:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case ResourceType.Dia:
+                case ResourceType.Hero:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case ResourceType.Cross:
+                case ResourceType.Custom:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case ResourceType.Guild:
+                case ResourceType.Stamina:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -192,16 +192,16 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            type = UpgradeType.Armor;
+                            type = UpgradeType.UnitUpgrade;
                             break;
                         case 1:
-                            type = UpgradeType.Weapon;
+                            type = UpgradeType.ConstructionUpgrade;
                             break;
                         case 2:
-                            type = UpgradeType.Siege;
+                            type = UpgradeType.BattleUpgrade;
                             break;
                         case 3:
-                            type = UpgradeType.Count;
+                            type = UpgradeType.UpgradeMAX;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (UpgradeType), raw);
@@ -221,25 +221,25 @@ public sealed partial class DataSerializer : TypeModel
                     switch (raw)
                     {
                         case 0:
-                            subtype = UpgradeSubType.SpLightHp;
+                            subtype = UpgradeSubType.SwordGirl;
                             break;
                         case 1:
-                            subtype = UpgradeSubType.SpLightAttack;
+                            subtype = UpgradeSubType.Archer;
                             break;
                         case 2:
-                            subtype = UpgradeSubType.SpLightDefence;
+                            subtype = UpgradeSubType.Defender;
                             break;
                         case 3:
-                            subtype = UpgradeSubType.SpLightCritical;
+                            subtype = UpgradeSubType.Musket;
                             break;
                         case 4:
-                            subtype = UpgradeSubType.SpLightSpeed;
+                            subtype = UpgradeSubType.Fairy;
                             break;
                         case 5:
-                            subtype = UpgradeSubType.SpLightHit;
+                            subtype = UpgradeSubType.Dragon;
                             break;
                         case 6:
-                            subtype = UpgradeSubType.SpLightAvoid;
+                            subtype = UpgradeSubType.UpgradeSubMax;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (UpgradeSubType), raw);
@@ -272,28 +272,28 @@ public sealed partial class DataSerializer : TypeModel
                             costType = ResourceType.None;
                             break;
                         case 1:
-                            costType = ResourceType.Wood;
-                            break;
-                        case 2:
-                            costType = ResourceType.Food;
-                            break;
-                        case 3:
-                            costType = ResourceType.Stone;
-                            break;
-                        case 4:
                             costType = ResourceType.Gold;
                             break;
+                        case 2:
+                            costType = ResourceType.Mana;
+                            break;
+                        case 3:
+                            costType = ResourceType.Egg;
+                            break;
+                        case 4:
+                            costType = ResourceType.Cash;
+                            break;
                         case 5:
-                            costType = ResourceType.Ap;
+                            costType = ResourceType.Honor;
                             break;
                         case 6:
-                            costType = ResourceType.Dia;
+                            costType = ResourceType.Hero;
                             break;
                         case 7:
-                            costType = ResourceType.Cross;
+                            costType = ResourceType.Custom;
                             break;
                         case 8:
-                            costType = ResourceType.Guild;
+                            costType = ResourceType.Stamina;
                             break;
                         default:
                             reader.ThrowEnumException(typeof (ResourceType), raw);

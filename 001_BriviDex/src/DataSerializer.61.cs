@@ -125,15 +125,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// DEFEND_UP_CONT goes out as 111 and ATTACK_DOWN_INST as 200. This table and the one
 			// in the reader must stay in step.
 			switch (tval) {
-				case global::CampaignBuffType.ATTACK_UP_INST: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.DEFEND_UP_INST: global::ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
-				case global::CampaignBuffType.ATTACK_UP_CONT: global::ProtoBuf.ProtoWriter.WriteInt32(110, dest); break;
-				case global::CampaignBuffType.DEFEND_UP_CONT: global::ProtoBuf.ProtoWriter.WriteInt32(111, dest); break;
-				case global::CampaignBuffType.ATTACK_DOWN_INST: global::ProtoBuf.ProtoWriter.WriteInt32(200, dest); break;
-				case global::CampaignBuffType.DEFEND_DOWN_INST: global::ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
-				case global::CampaignBuffType.ATTACK_DOWN_CONT: global::ProtoBuf.ProtoWriter.WriteInt32(210, dest); break;
-				case global::CampaignBuffType.DEFEND_DOWN_CONT: global::ProtoBuf.ProtoWriter.WriteInt32(211, dest); break;
-				// Any enum value not in the table throws rather than writing an unreadable code.
+				case global::CampaignBuffType.DAMAGE_UP_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.HP_UP_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.DAMAGE_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.HP_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.ROB_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.ROB_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.PRODUCE_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.PRODUCE_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tval); break;
 			}
 		}
@@ -169,14 +168,14 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					int raw = source.ReadInt32();
 					// Inverse of the table in Write; an unlisted code such as 102 throws.
 					switch (raw) {
-						case 100: val = global::CampaignBuffType.ATTACK_UP_INST; break;
-						case 101: val = global::CampaignBuffType.DEFEND_UP_INST; break;
-						case 110: val = global::CampaignBuffType.ATTACK_UP_CONT; break;
-						case 111: val = global::CampaignBuffType.DEFEND_UP_CONT; break;
-						case 200: val = global::CampaignBuffType.ATTACK_DOWN_INST; break;
-						case 201: val = global::CampaignBuffType.DEFEND_DOWN_INST; break;
-						case 210: val = global::CampaignBuffType.ATTACK_DOWN_CONT; break;
-						case 211: val = global::CampaignBuffType.DEFEND_DOWN_CONT; break;
+						case 100: val = global::CampaignBuffType.DAMAGE_UP_ATTACK; break;
+						case 101: val = global::CampaignBuffType.HP_UP_ATTACK; break;
+						case 110: val = global::CampaignBuffType.DAMAGE_UP_DEFENSE; break;
+						case 111: val = global::CampaignBuffType.HP_UP_DEFENSE; break;
+						case 200: val = global::CampaignBuffType.ROB_GOLD_UP; break;
+						case 201: val = global::CampaignBuffType.ROB_MANA_UP; break;
+						case 210: val = global::CampaignBuffType.PRODUCE_GOLD_UP; break;
+						case 211: val = global::CampaignBuffType.PRODUCE_MANA_UP; break;
 						default: source.ThrowEnumException(typeof(global::CampaignBuffType), raw); break;
 					}
 					value.type = val;
@@ -244,15 +243,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 			// Each member maps to a fixed wire number from 0 to 8, for example RESONANCE to 8; the
 			// readers for costType and EventGiftData.type use the inverse table.
 			switch (rval) {
-				case global::ResourceType.GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case global::ResourceType.CASH: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::ResourceType.AP: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::ResourceType.SP: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case global::ResourceType.QTZEN: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case global::ResourceType.DESTINY: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-				case global::ResourceType.MOCOIN: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-				case global::ResourceType.FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-				case global::ResourceType.RESONANCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+				case global::ResourceType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::ResourceType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::ResourceType.Mana: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case global::ResourceType.Egg: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::ResourceType.Cash: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case global::ResourceType.Honor: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+				case global::ResourceType.Hero: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+				case global::ResourceType.Custom: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+				case global::ResourceType.Stamina: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, rval); break;
 			}
 		}
@@ -295,15 +294,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					// Codes outside 0 to 8 throw.
 					int raw = source.ReadInt32();
 					switch (raw) {
-						case 0: val = global::ResourceType.GOLD; break;
-						case 1: val = global::ResourceType.CASH; break;
-						case 2: val = global::ResourceType.AP; break;
-						case 3: val = global::ResourceType.SP; break;
-						case 4: val = global::ResourceType.QTZEN; break;
-						case 5: val = global::ResourceType.DESTINY; break;
-						case 6: val = global::ResourceType.MOCOIN; break;
-						case 7: val = global::ResourceType.FRIEND; break;
-						case 8: val = global::ResourceType.RESONANCE; break;
+						case 0: val = global::ResourceType.None; break;
+						case 1: val = global::ResourceType.Gold; break;
+						case 2: val = global::ResourceType.Mana; break;
+						case 3: val = global::ResourceType.Egg; break;
+						case 4: val = global::ResourceType.Cash; break;
+						case 5: val = global::ResourceType.Honor; break;
+						case 6: val = global::ResourceType.Hero; break;
+						case 7: val = global::ResourceType.Custom; break;
+						case 8: val = global::ResourceType.Stamina; break;
 						default: source.ThrowEnumException(typeof(global::ResourceType), raw); break;
 					}
 					value.costType = val;
@@ -394,15 +393,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		if (rval != default(global::ResourceType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			switch (rval) {
-				case global::ResourceType.GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-				case global::ResourceType.CASH: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::ResourceType.AP: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::ResourceType.SP: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case global::ResourceType.QTZEN: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-				case global::ResourceType.DESTINY: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-				case global::ResourceType.MOCOIN: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-				case global::ResourceType.FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-				case global::ResourceType.RESONANCE: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+				case global::ResourceType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+				case global::ResourceType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::ResourceType.Mana: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case global::ResourceType.Egg: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::ResourceType.Cash: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case global::ResourceType.Honor: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+				case global::ResourceType.Hero: global::ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+				case global::ResourceType.Custom: global::ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+				case global::ResourceType.Stamina: global::ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, rval); break;
 			}
 		}
@@ -426,15 +425,15 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					int raw = source.ReadInt32();
 					// Inverse of the table in Write; any code outside 0 to 8 throws.
 					switch (raw) {
-						case 0: val = global::ResourceType.GOLD; break;
-						case 1: val = global::ResourceType.CASH; break;
-						case 2: val = global::ResourceType.AP; break;
-						case 3: val = global::ResourceType.SP; break;
-						case 4: val = global::ResourceType.QTZEN; break;
-						case 5: val = global::ResourceType.DESTINY; break;
-						case 6: val = global::ResourceType.MOCOIN; break;
-						case 7: val = global::ResourceType.FRIEND; break;
-						case 8: val = global::ResourceType.RESONANCE; break;
+						case 0: val = global::ResourceType.None; break;
+						case 1: val = global::ResourceType.Gold; break;
+						case 2: val = global::ResourceType.Mana; break;
+						case 3: val = global::ResourceType.Egg; break;
+						case 4: val = global::ResourceType.Cash; break;
+						case 5: val = global::ResourceType.Honor; break;
+						case 6: val = global::ResourceType.Hero; break;
+						case 7: val = global::ResourceType.Custom; break;
+						case 8: val = global::ResourceType.Stamina; break;
 						default: source.ThrowEnumException(typeof(global::ResourceType), raw); break;
 					}
 					value.type = val;

@@ -248,102 +248,102 @@ public sealed partial class DataSerializer : TypeModel {
 			// Wire numbers are spelled out per member, so reordering or renumbering the enum does
 			// not change stored data, but a new member must be added here and in Read.
 			switch (heroKind) {
-				case HeroKind.None:
+				case HeroKind.Lancelot:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 						break;
 					}
-				case HeroKind.Warrior:
+				case HeroKind.Freyr:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
-				case HeroKind.Ranger:
+				case HeroKind.Rose:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
-				case HeroKind.Wizard:
+				case HeroKind.Ballena:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
-				case HeroKind.Druid:
+				case HeroKind.Aria:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
-				case HeroKind.Cleric:
+				case HeroKind.Bricks:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
-				case HeroKind.Soul_Mask:
+				case HeroKind.Diz:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
 					}
-				case HeroKind.Chrono_Archer:
+				case HeroKind.Mary:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 						break;
 					}
-				case HeroKind.Dark_Elf:
+				case HeroKind.Lerad:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
 					}
-				case HeroKind.Crimson_Warrior:
+				case HeroKind.Lin:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 						break;
 					}
-				case HeroKind.Asurin:
+				case HeroKind.Lan:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 						break;
 					}
-				case HeroKind.Vampire:
+				case HeroKind.Huey:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 						break;
 					}
-				case HeroKind.Storm_Shadow:
+				case HeroKind.Atami:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 						break;
 					}
-				case HeroKind.Poison_Rose:
+				case HeroKind.Sita:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 						break;
 					}
-				case HeroKind.Viking:
+				case HeroKind.Sigma:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 						break;
 					}
-				case HeroKind.Yggdrasill:
+				case HeroKind.Wiz:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 						break;
 					}
-				case HeroKind.Tamer:
+				case HeroKind.MAX_HERO:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 						break;
 					}
-				case HeroKind.Witch:
+				case HeroKind.TESTBOSS_0:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 						break;
 					}
-				case HeroKind.Wild_Orc:
+				case HeroKind.TESTBOSS_1:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 						break;
 					}
-				case HeroKind.Egon:
+				case HeroKind.TESTBOSS_2:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 						break;
@@ -427,64 +427,64 @@ public sealed partial class DataSerializer : TypeModel {
 					Index = reader.ReadInt32();
 					switch (Index) {
 						case 0:
-							heroKind = HeroKind.None;
+							heroKind = HeroKind.Lancelot;
 							break;
 						case 1:
-							heroKind = HeroKind.Warrior;
+							heroKind = HeroKind.Freyr;
 							break;
 						case 2:
-							heroKind = HeroKind.Ranger;
+							heroKind = HeroKind.Rose;
 							break;
 						case 3:
-							heroKind = HeroKind.Wizard;
+							heroKind = HeroKind.Ballena;
 							break;
 						case 4:
-							heroKind = HeroKind.Druid;
+							heroKind = HeroKind.Aria;
 							break;
 						case 5:
-							heroKind = HeroKind.Cleric;
+							heroKind = HeroKind.Bricks;
 							break;
 						case 6:
-							heroKind = HeroKind.Soul_Mask;
+							heroKind = HeroKind.Diz;
 							break;
 						case 7:
-							heroKind = HeroKind.Chrono_Archer;
+							heroKind = HeroKind.Mary;
 							break;
 						case 8:
-							heroKind = HeroKind.Dark_Elf;
+							heroKind = HeroKind.Lerad;
 							break;
 						case 9:
-							heroKind = HeroKind.Crimson_Warrior;
+							heroKind = HeroKind.Lin;
 							break;
 						case 10:
-							heroKind = HeroKind.Asurin;
+							heroKind = HeroKind.Lan;
 							break;
 						case 11:
-							heroKind = HeroKind.Vampire;
+							heroKind = HeroKind.Huey;
 							break;
 						case 12:
-							heroKind = HeroKind.Storm_Shadow;
+							heroKind = HeroKind.Atami;
 							break;
 						case 13:
-							heroKind = HeroKind.Poison_Rose;
+							heroKind = HeroKind.Sita;
 							break;
 						case 14:
-							heroKind = HeroKind.Viking;
+							heroKind = HeroKind.Sigma;
 							break;
 						case 15:
-							heroKind = HeroKind.Yggdrasill;
+							heroKind = HeroKind.Wiz;
 							break;
 						case 16:
-							heroKind = HeroKind.Tamer;
+							heroKind = HeroKind.MAX_HERO;
 							break;
 						case 17:
-							heroKind = HeroKind.Witch;
+							heroKind = HeroKind.TESTBOSS_0;
 							break;
 						case 18:
-							heroKind = HeroKind.Wild_Orc;
+							heroKind = HeroKind.TESTBOSS_1;
 							break;
 						case 19:
-							heroKind = HeroKind.Egon;
+							heroKind = HeroKind.TESTBOSS_2;
 							break;
 						default:
 							// Unknown numbers throw, so data containing a hero kind newer than
@@ -756,39 +756,39 @@ public sealed partial class DataSerializer : TypeModel {
 						ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
-				case ResourceType.Stamina:
+				case ResourceType.Mana:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
-				case ResourceType.Soul:
+				case ResourceType.Stamina:
+					{
+						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
+						break;
+					}
+				case ResourceType.Egg:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
-				case ResourceType.Token:
+				case ResourceType.Cash:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
-				case ResourceType.Social:
+				case ResourceType.Honor:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
-				case ResourceType.Encounter:
+				case ResourceType.Hero:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 						break;
 					}
-				case ResourceType.IAP_Stamina1:
+				case ResourceType.Custom:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(7, writer);
-						break;
-					}
-				case ResourceType.IAP_Stamina2:
-					{
-						ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 						break;
 					}
 				default:

@@ -28,59 +28,59 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(AssetObjectType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == AssetObjectType.Null)
+		if (value == AssetObjectType.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == AssetObjectType.Visceral)
+		else if (value == AssetObjectType.Building)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == AssetObjectType.Character)
+		else if (value == AssetObjectType.Bullet)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == AssetObjectType.Mesh)
+		else if (value == AssetObjectType.Data)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == AssetObjectType.Material)
+		else if (value == AssetObjectType.Effect)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (value == AssetObjectType.Animation)
+		else if (value == AssetObjectType.Hero)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (value == AssetObjectType.Collision)
+		else if (value == AssetObjectType.IngameUI)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (value == AssetObjectType.Attach)
+		else if (value == AssetObjectType.Obstacle)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (value == AssetObjectType.Texture)
+		else if (value == AssetObjectType.Sound)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (value == AssetObjectType._2DDest)
+		else if (value == AssetObjectType.Troop)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 		}
-		else if (value == AssetObjectType._2DVisceral)
+		else if (value == AssetObjectType.World)
 		{
 			ProtoWriter.WriteInt32(10, writer);
 		}
-		else if (value == AssetObjectType.SpawnEffect)
+		else if (value == AssetObjectType.UI)
 		{
 			ProtoWriter.WriteInt32(11, writer);
 		}
-		else if (value == AssetObjectType.SkyTexture)
+		else if (value == AssetObjectType.Decoration)
 		{
 			ProtoWriter.WriteInt32(12, writer);
 		}
-		else if (value == AssetObjectType.RegionName)
+		else if (value == AssetObjectType.Max)
 		{
 			ProtoWriter.WriteInt32(13, writer);
 		}
@@ -103,72 +103,72 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = AssetObjectType.Null;
+			result = AssetObjectType.None;
 			break;
 		}
 		case 1:
 		{
-			result = AssetObjectType.Visceral;
+			result = AssetObjectType.Building;
 			break;
 		}
 		case 2:
 		{
-			result = AssetObjectType.Character;
+			result = AssetObjectType.Bullet;
 			break;
 		}
 		case 3:
 		{
-			result = AssetObjectType.Mesh;
+			result = AssetObjectType.Data;
 			break;
 		}
 		case 4:
 		{
-			result = AssetObjectType.Material;
+			result = AssetObjectType.Effect;
 			break;
 		}
 		case 5:
 		{
-			result = AssetObjectType.Animation;
+			result = AssetObjectType.Hero;
 			break;
 		}
 		case 6:
 		{
-			result = AssetObjectType.Collision;
+			result = AssetObjectType.IngameUI;
 			break;
 		}
 		case 7:
 		{
-			result = AssetObjectType.Attach;
+			result = AssetObjectType.Obstacle;
 			break;
 		}
 		case 8:
 		{
-			result = AssetObjectType.Texture;
+			result = AssetObjectType.Sound;
 			break;
 		}
 		case 9:
 		{
-			result = AssetObjectType._2DDest;
+			result = AssetObjectType.Troop;
 			break;
 		}
 		case 10:
 		{
-			result = AssetObjectType._2DVisceral;
+			result = AssetObjectType.World;
 			break;
 		}
 		case 11:
 		{
-			result = AssetObjectType.SpawnEffect;
+			result = AssetObjectType.UI;
 			break;
 		}
 		case 12:
 		{
-			result = AssetObjectType.SkyTexture;
+			result = AssetObjectType.Decoration;
 			break;
 		}
 		case 13:
 		{
-			result = AssetObjectType.RegionName;
+			result = AssetObjectType.Max;
 			break;
 		}
 		default:
@@ -188,31 +188,31 @@ public sealed partial class DataSerializer : TypeModel
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == AttachPoint.Head)
+		else if (value == AttachPoint.Body)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == AttachPoint.RightHand)
+		else if (value == AttachPoint.Tile)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == AttachPoint.LeftHand)
+		else if (value == AttachPoint.Shadow)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == AttachPoint.Back)
+		else if (value == AttachPoint.Head)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (value == AttachPoint.RightForearm)
+		else if (value == AttachPoint.Back)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (value == AttachPoint.LeftForearm)
+		else if (value == AttachPoint.HandL)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (value == AttachPoint.Transformation)
+		else if (value == AttachPoint.HandR)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 		}
@@ -236,37 +236,37 @@ public sealed partial class DataSerializer : TypeModel
 		}
 		case 1:
 		{
+			result = AttachPoint.Body;
+			break;
+		}
+		case 4:
+		{
 			result = AttachPoint.Head;
 			break;
 		}
 		case 2:
 		{
-			result = AttachPoint.RightHand;
+			result = AttachPoint.Tile;
 			break;
 		}
 		case 3:
 		{
-			result = AttachPoint.LeftHand;
-			break;
-		}
-		case 4:
-		{
-			result = AttachPoint.Back;
+			result = AttachPoint.Shadow;
 			break;
 		}
 		case 5:
 		{
-			result = AttachPoint.RightForearm;
+			result = AttachPoint.Back;
 			break;
 		}
 		case 6:
 		{
-			result = AttachPoint.LeftForearm;
+			result = AttachPoint.HandL;
 			break;
 		}
 		case 7:
 		{
-			result = AttachPoint.Transformation;
+			result = AttachPoint.HandR;
 			break;
 		}
 		default:
@@ -282,11 +282,11 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(AttachLifeTime value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == AttachLifeTime.Default)
+		if (value == AttachLifeTime.Start)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == AttachLifeTime.Attack)
+		else if (value == AttachLifeTime.Update)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
@@ -305,12 +305,12 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = AttachLifeTime.Default;
+			result = AttachLifeTime.Start;
 			break;
 		}
 		case 1:
 		{
-			result = AttachLifeTime.Attack;
+			result = AttachLifeTime.Update;
 			break;
 		}
 		default:
@@ -326,23 +326,23 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(DirectionType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == DirectionType.NONE)
+		if (value == DirectionType.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == DirectionType.EAST)
+		else if (value == DirectionType.Dir_0)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == DirectionType.WEST)
+		else if (value == DirectionType.Dir_8)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == DirectionType.SOUTH)
+		else if (value == DirectionType.Dir_16)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == DirectionType.NORTH)
+		else if (value == DirectionType.RotateByZ)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -361,27 +361,27 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = DirectionType.NONE;
+			result = DirectionType.None;
 			break;
 		}
 		case 1:
 		{
-			result = DirectionType.EAST;
+			result = DirectionType.Dir_0;
 			break;
 		}
 		case 2:
 		{
-			result = DirectionType.WEST;
+			result = DirectionType.Dir_8;
 			break;
 		}
 		case 3:
 		{
-			result = DirectionType.SOUTH;
+			result = DirectionType.Dir_16;
 			break;
 		}
 		case 4:
 		{
-			result = DirectionType.NORTH;
+			result = DirectionType.RotateByZ;
 			break;
 		}
 		default:
@@ -397,23 +397,23 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(ColorBlinkType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == ColorBlinkType.NONE)
+		if (value == ColorBlinkType.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == ColorBlinkType.ONE_ONE)
+		else if (value == ColorBlinkType.Target_Loop)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == ColorBlinkType.ONE_TWO)
+		else if (value == ColorBlinkType.Target_Hold)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == ColorBlinkType.TWO_ONE)
+		else if (value == ColorBlinkType.This_Loop)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == ColorBlinkType.TWO_TWO)
+		else if (value == ColorBlinkType.This_Hold)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -432,27 +432,27 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = ColorBlinkType.NONE;
+			result = ColorBlinkType.None;
 			break;
 		}
 		case 1:
 		{
-			result = ColorBlinkType.ONE_ONE;
+			result = ColorBlinkType.Target_Loop;
 			break;
 		}
 		case 2:
 		{
-			result = ColorBlinkType.ONE_TWO;
+			result = ColorBlinkType.Target_Hold;
 			break;
 		}
 		case 3:
 		{
-			result = ColorBlinkType.TWO_ONE;
+			result = ColorBlinkType.This_Loop;
 			break;
 		}
 		case 4:
 		{
-			result = ColorBlinkType.TWO_TWO;
+			result = ColorBlinkType.This_Hold;
 			break;
 		}
 		default:
@@ -544,23 +544,23 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(JewelGrade value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == JewelGrade.NONE)
+		if (value == JewelGrade.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == JewelGrade.GRADE1)
+		else if (value == JewelGrade.C)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == JewelGrade.GRADE2)
+		else if (value == JewelGrade.B)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == JewelGrade.GRADE3)
+		else if (value == JewelGrade.A)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == JewelGrade.GRADE4)
+		else if (value == JewelGrade.S)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -579,27 +579,27 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = JewelGrade.NONE;
+			result = JewelGrade.None;
 			break;
 		}
 		case 1:
 		{
-			result = JewelGrade.GRADE1;
+			result = JewelGrade.C;
 			break;
 		}
 		case 2:
 		{
-			result = JewelGrade.GRADE2;
+			result = JewelGrade.B;
 			break;
 		}
 		case 3:
 		{
-			result = JewelGrade.GRADE3;
+			result = JewelGrade.A;
 			break;
 		}
 		case 4:
 		{
-			result = JewelGrade.GRADE4;
+			result = JewelGrade.S;
 			break;
 		}
 		default:
@@ -613,45 +613,45 @@ public sealed partial class DataSerializer : TypeModel
 
 
 	/// <summary>
-	/// ItemType has no wire number 0. Material starts at 1, so default(ItemType) is only written if
+	/// ItemType has no wire number 0. Gold starts at 1, so default(ItemType) is only written if
 	/// it equals one of the listed members, and otherwise it throws.
 	/// </summary>
 	private static void Write(ItemType value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == ItemType.Material)
+		if (value == ItemType.Gold)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == ItemType.Animal)
+		else if (value == ItemType.Mana)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == ItemType.Soul)
+		else if (value == ItemType.Thropy)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == ItemType.Potion)
+		else if (value == ItemType.Medal)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
-		else if (value == ItemType.SpecialPotion)
+		else if (value == ItemType.SoulStone)
 		{
 			ProtoWriter.WriteInt32(5, writer);
 		}
-		else if (value == ItemType.Function2)
+		else if (value == ItemType.Stuff)
 		{
 			ProtoWriter.WriteInt32(6, writer);
 		}
-		else if (value == ItemType.Function3)
+		else if (value == ItemType.Jewel)
 		{
 			ProtoWriter.WriteInt32(7, writer);
 		}
-		else if (value == ItemType.Item)
+		else if (value == ItemType.ExpLiquidItem)
 		{
 			ProtoWriter.WriteInt32(8, writer);
 		}
-		else if (value == ItemType.Cloth)
+		else if (value == ItemType.MAX_ITEMTYPE)
 		{
 			ProtoWriter.WriteInt32(9, writer);
 		}
@@ -674,47 +674,47 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 1:
 		{
-			result = ItemType.Material;
+			result = ItemType.Gold;
 			break;
 		}
 		case 2:
 		{
-			result = ItemType.Animal;
+			result = ItemType.Mana;
 			break;
 		}
 		case 3:
 		{
-			result = ItemType.Soul;
+			result = ItemType.Thropy;
 			break;
 		}
 		case 4:
 		{
-			result = ItemType.Potion;
+			result = ItemType.Medal;
 			break;
 		}
 		case 5:
 		{
-			result = ItemType.SpecialPotion;
+			result = ItemType.SoulStone;
 			break;
 		}
 		case 6:
 		{
-			result = ItemType.Function2;
+			result = ItemType.Stuff;
 			break;
 		}
 		case 7:
 		{
-			result = ItemType.Function3;
+			result = ItemType.Jewel;
 			break;
 		}
 		case 8:
 		{
-			result = ItemType.Item;
+			result = ItemType.ExpLiquidItem;
 			break;
 		}
 		case 9:
 		{
-			result = ItemType.Cloth;
+			result = ItemType.MAX_ITEMTYPE;
 			break;
 		}
 		default:
@@ -738,23 +738,23 @@ public sealed partial class DataSerializer : TypeModel
 		// The key is encoded the same way as the standalone DiceGrade writer. If either one
 		// changes, the two must change together or pairs and single grades will disagree.
 		DiceGrade diceGrade = key;
-		if (diceGrade == DiceGrade.WHITE)
+		if (diceGrade == DiceGrade.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (diceGrade == DiceGrade.YELLOW)
+		else if (diceGrade == DiceGrade.C)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (diceGrade == DiceGrade.ORANGE)
+		else if (diceGrade == DiceGrade.B)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (diceGrade == DiceGrade.RED)
+		else if (diceGrade == DiceGrade.A)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (diceGrade == DiceGrade.BLACK)
+		else if (diceGrade == DiceGrade.MAXGRADE)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -795,27 +795,27 @@ public sealed partial class DataSerializer : TypeModel
 				{
 				case 0:
 				{
-					diceGrade = DiceGrade.WHITE;
+					diceGrade = DiceGrade.None;
 					break;
 				}
 				case 1:
 				{
-					diceGrade = DiceGrade.YELLOW;
+					diceGrade = DiceGrade.C;
 					break;
 				}
 				case 2:
 				{
-					diceGrade = DiceGrade.ORANGE;
+					diceGrade = DiceGrade.B;
 					break;
 				}
 				case 3:
 				{
-					diceGrade = DiceGrade.RED;
+					diceGrade = DiceGrade.A;
 					break;
 				}
 				case 4:
 				{
-					diceGrade = DiceGrade.BLACK;
+					diceGrade = DiceGrade.MAXGRADE;
 					break;
 				}
 				default:
@@ -968,23 +968,23 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(DiceGrade value, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value == DiceGrade.WHITE)
+		if (value == DiceGrade.None)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (value == DiceGrade.YELLOW)
+		else if (value == DiceGrade.C)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (value == DiceGrade.ORANGE)
+		else if (value == DiceGrade.B)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (value == DiceGrade.RED)
+		else if (value == DiceGrade.A)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
-		else if (value == DiceGrade.BLACK)
+		else if (value == DiceGrade.MAXGRADE)
 		{
 			ProtoWriter.WriteInt32(4, writer);
 		}
@@ -1007,27 +1007,27 @@ public sealed partial class DataSerializer : TypeModel
 		{
 		case 0:
 		{
-			result = DiceGrade.WHITE;
+			result = DiceGrade.None;
 			break;
 		}
 		case 1:
 		{
-			result = DiceGrade.YELLOW;
+			result = DiceGrade.C;
 			break;
 		}
 		case 2:
 		{
-			result = DiceGrade.ORANGE;
+			result = DiceGrade.B;
 			break;
 		}
 		case 3:
 		{
-			result = DiceGrade.RED;
+			result = DiceGrade.A;
 			break;
 		}
 		case 4:
 		{
-			result = DiceGrade.BLACK;
+			result = DiceGrade.MAXGRADE;
 			break;
 		}
 		default:

@@ -10,25 +10,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch(val0) {
         // This case can never run, because the guard above already excludes None.
-        case BuildingKind.None : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.None, dest); break;
-        case BuildingKind.NLaboratory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.NLaboratory, dest); break;
-        case BuildingKind.BoostFactory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.BoostFactory, dest); break;
-        case BuildingKind.Refinery : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Refinery, dest); break;
-        case BuildingKind.ChemicalPlant : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ChemicalPlant, dest); break;
-        case BuildingKind.EnergyExchanger : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.EnergyExchanger, dest); break;
-        case BuildingKind.RuinsProcessor : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.RuinsProcessor, dest); break;
-        case BuildingKind.RecycleFactory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.RecycleFactory, dest); break;
-        case BuildingKind.MineMachine : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.MineMachine, dest); break;
-        case BuildingKind.AutoAssembler : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.AutoAssembler, dest); break;
-        case BuildingKind.FaryMaker : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.FaryMaker, dest); break;
-        case BuildingKind.PelletFactory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.PelletFactory, dest); break;
-        case BuildingKind.DarkMineMachine : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.DarkMineMachine, dest); break;
-        case BuildingKind.DarkAssembler : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.DarkAssembler, dest); break;
-        case BuildingKind.Foundation : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Foundation, dest); break;
-        case BuildingKind.ChatelCastleNormal : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ChatelCastleNormal, dest); break;
-        case BuildingKind.ChatelCastleFort : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ChatelCastleFort, dest); break;
-        case BuildingKind.ChatelCastleCitadel : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ChatelCastleCitadel, dest); break;
-        case BuildingKind.ChatelCastleKeep : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ChatelCastleKeep, dest); break;
+        case BuildingKind.Townhall : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Townhall, dest); break;
+        case BuildingKind.Goldmine : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Goldmine, dest); break;
+        case BuildingKind.Manafactory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Manafactory, dest); break;
+        case BuildingKind.GoldStorage : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.GoldStorage, dest); break;
+        case BuildingKind.ManaStorage : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ManaStorage, dest); break;
+        case BuildingKind.Altar : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Altar, dest); break;
+        case BuildingKind.Barrack : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Barrack, dest); break;
+        case BuildingKind.Academy : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Academy, dest); break;
+        case BuildingKind.Cannon : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Cannon, dest); break;
+        case BuildingKind.ArcherTower : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.ArcherTower, dest); break;
+        case BuildingKind.Moltar : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Moltar, dest); break;
+        case BuildingKind.VoltTurret : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.VoltTurret, dest); break;
+        case BuildingKind.MagiTower : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.MagiTower, dest); break;
+        case BuildingKind.DefenseCamp : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.DefenseCamp, dest); break;
+        case BuildingKind.Wall : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Wall, dest); break;
+        case BuildingKind.Workshop : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Workshop, dest); break;
+        case BuildingKind.Temple : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Temple, dest); break;
+        case BuildingKind.Guild : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Guild, dest); break;
+        case BuildingKind.CrossBow : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.CrossBow, dest); break;
         // A kind missing from this list throws instead of writing a raw number. A new BuildingKind
         // member needs a case here and in Read, or serialization fails.
         default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
@@ -60,25 +60,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
           {
             int val1 = source.ReadInt32();
             switch(val1) {
-              case (int)BuildingKind.None: val0 = BuildingKind.None; break;
-              case (int)BuildingKind.NLaboratory: val0 = BuildingKind.NLaboratory; break;
-              case (int)BuildingKind.BoostFactory: val0 = BuildingKind.BoostFactory; break;
-              case (int)BuildingKind.Refinery: val0 = BuildingKind.Refinery; break;
-              case (int)BuildingKind.ChemicalPlant: val0 = BuildingKind.ChemicalPlant; break;
-              case (int)BuildingKind.EnergyExchanger: val0 = BuildingKind.EnergyExchanger; break;
-              case (int)BuildingKind.RuinsProcessor: val0 = BuildingKind.RuinsProcessor; break;
-              case (int)BuildingKind.RecycleFactory: val0 = BuildingKind.RecycleFactory; break;
-              case (int)BuildingKind.MineMachine: val0 = BuildingKind.MineMachine; break;
-              case (int)BuildingKind.AutoAssembler: val0 = BuildingKind.AutoAssembler; break;
-              case (int)BuildingKind.FaryMaker: val0 = BuildingKind.FaryMaker; break;
-              case (int)BuildingKind.PelletFactory: val0 = BuildingKind.PelletFactory; break;
-              case (int)BuildingKind.DarkMineMachine: val0 = BuildingKind.DarkMineMachine; break;
-              case (int)BuildingKind.DarkAssembler: val0 = BuildingKind.DarkAssembler; break;
-              case (int)BuildingKind.Foundation: val0 = BuildingKind.Foundation; break;
-              case (int)BuildingKind.ChatelCastleNormal: val0 = BuildingKind.ChatelCastleNormal; break;
-              case (int)BuildingKind.ChatelCastleFort: val0 = BuildingKind.ChatelCastleFort; break;
-              case (int)BuildingKind.ChatelCastleCitadel: val0 = BuildingKind.ChatelCastleCitadel; break;
-              case (int)BuildingKind.ChatelCastleKeep: val0 = BuildingKind.ChatelCastleKeep; break;
+              case (int)BuildingKind.Townhall: val0 = BuildingKind.Townhall; break;
+              case (int)BuildingKind.Goldmine: val0 = BuildingKind.Goldmine; break;
+              case (int)BuildingKind.Manafactory: val0 = BuildingKind.Manafactory; break;
+              case (int)BuildingKind.GoldStorage: val0 = BuildingKind.GoldStorage; break;
+              case (int)BuildingKind.ManaStorage: val0 = BuildingKind.ManaStorage; break;
+              case (int)BuildingKind.Altar: val0 = BuildingKind.Altar; break;
+              case (int)BuildingKind.Barrack: val0 = BuildingKind.Barrack; break;
+              case (int)BuildingKind.Academy: val0 = BuildingKind.Academy; break;
+              case (int)BuildingKind.Cannon: val0 = BuildingKind.Cannon; break;
+              case (int)BuildingKind.ArcherTower: val0 = BuildingKind.ArcherTower; break;
+              case (int)BuildingKind.Moltar: val0 = BuildingKind.Moltar; break;
+              case (int)BuildingKind.VoltTurret: val0 = BuildingKind.VoltTurret; break;
+              case (int)BuildingKind.MagiTower: val0 = BuildingKind.MagiTower; break;
+              case (int)BuildingKind.DefenseCamp: val0 = BuildingKind.DefenseCamp; break;
+              case (int)BuildingKind.Wall: val0 = BuildingKind.Wall; break;
+              case (int)BuildingKind.Workshop: val0 = BuildingKind.Workshop; break;
+              case (int)BuildingKind.Temple: val0 = BuildingKind.Temple; break;
+              case (int)BuildingKind.Guild: val0 = BuildingKind.Guild; break;
+              case (int)BuildingKind.CrossBow: val0 = BuildingKind.CrossBow; break;
               // Unknown numbers are rejected rather than cast, so data written with newer enum
               // members cannot be read by this code.
               default: source.ThrowEnumException(typeof(BuildingKind), val1); break;

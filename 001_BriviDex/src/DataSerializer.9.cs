@@ -133,9 +133,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									// Only wire values 0 to 2 are accepted. Any other value
 									// throws, so adding a MoveType member also needs a case here.
 									switch(enumWireValue) {
-										 case 0: enumvalue_MoveType = MoveType.NONE; break;
-										 case 1: enumvalue_MoveType = MoveType.GROUND; break;
-										 case 2: enumvalue_MoveType = MoveType.FLY; break;
+										 case 0: enumvalue_MoveType = MoveType.None; break;
+										 case 1: enumvalue_MoveType = MoveType.Ground; break;
+										 case 2: enumvalue_MoveType = MoveType.Air; break;
 										 default: source.ThrowEnumException(typeof(global::MoveType), enumWireValue); break;
 									}
 									instance.moveType = enumvalue_MoveType;
@@ -169,19 +169,19 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_BonusDamageType = default(global::BonusDamageType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 0: enumvalue_BonusDamageType = BonusDamageType.NON; break;
-										 case 1: enumvalue_BonusDamageType = BonusDamageType.DIE; break;
-										 case 2: enumvalue_BonusDamageType = BonusDamageType.SLOW; break;
-										 case 3: enumvalue_BonusDamageType = BonusDamageType.STUN; break;
-										 case 4: enumvalue_BonusDamageType = BonusDamageType.UNDEAD; break;
-										 case 5: enumvalue_BonusDamageType = BonusDamageType.POISON; break;
-										 case 6: enumvalue_BonusDamageType = BonusDamageType.DAMAGE; break;
-										 case 7: enumvalue_BonusDamageType = BonusDamageType.BURN; break;
-										 case 8: enumvalue_BonusDamageType = BonusDamageType.INFULENCE; break;
-										 case 9: enumvalue_BonusDamageType = BonusDamageType.DEFENCE; break;
-										 case 10: enumvalue_BonusDamageType = BonusDamageType.HP; break;
-										 case 11: enumvalue_BonusDamageType = BonusDamageType.BUFF; break;
-										 case 12: enumvalue_BonusDamageType = BonusDamageType.DEBUFF; break;
+										 case 0: enumvalue_BonusDamageType = BonusDamageType.None; break;
+										 case 1: enumvalue_BonusDamageType = BonusDamageType.Unit; break;
+										 case 2: enumvalue_BonusDamageType = BonusDamageType.Troop; break;
+										 case 3: enumvalue_BonusDamageType = BonusDamageType.Hero; break;
+										 case 4: enumvalue_BonusDamageType = BonusDamageType.MeleeUnit; break;
+										 case 5: enumvalue_BonusDamageType = BonusDamageType.RangeUnit; break;
+										 case 6: enumvalue_BonusDamageType = BonusDamageType.Building; break;
+										 case 7: enumvalue_BonusDamageType = BonusDamageType.Townhall; break;
+										 case 8: enumvalue_BonusDamageType = BonusDamageType.Resource; break;
+										 case 9: enumvalue_BonusDamageType = BonusDamageType.Tower; break;
+										 case 10: enumvalue_BonusDamageType = BonusDamageType.Military; break;
+										 case 11: enumvalue_BonusDamageType = BonusDamageType.Workshop; break;
+										 case 12: enumvalue_BonusDamageType = BonusDamageType.Wall; break;
 										 default: source.ThrowEnumException(typeof(global::BonusDamageType), enumWireValue); break;
 									}
 									instance.bonusDmgType = enumvalue_BonusDamageType;
@@ -232,8 +232,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_TargetingType = default(global::TargetingType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 1: enumvalue_TargetingType = TargetingType.NEAREST; break;
-										 case 2: enumvalue_TargetingType = TargetingType.RANDOM; break;
+										 case 1: enumvalue_TargetingType = TargetingType.Targeting; break;
+										 case 2: enumvalue_TargetingType = TargetingType.NonTargeting; break;
 										 default: source.ThrowEnumException(typeof(global::TargetingType), enumWireValue); break;
 									}
 									instance.targetingType = enumvalue_TargetingType;
@@ -246,10 +246,10 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_CCType = default(global::CCType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 0: enumvalue_CCType = CCType.NON; break;
-										 case 1: enumvalue_CCType = CCType.SLOW; break;
-										 case 2: enumvalue_CCType = CCType.STUN; break;
-										 case 3: enumvalue_CCType = CCType.UNDEAD; break;
+										 case 0: enumvalue_CCType = CCType.None; break;
+										 case 1: enumvalue_CCType = CCType.Knockback; break;
+										 case 2: enumvalue_CCType = CCType.Stun; break;
+										 case 3: enumvalue_CCType = CCType.Attraction; break;
 										 default: source.ThrowEnumException(typeof(global::CCType), enumWireValue); break;
 									}
 									instance.ccType = enumvalue_CCType;
@@ -269,8 +269,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_UnitSizeType = default(global::UnitSizeType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 1: enumvalue_UnitSizeType = UnitSizeType.SMALL; break;
-										 case 2: enumvalue_UnitSizeType = UnitSizeType.LARGE; break;
+										 case 1: enumvalue_UnitSizeType = UnitSizeType.Small; break;
+										 case 2: enumvalue_UnitSizeType = UnitSizeType.Big; break;
 										 default: source.ThrowEnumException(typeof(global::UnitSizeType), enumWireValue); break;
 									}
 									instance.size = enumvalue_UnitSizeType;
@@ -283,9 +283,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_UnitType = default(global::UnitType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 0: enumvalue_UnitType = UnitType.NORMAL; break;
-										 case 1: enumvalue_UnitType = UnitType.ELITE; break;
-										 case 2: enumvalue_UnitType = UnitType.BOSS; break;
+										 case 0: enumvalue_UnitType = UnitType.Unit; break;
+										 case 1: enumvalue_UnitType = UnitType.Hero; break;
+										 case 2: enumvalue_UnitType = UnitType.Worker; break;
 										 default: source.ThrowEnumException(typeof(global::UnitType), enumWireValue); break;
 									}
 									instance.type = enumvalue_UnitType;
@@ -305,11 +305,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_RangeType = default(global::RangeType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 0: enumvalue_RangeType = RangeType.SINGLE; break;
-										 case 1: enumvalue_RangeType = RangeType.CIRCLE; break;
-										 case 2: enumvalue_RangeType = RangeType.CONE; break;
-										 case 3: enumvalue_RangeType = RangeType.LINE; break;
-										 case 4: enumvalue_RangeType = RangeType.RECT; break;
+										 case 0: enumvalue_RangeType = RangeType.None; break;
+										 case 1: enumvalue_RangeType = RangeType.Melee; break;
+										 case 2: enumvalue_RangeType = RangeType.Range; break;
+										 case 3: enumvalue_RangeType = RangeType.RangeHeal; break;
+										 case 4: enumvalue_RangeType = RangeType.MeleeSplash; break;
 										 default: source.ThrowEnumException(typeof(global::RangeType), enumWireValue); break;
 									}
 									instance.rangeType = enumvalue_RangeType;
@@ -322,11 +322,11 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_TargetType = default(global::TargetType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 0: enumvalue_TargetType = TargetType.NON; break;
-										 case 1: enumvalue_TargetType = TargetType.GROUND_SELF; break;
-										 case 2: enumvalue_TargetType = TargetType.GROUND_ENEMY; break;
-										 case 3: enumvalue_TargetType = TargetType.FLY_SELF; break;
-										 case 4: enumvalue_TargetType = TargetType.FLY_ENEMY; break;
+										 case 0: enumvalue_TargetType = TargetType.None; break;
+										 case 1: enumvalue_TargetType = TargetType.Enemy; break;
+										 case 2: enumvalue_TargetType = TargetType.Ally; break;
+										 case 3: enumvalue_TargetType = TargetType.Neutral; break;
+										 case 4: enumvalue_TargetType = TargetType.Hero; break;
 										 default: source.ThrowEnumException(typeof(global::TargetType), enumWireValue); break;
 									}
 									instance.targetType = enumvalue_TargetType;
@@ -339,9 +339,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_TargetPositionType = default(global::TargetPositionType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 1: enumvalue_TargetPositionType = TargetPositionType.SELF; break;
-										 case 2: enumvalue_TargetPositionType = TargetPositionType.SELF_SUPPORT; break;
-										 case 3: enumvalue_TargetPositionType = TargetPositionType.ENEMY; break;
+										 case 1: enumvalue_TargetPositionType = TargetPositionType.Ground; break;
+										 case 2: enumvalue_TargetPositionType = TargetPositionType.Air; break;
+										 case 3: enumvalue_TargetPositionType = TargetPositionType.GroundNAir; break;
 										 default: source.ThrowEnumException(typeof(global::TargetPositionType), enumWireValue); break;
 									}
 									instance.targetPosType = enumvalue_TargetPositionType;
@@ -354,8 +354,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 									enumvalue_AttackType = default(global::AttackType);
 									enumWireValue = source.ReadInt32();
 									switch(enumWireValue) {
-										 case 1: enumvalue_AttackType = AttackType.NORMAL; break;
-										 case 2: enumvalue_AttackType = AttackType.PROJECTILE; break;
+										 case 1: enumvalue_AttackType = AttackType.Attack; break;
+										 case 2: enumvalue_AttackType = AttackType.Heal; break;
 										 default: source.ThrowEnumException(typeof(global::AttackType), enumWireValue); break;
 									}
 									instance.attackType = enumvalue_AttackType;
@@ -474,12 +474,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				// These wire numbers are the stored format. Renumbering a member would change the
 				// meaning of existing data.
 				switch(obj.aiType) {
-					 case AIType.NON: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-					 case AIType.STOP: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-					 case AIType.AGGRESSIVE: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-					 case AIType.SOLITARY: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-					 case AIType.GUARDIAN: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-					 case AIType.SUPPORT: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+					 case AIType.None: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					 case AIType.Any: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					 case AIType.Unit: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					 case AIType.Tower: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+					 case AIType.Resource: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+					 case AIType.Defense: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 					 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.aiType); break;
 				}
 			}
@@ -488,26 +488,26 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if(obj.kind != global::HeroKind.NON) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				switch(obj.kind) {
-					 case HeroKind.NON: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-					 case HeroKind.STR: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-					 case HeroKind.INT: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-					 case HeroKind.DEX: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-					 case HeroKind.FIR: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-					 case HeroKind.AQU: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
-					 case HeroKind.EAR: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
-					 case HeroKind.WIN: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
-					 case HeroKind.WOO: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
-					 case HeroKind.LIG: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
-					 case HeroKind.DAR: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
-					 case HeroKind.HEA: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
-					 case HeroKind.CON: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
-					 case HeroKind.SPI: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
-					 case HeroKind.SLA: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
-					 case HeroKind.DEM: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
-					 case HeroKind.HOL: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
-					 case HeroKind.BEA: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
-					 case HeroKind.UNM: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
-					 case HeroKind.MEC: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
+					 case HeroKind.Lancelot: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					 case HeroKind.Freyr: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					 case HeroKind.Rose: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+					 case HeroKind.Ballena: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+					 case HeroKind.Aria: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+					 case HeroKind.Bricks: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+					 case HeroKind.Diz: ProtoBuf.ProtoWriter.WriteInt32(6, dest); break;
+					 case HeroKind.Mary: ProtoBuf.ProtoWriter.WriteInt32(7, dest); break;
+					 case HeroKind.Lerad: ProtoBuf.ProtoWriter.WriteInt32(8, dest); break;
+					 case HeroKind.Lin: ProtoBuf.ProtoWriter.WriteInt32(9, dest); break;
+					 case HeroKind.Lan: ProtoBuf.ProtoWriter.WriteInt32(10, dest); break;
+					 case HeroKind.Huey: ProtoBuf.ProtoWriter.WriteInt32(11, dest); break;
+					 case HeroKind.Atami: ProtoBuf.ProtoWriter.WriteInt32(12, dest); break;
+					 case HeroKind.Sita: ProtoBuf.ProtoWriter.WriteInt32(13, dest); break;
+					 case HeroKind.Sigma: ProtoBuf.ProtoWriter.WriteInt32(14, dest); break;
+					 case HeroKind.Wiz: ProtoBuf.ProtoWriter.WriteInt32(15, dest); break;
+					 case HeroKind.MAX_HERO: ProtoBuf.ProtoWriter.WriteInt32(16, dest); break;
+					 case HeroKind.TESTBOSS_0: ProtoBuf.ProtoWriter.WriteInt32(17, dest); break;
+					 case HeroKind.TESTBOSS_1: ProtoBuf.ProtoWriter.WriteInt32(18, dest); break;
+					 case HeroKind.TESTBOSS_2: ProtoBuf.ProtoWriter.WriteInt32(19, dest); break;
 					 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.kind); break;
 				}
 			}
@@ -566,8 +566,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			if(obj.skillShotType != global::SkillShotType.NON) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				switch(obj.skillShotType) {
-					 case SkillShotType.NON: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-					 case SkillShotType.NONTARGET: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+					 case SkillShotType.Targeting: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					 case SkillShotType.Instant: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 					 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.skillShotType); break;
 				}
 			}

@@ -395,32 +395,32 @@ public sealed partial class DataSerializer : TypeModel
         if(local != ResourceType.IRON){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (local) {
-            case ResourceType.IRON:
-                ProtoWriter.WriteInt32((int)ResourceType.IRON, writer);
+            case ResourceType.None:
+                ProtoWriter.WriteInt32((int)ResourceType.None, writer);
                 break;
-            case ResourceType.NANOSILVER:
-                ProtoWriter.WriteInt32((int)ResourceType.NANOSILVER, writer);
+            case ResourceType.Gold:
+                ProtoWriter.WriteInt32((int)ResourceType.Gold, writer);
                 break;
-            case ResourceType.TITANIUM:
-                ProtoWriter.WriteInt32((int)ResourceType.TITANIUM, writer);
+            case ResourceType.Mana:
+                ProtoWriter.WriteInt32((int)ResourceType.Mana, writer);
                 break;
-            case ResourceType.SYNTHFAB:
-                ProtoWriter.WriteInt32((int)ResourceType.SYNTHFAB, writer);
+            case ResourceType.Egg:
+                ProtoWriter.WriteInt32((int)ResourceType.Egg, writer);
                 break;
-            case ResourceType.LIFE:
-                ProtoWriter.WriteInt32((int)ResourceType.LIFE, writer);
+            case ResourceType.Cash:
+                ProtoWriter.WriteInt32((int)ResourceType.Cash, writer);
                 break;
-            case ResourceType.FOOD:
-                ProtoWriter.WriteInt32((int)ResourceType.FOOD, writer);
+            case ResourceType.Honor:
+                ProtoWriter.WriteInt32((int)ResourceType.Honor, writer);
                 break;
-            case ResourceType.HAZMATS:
-                ProtoWriter.WriteInt32((int)ResourceType.HAZMATS, writer);
+            case ResourceType.Hero:
+                ProtoWriter.WriteInt32((int)ResourceType.Hero, writer);
                 break;
-            case ResourceType.BLACKCUBE:
-                ProtoWriter.WriteInt32((int)ResourceType.BLACKCUBE, writer);
+            case ResourceType.Custom:
+                ProtoWriter.WriteInt32((int)ResourceType.Custom, writer);
                 break;
-            case ResourceType.CORPPOINTS:
-                ProtoWriter.WriteInt32((int)ResourceType.CORPPOINTS, writer);
+            case ResourceType.Stamina:
+                ProtoWriter.WriteInt32((int)ResourceType.Stamina, writer);
                 break;
             // A value outside the nine named members, such as (ResourceType)9, throws here rather
             // than writing a number the reader would also reject.
@@ -440,32 +440,32 @@ public sealed partial class DataSerializer : TypeModel
         if(local2 != ResourceType.IRON){
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (local2) {
-            case ResourceType.IRON:
-                ProtoWriter.WriteInt32((int)ResourceType.IRON, writer);
+            case ResourceType.None:
+                ProtoWriter.WriteInt32((int)ResourceType.None, writer);
                 break;
-            case ResourceType.NANOSILVER:
-                ProtoWriter.WriteInt32((int)ResourceType.NANOSILVER, writer);
+            case ResourceType.Gold:
+                ProtoWriter.WriteInt32((int)ResourceType.Gold, writer);
                 break;
-            case ResourceType.TITANIUM:
-                ProtoWriter.WriteInt32((int)ResourceType.TITANIUM, writer);
+            case ResourceType.Mana:
+                ProtoWriter.WriteInt32((int)ResourceType.Mana, writer);
                 break;
-            case ResourceType.SYNTHFAB:
-                ProtoWriter.WriteInt32((int)ResourceType.SYNTHFAB, writer);
+            case ResourceType.Egg:
+                ProtoWriter.WriteInt32((int)ResourceType.Egg, writer);
                 break;
-            case ResourceType.LIFE:
-                ProtoWriter.WriteInt32((int)ResourceType.LIFE, writer);
+            case ResourceType.Cash:
+                ProtoWriter.WriteInt32((int)ResourceType.Cash, writer);
                 break;
-            case ResourceType.FOOD:
-                ProtoWriter.WriteInt32((int)ResourceType.FOOD, writer);
+            case ResourceType.Honor:
+                ProtoWriter.WriteInt32((int)ResourceType.Honor, writer);
                 break;
-            case ResourceType.HAZMATS:
-                ProtoWriter.WriteInt32((int)ResourceType.HAZMATS, writer);
+            case ResourceType.Hero:
+                ProtoWriter.WriteInt32((int)ResourceType.Hero, writer);
                 break;
-            case ResourceType.BLACKCUBE:
-                ProtoWriter.WriteInt32((int)ResourceType.BLACKCUBE, writer);
+            case ResourceType.Custom:
+                ProtoWriter.WriteInt32((int)ResourceType.Custom, writer);
                 break;
-            case ResourceType.CORPPOINTS:
-                ProtoWriter.WriteInt32((int)ResourceType.CORPPOINTS, writer);
+            case ResourceType.Stamina:
+                ProtoWriter.WriteInt32((int)ResourceType.Stamina, writer);
                 break;
             default:
                 ProtoWriter.ThrowEnumException(writer, local2);
@@ -517,31 +517,31 @@ public sealed partial class DataSerializer : TypeModel
                 num2 = reader.ReadInt32();
                 switch (num2) {
                 case 0:
-                    obj.productionType = ResourceType.IRON;
+                    obj.productionType = ResourceType.None;
                     break;
                 case 1:
-                    obj.productionType = ResourceType.NANOSILVER;
+                    obj.productionType = ResourceType.Gold;
                     break;
                 case 2:
-                    obj.productionType = ResourceType.TITANIUM;
+                    obj.productionType = ResourceType.Mana;
                     break;
                 case 3:
-                    obj.productionType = ResourceType.SYNTHFAB;
+                    obj.productionType = ResourceType.Egg;
                     break;
                 case 4:
-                    obj.productionType = ResourceType.LIFE;
+                    obj.productionType = ResourceType.Cash;
                     break;
                 case 5:
-                    obj.productionType = ResourceType.FOOD;
+                    obj.productionType = ResourceType.Honor;
                     break;
                 case 6:
-                    obj.productionType = ResourceType.HAZMATS;
+                    obj.productionType = ResourceType.Hero;
                     break;
                 case 7:
-                    obj.productionType = ResourceType.BLACKCUBE;
+                    obj.productionType = ResourceType.Custom;
                     break;
                 case 8:
-                    obj.productionType = ResourceType.CORPPOINTS;
+                    obj.productionType = ResourceType.Stamina;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(ResourceType), num2);
@@ -568,31 +568,31 @@ public sealed partial class DataSerializer : TypeModel
                 num2 = reader.ReadInt32();
                 switch (num2) {
                 case 0:
-                    obj.storageType = ResourceType.IRON;
+                    obj.storageType = ResourceType.None;
                     break;
                 case 1:
-                    obj.storageType = ResourceType.NANOSILVER;
+                    obj.storageType = ResourceType.Gold;
                     break;
                 case 2:
-                    obj.storageType = ResourceType.TITANIUM;
+                    obj.storageType = ResourceType.Mana;
                     break;
                 case 3:
-                    obj.storageType = ResourceType.SYNTHFAB;
+                    obj.storageType = ResourceType.Egg;
                     break;
                 case 4:
-                    obj.storageType = ResourceType.LIFE;
+                    obj.storageType = ResourceType.Cash;
                     break;
                 case 5:
-                    obj.storageType = ResourceType.FOOD;
+                    obj.storageType = ResourceType.Honor;
                     break;
                 case 6:
-                    obj.storageType = ResourceType.HAZMATS;
+                    obj.storageType = ResourceType.Hero;
                     break;
                 case 7:
-                    obj.storageType = ResourceType.BLACKCUBE;
+                    obj.storageType = ResourceType.Custom;
                     break;
                 case 8:
-                    obj.storageType = ResourceType.CORPPOINTS;
+                    obj.storageType = ResourceType.Stamina;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(ResourceType), num2);

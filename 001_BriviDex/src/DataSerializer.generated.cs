@@ -19,13 +19,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 // readable, but changing any wire number here breaks every record already written.
                 // The read switches must be changed to match.
                 switch(val) {
-                    case SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                    case SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                    case SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                    case SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+                    case SNSType.Facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    case SNSType.Twitter: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    case SNSType.GooglePlus: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    case SNSType.Kakao: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    case SNSType.Wasabii: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    case SNSType.Naver: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                    case SNSType.Ikina: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
                     // A value outside the named members, such as one produced by casting an
                     // arbitrary int, throws rather than writing a number the reader would reject.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -145,13 +145,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                     SNSType _inlined0 = default(SNSType);
                     int val = reader.ReadInt32();
                     switch(val) {
-                        case 0: _inlined0 = SNSType.aplpayappdravirencom; break;
-                        case 1: _inlined0 = SNSType.googleplayappdravirencom; break;
-                        case 2: _inlined0 = SNSType.facebook; break;
-                        case 3: _inlined0 = SNSType.googleplus; break;
-                        case 4: _inlined0 = SNSType.mixi; break;
-                        case 5: _inlined0 = SNSType.line; break;
-                        case 6: _inlined0 = SNSType.gree; break;
+                        case 0: _inlined0 = SNSType.Facebook; break;
+                        case 1: _inlined0 = SNSType.Twitter; break;
+                        case 2: _inlined0 = SNSType.GooglePlus; break;
+                        case 3: _inlined0 = SNSType.Kakao; break;
+                        case 4: _inlined0 = SNSType.Wasabii; break;
+                        case 5: _inlined0 = SNSType.Naver; break;
+                        case 6: _inlined0 = SNSType.Ikina; break;
                         // Wire numbers outside 0 to 6 throw instead of producing an unnamed enum
                         // value.
                         default: reader.ThrowEnumException(typeof(SNSType), val); break;
@@ -773,13 +773,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     private static void Write(SNSType obj, global::ProtoBuf.ProtoWriter writer) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(obj) {
-            case SNSType.aplpayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-            case SNSType.googleplayappdravirencom: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-            case SNSType.facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-            case SNSType.googleplus: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-            case SNSType.mixi: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-            case SNSType.line: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-            case SNSType.gree: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+            case SNSType.Facebook: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+            case SNSType.Twitter: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+            case SNSType.GooglePlus: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+            case SNSType.Kakao: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+            case SNSType.Wasabii: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+            case SNSType.Naver: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+            case SNSType.Ikina: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
         }
     }
@@ -791,13 +791,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
         SNSType _inlined0 = default(SNSType);
         int val = reader.ReadInt32();
         switch(val) {
-            case 0: _inlined0 = SNSType.aplpayappdravirencom; break;
-            case 1: _inlined0 = SNSType.googleplayappdravirencom; break;
-            case 2: _inlined0 = SNSType.facebook; break;
-            case 3: _inlined0 = SNSType.googleplus; break;
-            case 4: _inlined0 = SNSType.mixi; break;
-            case 5: _inlined0 = SNSType.line; break;
-            case 6: _inlined0 = SNSType.gree; break;
+            case 0: _inlined0 = SNSType.Facebook; break;
+            case 1: _inlined0 = SNSType.Twitter; break;
+            case 2: _inlined0 = SNSType.GooglePlus; break;
+            case 3: _inlined0 = SNSType.Kakao; break;
+            case 4: _inlined0 = SNSType.Wasabii; break;
+            case 5: _inlined0 = SNSType.Naver; break;
+            case 6: _inlined0 = SNSType.Ikina; break;
             // Wire numbers outside 0 to 6 throw, so the default assigned to _inlined0 is never
             // returned for bad input.
             default: reader.ThrowEnumException(typeof(SNSType), val); break;

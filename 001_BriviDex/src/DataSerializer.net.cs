@@ -320,26 +320,26 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			// members, such as a cast integer, throws instead of reaching the wire.
 			switch (tmp9)
 			{
-				case SNSType.None:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.None, dest);
-					break;
-				case SNSType.Rakuten:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Rakuten, dest);
-					break;
-				case SNSType.Earth:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Earth, dest);
-					break;
-				case SNSType.Japan:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Japan, dest);
-					break;
-				case SNSType.Baidu:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Baidu, dest);
-					break;
-				case SNSType.Korean:
-					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Korean, dest);
-					break;
 				case SNSType.Facebook:
 					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Facebook, dest);
+					break;
+				case SNSType.Twitter:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Twitter, dest);
+					break;
+				case SNSType.GooglePlus:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.GooglePlus, dest);
+					break;
+				case SNSType.Kakao:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Kakao, dest);
+					break;
+				case SNSType.Wasabii:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Wasabii, dest);
+					break;
+				case SNSType.Naver:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Naver, dest);
+					break;
+				case SNSType.Ikina:
+					ProtoBuf.ProtoWriter.WriteInt32((int)SNSType.Ikina, dest);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp9);
@@ -416,25 +416,25 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					switch (tmp19)
 					{
 						case 0:
-							tmp9 = SNSType.None;
+							tmp9 = SNSType.Facebook;
 							break;
 						case 1:
-							tmp9 = SNSType.Rakuten;
+							tmp9 = SNSType.Twitter;
 							break;
 						case 2:
-							tmp9 = SNSType.Earth;
+							tmp9 = SNSType.GooglePlus;
 							break;
 						case 3:
-							tmp9 = SNSType.Japan;
+							tmp9 = SNSType.Kakao;
 							break;
 						case 4:
-							tmp9 = SNSType.Baidu;
+							tmp9 = SNSType.Wasabii;
 							break;
 						case 5:
-							tmp9 = SNSType.Korean;
+							tmp9 = SNSType.Naver;
 							break;
 						case 6:
-							tmp9 = SNSType.Facebook;
+							tmp9 = SNSType.Ikina;
 							break;
 						default:
 							// ThrowEnumException throws for an unknown number. The assignment
@@ -608,32 +608,32 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			switch (tmp4)
 			{
-				case UnitKind.Char:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Char, dest);
+				case UnitKind.SwordGirl:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.SwordGirl, dest);
 					break;
-				case UnitKind.Char_Support:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Char_Support, dest);
+				case UnitKind.Archer:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Archer, dest);
 					break;
-				case UnitKind.CheckPoint:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.CheckPoint, dest);
+				case UnitKind.Defender:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Defender, dest);
 					break;
-				case UnitKind.Building:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Building, dest);
+				case UnitKind.Musketeer:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Musketeer, dest);
 					break;
-				case UnitKind.Effect:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Effect, dest);
+				case UnitKind.Fairy:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Fairy, dest);
 					break;
-				case UnitKind.Guard:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Guard, dest);
+				case UnitKind.Dragon:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Dragon, dest);
 					break;
-				case UnitKind.Enemy:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Enemy, dest);
+				case UnitKind.Max:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Max, dest);
 					break;
-				case UnitKind.Gadget:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Gadget, dest);
+				case UnitKind.Workman:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Workman, dest);
 					break;
-				case UnitKind.Rune:
-					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Rune, dest);
+				case UnitKind.Patrol:
+					ProtoBuf.ProtoWriter.WriteInt32((int)UnitKind.Patrol, dest);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp4);
@@ -679,31 +679,31 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 					switch (tmp19)
 					{
 						case 0:
-							tmp9 = UnitKind.Char;
+							tmp9 = UnitKind.SwordGirl;
 							break;
 						case 1:
-							tmp9 = UnitKind.Char_Support;
+							tmp9 = UnitKind.Archer;
 							break;
 						case 2:
-							tmp9 = UnitKind.CheckPoint;
+							tmp9 = UnitKind.Defender;
 							break;
 						case 3:
-							tmp9 = UnitKind.Building;
+							tmp9 = UnitKind.Musketeer;
 							break;
 						case 4:
-							tmp9 = UnitKind.Effect;
+							tmp9 = UnitKind.Fairy;
 							break;
 						case 5:
-							tmp9 = UnitKind.Guard;
+							tmp9 = UnitKind.Dragon;
 							break;
 						case 6:
-							tmp9 = UnitKind.Enemy;
+							tmp9 = UnitKind.Max;
 							break;
 						case 7:
-							tmp9 = UnitKind.Gadget;
+							tmp9 = UnitKind.Workman;
 							break;
 						case 8:
-							tmp9 = UnitKind.Rune;
+							tmp9 = UnitKind.Patrol;
 							break;
 						default:
 							source.ThrowEnumException(typeof(UnitKind), tmp19);

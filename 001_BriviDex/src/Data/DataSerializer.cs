@@ -38,19 +38,19 @@
 			if ((missionStageType = obj.type) != MissionStageType.NORMAL) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				switch (missionStageType) {
-				case MissionStageType.NORMAL:
+				case MissionStageType.Boss:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case MissionStageType.BOSS:
+				case MissionStageType.Finish:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case MissionStageType.ELITE:
+				case MissionStageType.Battle:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case MissionStageType.ELITE_BOSS:
+				case MissionStageType.Resource:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case MissionStageType.ELITE_SUB_BOSS:
+				case MissionStageType.Trap:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -160,19 +160,19 @@
 					int typeValue = source.ReadInt32();
 					switch (typeValue) {
 					case 0:
-						obj.type = MissionStageType.NORMAL;
+						obj.type = MissionStageType.Boss;
 						break;
 					case 1:
-						obj.type = MissionStageType.BOSS;
+						obj.type = MissionStageType.Finish;
 						break;
 					case 2:
-						obj.type = MissionStageType.ELITE;
+						obj.type = MissionStageType.Battle;
 						break;
 					case 3:
-						obj.type = MissionStageType.ELITE_BOSS;
+						obj.type = MissionStageType.Resource;
 						break;
 					case 4:
-						obj.type = MissionStageType.ELITE_SUB_BOSS;
+						obj.type = MissionStageType.Trap;
 						break;
 					default:
 						source.ThrowEnumException(typeof(MissionStageType), typeValue);
@@ -480,43 +480,43 @@
 				case AssetObjectType.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AssetObjectType.Character:
+				case AssetObjectType.Building:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AssetObjectType.Projectile:
+				case AssetObjectType.Bullet:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case AssetObjectType.Hero:
+				case AssetObjectType.Data:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case AssetObjectType.Hud:
-					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
-					break;
-				case AssetObjectType.Map:
+				case AssetObjectType.Hero:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case AssetObjectType.MapItem:
+				case AssetObjectType.Effect:
+					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+					break;
+				case AssetObjectType.IngameUI:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case AssetObjectType.GateMenu:
+				case AssetObjectType.Obstacle:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
-				case AssetObjectType.MapObject:
+				case AssetObjectType.Sound:
 					global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
-				case AssetObjectType.MapCamera:
+				case AssetObjectType.Troop:
 					global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
-				case AssetObjectType.Overlay:
+				case AssetObjectType.World:
 					global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
-				case AssetObjectType.Component:
+				case AssetObjectType.UI:
 					global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 					break;
-				case AssetObjectType.HeroSilo:
+				case AssetObjectType.Decoration:
 					global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 					break;
-				case AssetObjectType.StartCutIn:
+				case AssetObjectType.Max:
 					global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 					break;
 				default:
@@ -538,25 +538,25 @@
 				case AttachPoint.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AttachPoint.Head:
+				case AttachPoint.Body:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case AttachPoint.Center:
-					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
-					break;
-				case AttachPoint.Bottom:
-					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
-					break;
-				case AttachPoint.Sprite:
+				case AttachPoint.Head:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
-				case AttachPoint.Destination:
+				case AttachPoint.Tile:
+					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+					break;
+				case AttachPoint.Shadow:
+					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+					break;
+				case AttachPoint.Back:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
-				case AttachPoint.Flying:
+				case AttachPoint.HandL:
 					global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
-				case AttachPoint.Sprite_centre:
+				case AttachPoint.HandR:
 					global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
 				default:
@@ -568,10 +568,10 @@
 			if ((attachLifeTime = obj.attach_lifetime) != AttachLifeTime.Temporary) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				switch (attachLifeTime) {
-				case AttachLifeTime.Temporary:
+				case AttachLifeTime.Start:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case AttachLifeTime.Permanent:
+				case AttachLifeTime.Update:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -585,16 +585,16 @@
 				case DirectionType.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case DirectionType.Owner:
+				case DirectionType.Dir_0:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case DirectionType.Target:
+				case DirectionType.Dir_8:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case DirectionType.Ground_Normal:
+				case DirectionType.Dir_16:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case DirectionType.Attacked_Normal:
+				case DirectionType.RotateByZ:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -639,19 +639,19 @@
 			if ((colorBlinkType = obj.blink_type) != ColorBlinkType.Alpha) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 				switch (colorBlinkType) {
-				case ColorBlinkType.Alpha:
+				case ColorBlinkType.None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case ColorBlinkType.Alpha2:
+				case ColorBlinkType.Target_Loop:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case ColorBlinkType.AlphaColor:
+				case ColorBlinkType.Target_Hold:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
-				case ColorBlinkType.AlphaColor2:
+				case ColorBlinkType.This_Loop:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case ColorBlinkType.Additional:
+				case ColorBlinkType.This_Hold:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:

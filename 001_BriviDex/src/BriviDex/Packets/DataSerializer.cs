@@ -64,11 +64,11 @@ using global::System;
                     // store an unknown enum value.
                     int __enumValue_missiontype = source.ReadInt32();
                     switch (__enumValue_missiontype) {
-                        case 0: missiontype = global::MissionStageType.Normal; break;
-                        case 1: missiontype = global::MissionStageType.Auto; break;
-                        case 2: missiontype = global::MissionStageType.Elite; break;
-                        case 3: missiontype = global::MissionStageType.TimingEvent; break;
-                        case 4: missiontype = global::MissionStageType.ClosedEvent; break;
+                        case 0: missiontype = global::MissionStageType.Boss; break;
+                        case 1: missiontype = global::MissionStageType.Finish; break;
+                        case 2: missiontype = global::MissionStageType.Battle; break;
+                        case 3: missiontype = global::MissionStageType.Resource; break;
+                        case 4: missiontype = global::MissionStageType.Trap; break;
                         default: source.ThrowEnumException(typeof (global::MissionStageType), __enumValue_missiontype); break;
                     }
                     obj.missiontype = missiontype;

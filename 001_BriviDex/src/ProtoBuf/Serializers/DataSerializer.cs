@@ -252,15 +252,15 @@
                 MoveType type2 = moveType;
                 switch (type2)
                 {
-                    case MoveType.Sigle:
+                    case MoveType.None:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case MoveType.Melee:
+                    case MoveType.Ground:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case MoveType.Straight:
+                    case MoveType.Air:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
@@ -304,51 +304,51 @@
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case BonusDamageType.universe:
+                    case BonusDamageType.Unit:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case BonusDamageType.magic:
+                    case BonusDamageType.Troop:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case BonusDamageType.army:
+                    case BonusDamageType.Hero:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case BonusDamageType.devil:
+                    case BonusDamageType.MeleeUnit:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
 
-                    case BonusDamageType.man:
+                    case BonusDamageType.RangeUnit:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
 
-                    case BonusDamageType.insect:
+                    case BonusDamageType.Building:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
 
-                    case BonusDamageType.dragon:
+                    case BonusDamageType.Townhall:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
 
-                    case BonusDamageType.beast:
+                    case BonusDamageType.Resource:
                         ProtoWriter.WriteInt32(8, dest);
                         break;
 
-                    case BonusDamageType.Undead:
+                    case BonusDamageType.Tower:
                         ProtoWriter.WriteInt32(9, dest);
                         break;
 
-                    case BonusDamageType.immortal:
+                    case BonusDamageType.Military:
                         ProtoWriter.WriteInt32(10, dest);
                         break;
 
-                    case BonusDamageType.god:
+                    case BonusDamageType.Workshop:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
 
-                    case BonusDamageType.element:
+                    case BonusDamageType.Wall:
                         ProtoWriter.WriteInt32(12, dest);
                         break;
 
@@ -398,11 +398,11 @@
                 TargetingType type4 = targetingType;
                 switch (type4)
                 {
-                    case TargetingType.Enemy:
+                    case TargetingType.Targeting:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case TargetingType.Friend:
+                    case TargetingType.NonTargeting:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
@@ -422,15 +422,15 @@
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case CCType.freeze:
+                    case CCType.Knockback:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case CCType.paralysis:
+                    case CCType.Stun:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case CCType.poison:
+                    case CCType.Attraction:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
 
@@ -453,11 +453,11 @@
                 UnitSizeType type6 = size;
                 switch (type6)
                 {
-                    case UnitSizeType.Big:
+                    case UnitSizeType.Small:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case UnitSizeType.Grand:
+                    case UnitSizeType.Big:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
@@ -475,15 +475,15 @@
                 UnitType type8 = type7;
                 switch (type8)
                 {
-                    case UnitType.SingleOnly:
+                    case UnitType.Unit:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case UnitType.Groupable:
+                    case UnitType.Hero:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case UnitType.FullSized:
+                    case UnitType.Worker:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
@@ -507,23 +507,23 @@
                 RangeType type9 = rangeType;
                 switch (type9)
                 {
-                    case RangeType.Bomb:
+                    case RangeType.None:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case RangeType.Convex:
+                    case RangeType.Melee:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case RangeType.Concave:
+                    case RangeType.Range:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case RangeType.Explode:
+                    case RangeType.RangeHeal:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case RangeType.Stick:
+                    case RangeType.MeleeSplash:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
 
@@ -539,23 +539,23 @@
                 TargetType type10 = targetType;
                 switch (type10)
                 {
-                    case TargetType.Random:
+                    case TargetType.None:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
 
-                    case TargetType.Place:
+                    case TargetType.Enemy:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case TargetType.Advanced:
+                    case TargetType.Ally:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case TargetType.Critical:
+                    case TargetType.Neutral:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
 
-                    case TargetType.Warrior:
+                    case TargetType.Hero:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
 
@@ -573,15 +573,15 @@
                 TargetPositionType type11 = targetPosType;
                 switch (type11)
                 {
-                    case TargetPositionType.center:
+                    case TargetPositionType.Ground:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case TargetPositionType.temporalCenter:
+                    case TargetPositionType.Air:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 
-                    case TargetPositionType.headTarget:
+                    case TargetPositionType.GroundNAir:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
 
@@ -599,11 +599,11 @@
                 AttackType type12 = attackType;
                 switch (type12)
                 {
-                    case AttackType.shot:
+                    case AttackType.Attack:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
 
-                    case AttackType.break_through:
+                    case AttackType.Heal:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
 

@@ -334,31 +334,31 @@ using ProtoBuf.Meta;
                     // or it throws.
                     switch (val)
                     {
-                        case ResourceType.Rice:
+                        case ResourceType.None:
                             ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case ResourceType.Oil:
+                        case ResourceType.Gold:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case ResourceType.Sapphire:
+                        case ResourceType.Mana:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case ResourceType.Ruby:
+                        case ResourceType.Egg:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case ResourceType.Diamond:
+                        case ResourceType.Cash:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case ResourceType.StageReward:
+                        case ResourceType.Honor:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case ResourceType.Rank:
+                        case ResourceType.Hero:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case ResourceType.Invasion:
+                        case ResourceType.Custom:
                             ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case ResourceType.Item:
+                        case ResourceType.Stamina:
                             ProtoWriter.WriteInt32(8, writer);
                             break;
                         default:
@@ -415,31 +415,31 @@ using ProtoBuf.Meta;
                             switch (val3)
                             {
                                 case 0:
-                                    enum3 = ResourceType.Rice;
+                                    enum3 = ResourceType.None;
                                     break;
                                 case 1:
-                                    enum3 = ResourceType.Oil;
+                                    enum3 = ResourceType.Gold;
                                     break;
                                 case 2:
-                                    enum3 = ResourceType.Sapphire;
+                                    enum3 = ResourceType.Mana;
                                     break;
                                 case 3:
-                                    enum3 = ResourceType.Ruby;
+                                    enum3 = ResourceType.Egg;
                                     break;
                                 case 4:
-                                    enum3 = ResourceType.Diamond;
+                                    enum3 = ResourceType.Cash;
                                     break;
                                 case 5:
-                                    enum3 = ResourceType.StageReward;
+                                    enum3 = ResourceType.Honor;
                                     break;
                                 case 6:
-                                    enum3 = ResourceType.Rank;
+                                    enum3 = ResourceType.Hero;
                                     break;
                                 case 7:
-                                    enum3 = ResourceType.Invasion;
+                                    enum3 = ResourceType.Custom;
                                     break;
                                 case 8:
-                                    enum3 = ResourceType.Item;
+                                    enum3 = ResourceType.Stamina;
                                     break;
                                 default:
                                     // A wire value outside 0 to 8 throws, so an unrecognised
@@ -522,25 +522,25 @@ using ProtoBuf.Meta;
                     // same numbering.
                     switch (val)
                     {
-                        case PayGate.ESTORE:
+                        case PayGate.Wasabi:
                             ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case PayGate.APPSTORE:
+                        case PayGate.Google:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case PayGate.PLAYSTORE:
+                        case PayGate.Apple:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case PayGate.PAYHEREGW:
+                        case PayGate.YellowEgg:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case PayGate.GASHAPON:
+                        case PayGate.TStore:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case PayGate.PHONEGW:
+                        case PayGate.NaverEgg:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case PayGate.I_STORE:
+                        case PayGate.OneStore:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
                         default:
@@ -657,25 +657,25 @@ using ProtoBuf.Meta;
                             switch (val5)
                             {
                                 case 0:
-                                    enum5 = PayGate.ESTORE;
+                                    enum5 = PayGate.Wasabi;
                                     break;
                                 case 1:
-                                    enum5 = PayGate.APPSTORE;
+                                    enum5 = PayGate.Google;
                                     break;
                                 case 2:
-                                    enum5 = PayGate.PLAYSTORE;
+                                    enum5 = PayGate.Apple;
                                     break;
                                 case 3:
-                                    enum5 = PayGate.PAYHEREGW;
+                                    enum5 = PayGate.YellowEgg;
                                     break;
                                 case 4:
-                                    enum5 = PayGate.GASHAPON;
+                                    enum5 = PayGate.TStore;
                                     break;
                                 case 5:
-                                    enum5 = PayGate.PHONEGW;
+                                    enum5 = PayGate.NaverEgg;
                                     break;
                                 case 6:
-                                    enum5 = PayGate.I_STORE;
+                                    enum5 = PayGate.OneStore;
                                     break;
                                 default:
                                     // A wire value outside 0 to 6 throws and aborts the read.

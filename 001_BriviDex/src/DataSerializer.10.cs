@@ -518,9 +518,9 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(AbilityArgs), value.GetType());
 		}
 		TargetSourceType target = value.Target;
-		// AttackedUnit is written as nothing at all. Any unmapped enum value throws before a value
+		// None is written as nothing at all. Any unmapped enum value throws before a value
 		// follows the header.
-		if (target != TargetSourceType.AttackedUnit)
+		if (target != TargetSourceType.None)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (target)
@@ -540,8 +540,8 @@ public sealed partial class DataSerializer : TypeModel
             }
 		}
 		StatusType baseType = value.Base;
-		// StatusType.A is omitted from the output. B, C and NONE are written as 1, 2 and 3.
-		if (baseType != StatusType.A)
+		// StatusType.None is omitted from the output. Base, Added and Final are written as 1, 2 and 3.
+		if (baseType != StatusType.None)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (baseType)
@@ -564,10 +564,10 @@ public sealed partial class DataSerializer : TypeModel
             }
 		}
 		StatusParam srcStatus = value.SrcStatus;
-		// MaxHp is omitted from the output. Every other mapped status is written as its position
+		// CurrHP is omitted from the output. Every other mapped status is written as its position
 		// in this list, from 1 to 23. A reordered enum must keep these wire numbers, or stored
 		// data decodes to different members.
-		if (srcStatus != StatusParam.MaxHp)
+		if (srcStatus != StatusParam.CurrHP)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (srcStatus)
@@ -650,8 +650,8 @@ public sealed partial class DataSerializer : TypeModel
             }
 		}
 		ApplyType applyType = value.ApplyType;
-		// Per is omitted from the output. Value and Set are written as 1 and 2.
-		if (applyType != ApplyType.Per)
+		// NONE is omitted from the output. FIXED and PERCENT are written as 1 and 2.
+		if (applyType != ApplyType.NONE)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             switch (applyType)

@@ -16,9 +16,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         if ((object)obj.GetType() != (object)typeof(global::Ability))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Ability), obj.GetType());
         global::AbilityType __pb__fieldval;
-        // OneHit is the default and is never written, so the case for it inside the switch is
+        // None is the default and is never written, so the case for it inside the switch is
         // never reached from this branch.
-        if ((__pb__fieldval = obj.abilType) != global::AbilityType.OneHit)
+        if ((__pb__fieldval = obj.abilType) != global::AbilityType.None)
         {
             // The wire numbers below are fixed per member, not taken from the enum's underlying
             // values. Reordering the enum leaves the format unchanged. A new member needs a case
@@ -58,8 +58,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::AbilityBaseType __pb__fieldval0;
-        // BaseType_Physics is the default and is left out like OneHit above.
-        if ((__pb__fieldval0 = obj.abilBaseType) != global::AbilityBaseType.BaseType_Physics)
+        // None is the default and is left out like AbilityType.None above.
+        if ((__pb__fieldval0 = obj.abilBaseType) != global::AbilityBaseType.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval0)
@@ -107,9 +107,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         }
 
         global::SkillEffectType __pb__fieldval4;
-        // AttackNormal is the default and is never written. Its case below exists only to keep the
+        // None is the default and is never written. Its case below exists only to keep the
         // mapping complete.
-        if ((__pb__fieldval4 = obj.effecttype) != global::SkillEffectType.AttackNormal)
+        if ((__pb__fieldval4 = obj.effecttype) != global::SkillEffectType.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval4)
@@ -344,9 +344,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteSingle((float)val2, dest);
         }
         global::ProjectileMoveType __pb__fieldval3;
-        // Unknown is the default and has no case of its own. The moveType wire values start at 1,
-        // and Read has no case for 0.
-        if ((__pb__fieldval3 = obj.moveType) != global::ProjectileMoveType.Unknown)
+        // (ProjectileMoveType)0 is the default and has no case of its own. The moveType wire
+        // values start at 1, and Read has no case for 0.
+        if ((__pb__fieldval3 = obj.moveType) != (global::ProjectileMoveType)0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval3)
@@ -388,7 +388,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
         }
         global::SkillTargetType __pb__fieldval7;
-        if ((__pb__fieldval7 = obj.skillTarget) != global::SkillTargetType.UnSkill)
+        if ((__pb__fieldval7 = obj.skillTarget) != global::SkillTargetType.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval7)
@@ -417,8 +417,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::SkillTargetIdentity __pb__fieldval8;
-        // He is the default for targetid and is left out.
-        if ((__pb__fieldval8 = obj.targetid) != global::SkillTargetIdentity.He)
+        // None is the default for targetid and is left out.
+        if ((__pb__fieldval8 = obj.targetid) != global::SkillTargetIdentity.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval8)
@@ -438,9 +438,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         global::TargetPositionType __pb__fieldval9;
-        // TargetPositionType follows the same pattern as moveType: Unknown is left out and the
-        // wire values run from 1 to 3.
-        if ((__pb__fieldval9 = obj.targetPosType) != global::TargetPositionType.Unknown)
+        // TargetPositionType follows the same pattern as moveType: (TargetPositionType)0 is left
+        // out and the wire values run from 1 to 3.
+        if ((__pb__fieldval9 = obj.targetPosType) != (global::TargetPositionType)0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval9)

@@ -211,7 +211,7 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteSingle(skillRadius, dest);
         }
         SkillTargetType skillTarget = value.skillTarget;
-        if (skillTarget != SkillTargetType.SKILL_TARGET_NONE)
+        if (skillTarget != SkillTargetType.None)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             switch (skillTarget)
@@ -246,7 +246,7 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         SkillTargetIdentity targetid = value.targetid;
-        if (targetid != SkillTargetIdentity.TARGET_IDENTITY_NONE)
+        if (targetid != SkillTargetIdentity.None)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             switch (targetid)
@@ -440,7 +440,7 @@ public sealed partial class DataSerializer : TypeModel
                     value = created;
                 }
                 intValue = source.ReadInt32();
-                SkillTargetType skillTarget = SkillTargetType.SKILL_TARGET_NONE;
+                SkillTargetType skillTarget = SkillTargetType.None;
                 switch (intValue)
                 {
                     case 0:
@@ -483,7 +483,7 @@ public sealed partial class DataSerializer : TypeModel
                     value = created;
                 }
                 intValue = source.ReadInt32();
-                SkillTargetIdentity targetIdentity = SkillTargetIdentity.TARGET_IDENTITY_NONE;
+                SkillTargetIdentity targetIdentity = SkillTargetIdentity.None;
                 switch (intValue)
                 {
                     case 0:
@@ -743,7 +743,7 @@ public sealed partial class DataSerializer : TypeModel
             BclHelpers.WriteNetObject(hitSound, dest, 0x13a, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         SkillApplyTimeType applyTimeType = value.applyTimeType;
-        if (applyTimeType != SkillApplyTimeType.Instant)
+        if (applyTimeType != SkillApplyTimeType.Immediate)
         {
             ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             switch (applyTimeType)
@@ -781,9 +781,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.EndSubItem(position, dest);
         }
         TargetPositionType targetPosType = value.targetPosType;
-        // TARGET_POS_NONE is the default and is never written, so the switch has no case for it.
-        // Any other value not listed throws.
-        if (targetPosType != TargetPositionType.TARGET_POS_NONE)
+        // (TargetPositionType)0 is the default and is never written, so the switch has no case
+        // for it. Any other value not listed throws.
+        if (targetPosType != (TargetPositionType)0)
         {
             ProtoWriter.WriteFieldHeader(0x17, WireType.Variant, dest);
             switch (targetPosType)
@@ -806,9 +806,9 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         TargetObject targetObj = value.targetObj;
-        // TARGET_OBJ_NONE is handled the same way as TARGET_POS_NONE: it is omitted, and unlisted
-        // values throw.
-        if (targetObj != TargetObject.TARGET_OBJ_NONE)
+        // (TargetObject)0 is handled the same way as (TargetPositionType)0: it is omitted, and
+        // unlisted values throw.
+        if (targetObj != (TargetObject)0)
         {
             ProtoWriter.WriteFieldHeader(0x18, WireType.Variant, dest);
             switch (targetObj)
@@ -843,9 +843,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteSingle(cameraShakeTime, dest);
         }
         BonusDamageType bonusDamageType = value.bonusDamageType;
-        // Wire numbers 0 to 12 follow the order of the cases. Normal (0) is omitted as the
+        // Wire numbers 0 to 12 follow the order of the cases. None (0) is omitted as the
         // default, and adding a member requires a matching case both here and in the reader.
-        if (bonusDamageType != BonusDamageType.Normal)
+        if (bonusDamageType != BonusDamageType.None)
         {
             ProtoWriter.WriteFieldHeader(0x1b, WireType.Variant, dest);
             switch (bonusDamageType)

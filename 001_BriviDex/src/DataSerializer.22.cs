@@ -621,17 +621,17 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteString(val2, writer);
         }
         SNSType val3 = obj.snsType;
-        // FACEBOOK is treated as the default and omitted, so a reader that gets no field 3 keeps
+        // Facebook is treated as the default and omitted, so a reader that gets no field 3 keeps
         // whatever snsType the object already holds.
-        if (val3 != SNSType.FACEBOOK)
+        if (val3 != SNSType.Facebook)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 
             // Each enum member is mapped to an explicit wire number, so reordering or renumbering
-            // the enum in code does not change the bytes sent; GOOGLE is always written as 2.
+            // the enum in code does not change the bytes sent; GooglePlus is always written as 2.
             switch (val3)
             {
-                // Unreachable because FACEBOOK is filtered out above, but it keeps the mapping
+                // Unreachable because Facebook is filtered out above, but it keeps the mapping
                 // complete.
                 case SNSType.Facebook: ProtoWriter.WriteInt32((int)0, writer); break;
                 case SNSType.Twitter: ProtoWriter.WriteInt32((int)1, writer); break;

@@ -107,10 +107,10 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 		SNSType tmp5 = instance.type;
-		// GuestSNS is the default and is never written. A reader that gets no field 2 leaves type
-		// at default(SNSType), so the value still comes back as GuestSNS. If the default or this
+		// Facebook is the default and is never written. A reader that gets no field 2 leaves type
+		// at default(SNSType), so the value still comes back as Facebook. If the default or this
 		// check changes, the two ends stop agreeing.
-		if (tmp5 != SNSType.GuestSNS) {
+		if (tmp5 != SNSType.Facebook) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(
 			2, global::ProtoBuf.WireType.Variant, dest);
 			var tmp6 = tmp5;

@@ -161,9 +161,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteInt32(damage, writer);
         }
         BonusDamageType bdtype = obj.bdtype;
-        // Fire maps to wire value 0 and is the default, so it is never written. The Fire case
+        // None maps to wire value 0 and is the default, so it is never written. The None case
         // inside the switch is therefore never reached from this path.
-        if (bdtype != BonusDamageType.Fire)
+        if (bdtype != BonusDamageType.None)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             // Enum members are mapped to wire numbers explicitly rather than cast. Reordering or
@@ -230,7 +230,7 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteSingle(damageArea, writer);
         }
         CCType ccType = obj.ccType;
-        if (ccType != CCType.NONE)
+        if (ccType != CCType.None)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             switch (ccType)
@@ -259,7 +259,7 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteSingle(ccValue, writer);
         }
         RangeType rangeType = obj.rangeType;
-        if (rangeType != RangeType.NONE)
+        if (rangeType != RangeType.None)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             switch (rangeType)
@@ -285,7 +285,7 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         TargetType targetType = obj.targetType;
-        if (targetType != TargetType.NONE)
+        if (targetType != TargetType.None)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             switch (targetType)
@@ -311,9 +311,9 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         TargetPositionType targetPosType = obj.targetPosType;
-        // TargetPositionType has no case for NONE because NONE is filtered out above. Any other
-        // unmapped value throws.
-        if (targetPosType != TargetPositionType.NONE)
+        // TargetPositionType has no case for (TargetPositionType)0 because it is filtered out
+        // above. Any other unmapped value throws.
+        if (targetPosType != (TargetPositionType)0)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             switch (targetPosType)
@@ -333,9 +333,9 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         AttackType attackType = obj.attackType;
-        // AttackType, like TargetingType below, writes only 1 and 2. NONE is never put on the
-        // wire.
-        if (attackType != AttackType.NONE)
+        // AttackType, like TargetingType below, writes only 1 and 2. (AttackType)0 is never put
+        // on the wire.
+        if (attackType != (AttackType)0)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             switch (attackType)
@@ -352,7 +352,7 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         TargetingType targetingType = obj.targetingType;
-        if (targetingType != TargetingType.NONE)
+        if (targetingType != (TargetingType)0)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             switch (targetingType)

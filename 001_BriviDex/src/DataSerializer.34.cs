@@ -34,12 +34,11 @@
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(obj.transactioncode, writer);
             }
-            // The enum is written as its wire number, not its CLR value: UseGold→0 …
-            // HonorPointItem→7. Any value outside these eight cases throws rather than writing an
+            // The enum is written as its wire number, not its CLR value: BuyShield→0 …
+            // BuyJewel→7. Any value outside these eight cases throws rather than writing an
             // unknown number. A mode equal to default(BuyShopMode) is not written at all, so the
             // reader leaves the field at its default.
-            if (obj.mode != default(BuyShopMode)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); BuyShopMode value = obj.mode; switch (value) { case BuyShopMode.UseGold:    ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case BuyShopMode.BuyShield: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+            if (obj.mode != default(BuyShopMode)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); BuyShopMode value = obj.mode; switch (value) { case BuyShopMode.BuyShield:    ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case BuyShopMode.BuyResources: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case BuyShopMode.BuyEggs: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case BuyShopMode.BuyWasabiiEggs: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;

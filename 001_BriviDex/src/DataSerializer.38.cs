@@ -799,9 +799,9 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteInt32(mana, protoWriter);
 		}
 		MissionStageType missionType = startCampaignResponse.missiontype;
-		// None is the default and is omitted; a reader sees the absent field as None only if the
-		// enum's zero value is None, which the mapping below gives it.
-		bool flag5 = missionType != MissionStageType.None;
+		// Boss is the default and is omitted; a reader sees the absent field as Boss only if the
+		// enum's zero value is Boss, which the mapping below gives it.
+		bool flag5 = missionType != MissionStageType.Boss;
 		if (flag5)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);

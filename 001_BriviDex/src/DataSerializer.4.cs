@@ -69,64 +69,64 @@ public sealed partial class DataSerializer : TypeModel
         // bdtype
         BonusDamageType type = obj.bdtype;
         // The default value is skipped on write, so a missing field 8 must read back as
-        // DamageType_Physic; this relies on Physic being the enum's default and a fresh Trap
+        // None; this relies on None being the enum's default and a fresh Trap
         // starting there.
-        if (type != BonusDamageType.DamageType_Physic)
+        if (type != BonusDamageType.None)
         {
             // Each enum member is mapped to an explicit wire number instead of casting, so the
             // wire values stay fixed if the enum's declared order or values change; a member
             // outside the list throws rather than writing a guess.
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             BonusDamageType num10 = type;
-            if (num10 == BonusDamageType.DamageType_Physic)
+            if (num10 == BonusDamageType.None)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Water)
+            else if (num10 == BonusDamageType.Unit)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Fire)
+            else if (num10 == BonusDamageType.Troop)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Grass)
+            else if (num10 == BonusDamageType.Hero)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Earth)
+            else if (num10 == BonusDamageType.MeleeUnit)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Gold)
+            else if (num10 == BonusDamageType.RangeUnit)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Fairy)
+            else if (num10 == BonusDamageType.Building)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_Holy)
+            else if (num10 == BonusDamageType.Townhall)
             {
                 ProtoWriter.WriteInt32(7, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_End)
+            else if (num10 == BonusDamageType.Resource)
             {
                 ProtoWriter.WriteInt32(8, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_SE_Bless)
+            else if (num10 == BonusDamageType.Tower)
             {
                 ProtoWriter.WriteInt32(9, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_SE_Poisoning)
+            else if (num10 == BonusDamageType.Military)
             {
                 ProtoWriter.WriteInt32(10, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_SE_Numb)
+            else if (num10 == BonusDamageType.Workshop)
             {
                 ProtoWriter.WriteInt32(11, writer);
             }
-            else if (num10 == BonusDamageType.DamageType_SE_Mute)
+            else if (num10 == BonusDamageType.Wall)
             {
                 ProtoWriter.WriteInt32(12, writer);
             }
@@ -158,27 +158,27 @@ public sealed partial class DataSerializer : TypeModel
         }
         // targetType
         TargetType type2 = obj.targetType;
-        if (type2 != TargetType.TargetType_None)
+        if (type2 != TargetType.None)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             TargetType num18 = type2;
-            if (num18 == TargetType.TargetType_None)
+            if (num18 == TargetType.None)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (num18 == TargetType.TargetType_Enemy)
+            else if (num18 == TargetType.Enemy)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (num18 == TargetType.TargetType_Friend)
+            else if (num18 == TargetType.Ally)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (num18 == TargetType.TargetType_Min_Pointer)
+            else if (num18 == TargetType.Neutral)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (num18 == TargetType.TargetType_Min_SelfGround)
+            else if (num18 == TargetType.Hero)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
@@ -189,23 +189,23 @@ public sealed partial class DataSerializer : TypeModel
         }
         // targetPosType
         TargetPositionType type3 = obj.targetPosType;
-        // StartGround is skipped as the default yet has no branch below, so the wire number it
-        // would use never appears; a reader gets StartGround only from an absent field 13.
-        if (type3 != TargetPositionType.StartGround)
+        // (TargetPositionType)0 is skipped as the default yet has no branch below, so its wire
+        // number never appears; a reader gets (TargetPositionType)0 only from an absent field 13.
+        if (type3 != (TargetPositionType)0)
         {
             // Wire numbers here start at 1 because 0 is never written; Read rejects 0 for field
             // 13, so the two mappings must be changed together.
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             TargetPositionType num20 = type3;
-            if (num20 == TargetPositionType.TargetRange)
+            if (num20 == TargetPositionType.Ground)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (num20 == TargetPositionType.TargetPointer)
+            else if (num20 == TargetPositionType.Air)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (num20 == TargetPositionType.None)
+            else if (num20 == TargetPositionType.GroundNAir)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
@@ -216,17 +216,17 @@ public sealed partial class DataSerializer : TypeModel
         }
         // targetingType
         TargetingType type4 = obj.targetingType;
-        // As with field 13, None is the omitted default and has no wire number; Read accepts only
-        // 1 and 2 for field 14 and throws on anything else.
-        if (type4 != TargetingType.None)
+        // As with field 13, (TargetingType)0 is the omitted default and has no wire number; Read
+        // accepts only 1 and 2 for field 14 and throws on anything else.
+        if (type4 != (TargetingType)0)
         {
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             TargetingType num22 = type4;
-            if (num22 == TargetingType.Target_Direct)
+            if (num22 == TargetingType.Targeting)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (num22 == TargetingType.Target_IndirectArc)
+            else if (num22 == TargetingType.NonTargeting)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
@@ -358,55 +358,55 @@ public sealed partial class DataSerializer : TypeModel
                     num2 = reader.ReadInt32();
                     if (num2 == 0)
                     {
-                        type = BonusDamageType.DamageType_Physic;
+                        type = BonusDamageType.None;
                     }
                     else if (num2 == 1)
                     {
-                        type = BonusDamageType.DamageType_Water;
+                        type = BonusDamageType.Unit;
                     }
                     else if (num2 == 2)
                     {
-                        type = BonusDamageType.DamageType_Fire;
+                        type = BonusDamageType.Troop;
                     }
                     else if (num2 == 3)
                     {
-                        type = BonusDamageType.DamageType_Grass;
+                        type = BonusDamageType.Hero;
                     }
                     else if (num2 == 4)
                     {
-                        type = BonusDamageType.DamageType_Earth;
+                        type = BonusDamageType.MeleeUnit;
                     }
                     else if (num2 == 5)
                     {
-                        type = BonusDamageType.DamageType_Gold;
+                        type = BonusDamageType.RangeUnit;
                     }
                     else if (num2 == 6)
                     {
-                        type = BonusDamageType.DamageType_Fairy;
+                        type = BonusDamageType.Building;
                     }
                     else if (num2 == 7)
                     {
-                        type = BonusDamageType.DamageType_Holy;
+                        type = BonusDamageType.Townhall;
                     }
                     else if (num2 == 8)
                     {
-                        type = BonusDamageType.DamageType_End;
+                        type = BonusDamageType.Resource;
                     }
                     else if (num2 == 9)
                     {
-                        type = BonusDamageType.DamageType_SE_Bless;
+                        type = BonusDamageType.Tower;
                     }
                     else if (num2 == 10)
                     {
-                        type = BonusDamageType.DamageType_SE_Poisoning;
+                        type = BonusDamageType.Military;
                     }
                     else if (num2 == 11)
                     {
-                        type = BonusDamageType.DamageType_SE_Numb;
+                        type = BonusDamageType.Workshop;
                     }
                     else if (num2 == 12)
                     {
-                        type = BonusDamageType.DamageType_SE_Mute;
+                        type = BonusDamageType.Wall;
                     }
                     else
                     {
@@ -465,23 +465,23 @@ public sealed partial class DataSerializer : TypeModel
                     num2 = reader.ReadInt32();
                     if (num2 == 0)
                     {
-                        type5 = TargetType.TargetType_None;
+                        type5 = TargetType.None;
                     }
                     else if (num2 == 1)
                     {
-                        type5 = TargetType.TargetType_Enemy;
+                        type5 = TargetType.Enemy;
                     }
                     else if (num2 == 2)
                     {
-                        type5 = TargetType.TargetType_Friend;
+                        type5 = TargetType.Ally;
                     }
                     else if (num2 == 3)
                     {
-                        type5 = TargetType.TargetType_Min_Pointer;
+                        type5 = TargetType.Neutral;
                     }
                     else if (num2 == 4)
                     {
-                        type5 = TargetType.TargetType_Min_SelfGround;
+                        type5 = TargetType.Hero;
                     }
                     else
                     {
@@ -502,15 +502,15 @@ public sealed partial class DataSerializer : TypeModel
                     num2 = reader.ReadInt32();
                     if (num2 == 1)
                     {
-                        type8 = TargetPositionType.TargetRange;
+                        type8 = TargetPositionType.Ground;
                     }
                     else if (num2 == 2)
                     {
-                        type8 = TargetPositionType.TargetPointer;
+                        type8 = TargetPositionType.Air;
                     }
                     else if (num2 == 3)
                     {
-                        type8 = TargetPositionType.None;
+                        type8 = TargetPositionType.GroundNAir;
                     }
                     else
                     {
@@ -531,11 +531,11 @@ public sealed partial class DataSerializer : TypeModel
                     num2 = reader.ReadInt32();
                     if (num2 == 1)
                     {
-                        type10 = TargetingType.Target_Direct;
+                        type10 = TargetingType.Targeting;
                     }
                     else if (num2 == 2)
                     {
-                        type10 = TargetingType.Target_IndirectArc;
+                        type10 = TargetingType.NonTargeting;
                     }
                     else
                     {

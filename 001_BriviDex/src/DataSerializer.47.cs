@@ -46,9 +46,9 @@ public sealed partial class DataSerializer: TypeModel {
     
     {
       global::ObjectType _tmp = _this.type;
-      // none is the default and is omitted, so the none case below never runs. A reader that sees
+      // None is the default and is omitted, so the None case below never runs. A reader that sees
       // no field 3 leaves type at its default.
-      if (_tmp != ObjectType.none) {
+      if (_tmp != ObjectType.None) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch (_tmp) {
           case global::ObjectType.None: ProtoWriter.WriteInt32((int)global::ObjectType.None, dest); break;
@@ -92,8 +92,8 @@ public sealed partial class DataSerializer: TypeModel {
     
     {
       global::WBuildingState _tmp = _this.state;
-      // Idle is the default and is omitted, so the Idle case below never runs.
-      if (_tmp != WBuildingState.Idle) {
+      // Built is the default and is omitted, so the Built case below never runs.
+      if (_tmp != WBuildingState.Built) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         switch (_tmp) {
           case global::WBuildingState.Built: ProtoWriter.WriteInt32((int)global::WBuildingState.Built, dest); break;
@@ -361,9 +361,9 @@ public sealed partial class DataSerializer: TypeModel {
     
     {
       global::HeroKind _tmp = _this.kind;
-      // Gunner is the default and is omitted, so its case below never runs and a missing field 2
-      // means Gunner.
-      if (_tmp != HeroKind.Gunner) {
+      // Lancelot is the default and is omitted, so its case below never runs and a missing field 2
+      // means Lancelot.
+      if (_tmp != HeroKind.Lancelot) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         switch (_tmp) {
           case global::HeroKind.Lancelot: ProtoWriter.WriteInt32((int)global::HeroKind.Lancelot, dest); break;
@@ -489,8 +489,8 @@ public sealed partial class DataSerializer: TypeModel {
     
     {
       global::HeroGrade _tmp = _this.HeroGrade;
-      // Normal is the default and is omitted.
-      if (_tmp != HeroGrade.Normal) {
+      // None is the default and is omitted.
+      if (_tmp != HeroGrade.None) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
         switch (_tmp) {
           case global::HeroGrade.None: ProtoWriter.WriteInt32((int)global::HeroGrade.None, dest); break;

@@ -289,9 +289,9 @@ public sealed partial class DataSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.UnitLevel), unitLevel.GetType());
         }
         UnitKind kind = unitLevel.kind;
-        // Wien is the default kind and is left off the wire. The reader then leaves the default in
-        // place, so the round trip still gives Wien.
-        if (kind != UnitKind.Wien)
+        // SwordGirl is the default kind and is left off the wire. The reader then leaves the default in
+        // place, so the round trip still gives SwordGirl.
+        if (kind != UnitKind.SwordGirl)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             int kindValue = (int)kind;
@@ -398,8 +398,8 @@ public sealed partial class DataSerializer : TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(tileNo, dest);
         }
         ObjectType type = obstacle.type;
-        // Caltrop is the omitted default type. Other types must lie in 0 to 8 or the write throws.
-        if (type != ObjectType.Caltrop)
+        // None is the omitted default type. Other types must lie in 0 to 8 or the write throws.
+        if (type != ObjectType.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             int typeValue = (int)type;
@@ -444,12 +444,12 @@ public sealed partial class DataSerializer : TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
         ProtoBuf.BclHelpers.WriteDateTime(lastCreated, dest);
         WObstacleState state = obstacle.state;
-        if (state != WObstacleState.Idel)
+        if (state != WObstacleState.None)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             // Only the four listed states are written as their numeric value; any other value
             // throws after the header.
-            if (state == WObstacleState.Idel || state == WObstacleState.Create || state == WObstacleState.Remove || state == WObstacleState.DestroyEff)
+            if (state == WObstacleState.None || state == WObstacleState.Idle || state == WObstacleState.Destructing || state == WObstacleState.Destructed)
             {
                 ProtoBuf.ProtoWriter.WriteInt32((int)state, dest);
                 // State is the last field, so returning here simply ends the write.

@@ -187,9 +187,9 @@ public sealed partial class DataSerializer : TypeModel
         }
         #endregion
         HeroKind c;
-        // HERO_NONE is the default and is omitted, so the case inside the switch that writes 0 is
+        // Lancelot is the default and is omitted, so the case inside the switch that writes 0 is
         // never reached from here.
-        if ((c = a.kind) != HeroKind.HERO_NONE)
+        if ((c = a.kind) != HeroKind.Lancelot)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each hero is mapped to its wire number by name. Members must keep their numbers for

@@ -14,9 +14,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(BriviDex.Models.ShopItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.ShopItem), obj.GetType());
         {
             ShopItemType tmp = obj.type;
-            // Nothing is never written, so a reader that finds no field 1 leaves the type at its
+            // A type of 0 is never written, so a reader that finds no field 1 leaves the type at its
             // default; the numbers 1 to 13 below must stay in step with the Read switch.
-            if(tmp != ShopItemType.Nothing) {
+            if(tmp != (ShopItemType)0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 switch(tmp) {
                     case ShopItemType.Egg: ProtoBuf.ProtoWriter.WriteInt32(((int) 1), dest); break;

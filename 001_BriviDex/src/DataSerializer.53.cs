@@ -179,21 +179,21 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoWriter.WriteInt32(num, writer);
         }
         global::PvpResultGrade grade = obj.grade;
-        // Fail is the zero value and is skipped like any other default, so a record read back with
+        // D is the zero value and is skipped like any other default, so a record read back with
         // no field 2 keeps the grade its constructor gave it.
-        if (grade != global::PvpResultGrade.Fail) {
+        if (grade != global::PvpResultGrade.D) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            // This repeats the outer Fail check, so the branch writing 0 is never reached from
-            // here; Fail is carried by leaving the field out.
-            if (grade != global::PvpResultGrade.Fail) {
-                if (grade != global::PvpResultGrade.Bronze) {
+            // This repeats the outer D check, so the branch writing 0 is never reached from
+            // here; D is carried by leaving the field out.
+            if (grade != global::PvpResultGrade.D) {
+                if (grade != global::PvpResultGrade.C) {
                     // The wire number is spelled out per enum member rather than cast, so any
-                    // value outside Fail, Bronze, Silver, Gold and Plat throws instead of being
+                    // value outside D, C, B, A and S throws instead of being
                     // written as a raw integer. Adding a grade means adding a branch here and in
                     // the matching Read.
-                    if (grade != global::PvpResultGrade.Silver) {
-                        if (grade != global::PvpResultGrade.Gold) {
-                            if (grade != global::PvpResultGrade.Plat) {
+                    if (grade != global::PvpResultGrade.B) {
+                        if (grade != global::PvpResultGrade.A) {
+                            if (grade != global::PvpResultGrade.S) {
                                 ProtoWriter.ThrowEnumException(writer, grade);
                             }
                             else {
@@ -242,7 +242,7 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 int num2 = reader.ReadInt32();
                 // Only 0 to 4 are accepted, and each maps back to the grade that Write sent. For
-                // example, 3 on the wire gives Gold.
+                // example, 3 on the wire gives A.
                 if (num2 != 0) {
                     if (num2 != 1) {
                         if (num2 != 2) {
@@ -251,23 +251,23 @@ public sealed partial class DataSerializer : TypeModel {
                                     reader.ThrowEnumException(typeof(global::PvpResultGrade), num2);
                                 }
                                 else {
-                                    pvpResultGrade = global::PvpResultGrade.Plat;
+                                    pvpResultGrade = global::PvpResultGrade.S;
                                 }
                             }
                             else {
-                                pvpResultGrade = global::PvpResultGrade.Gold;
+                                pvpResultGrade = global::PvpResultGrade.A;
                             }
                         }
                         else {
-                            pvpResultGrade = global::PvpResultGrade.Silver;
+                            pvpResultGrade = global::PvpResultGrade.B;
                         }
                     }
                     else {
-                        pvpResultGrade = global::PvpResultGrade.Bronze;
+                        pvpResultGrade = global::PvpResultGrade.C;
                     }
                 }
                 else {
-                    pvpResultGrade = global::PvpResultGrade.Fail;
+                    pvpResultGrade = global::PvpResultGrade.D;
                 }
                 global::PvpResultGrade pvpResultGrade2 = pvpResultGrade;
                 obj.grade = pvpResultGrade2;
@@ -314,14 +314,14 @@ public sealed partial class DataSerializer : TypeModel {
         // the eight listed throws.
         if (type != (global::CampaignBuffType)0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            // Wire numbers are not the same as the names suggest: Add111Heart goes out as 100,
-            // Add111Equip as 101, Add222Heart as 110 and Add222Equip as 111. The Read for
+            // Each member goes out as its own value: DAMAGE_UP_ATTACK as 100,
+            // HP_UP_ATTACK as 101, DAMAGE_UP_DEFENSE as 110 and HP_UP_DEFENSE as 111. The Read for
             // CampaignBuff maps them back the same way, so the two tables must be changed
             // together.
-            if (type != global::CampaignBuffType.Add111Heart) {
-                if (type != global::CampaignBuffType.Add111Equip) {
-                    if (type != global::CampaignBuffType.Add222Heart) {
-                        if (type != global::CampaignBuffType.Add222Equip) {
+            if (type != global::CampaignBuffType.DAMAGE_UP_ATTACK) {
+                if (type != global::CampaignBuffType.HP_UP_ATTACK) {
+                    if (type != global::CampaignBuffType.DAMAGE_UP_DEFENSE) {
+                        if (type != global::CampaignBuffType.HP_UP_DEFENSE) {
                             // Members 200, 201, 210 and 211 are matched by number, not by name,
                             // and they are written back as the same number.
                             if (type != (global::CampaignBuffType)200) {
@@ -408,7 +408,7 @@ public sealed partial class DataSerializer : TypeModel {
                 }
                 int num2 = reader.ReadInt32();
                 // This is the reverse of the CampaignBuff Write table. For example, 110 on the
-                // wire becomes Add222Heart and 111 becomes Add222Equip. Any other number,
+                // wire becomes DAMAGE_UP_DEFENSE and 111 becomes HP_UP_DEFENSE. Any other number,
                 // including 0, throws rather than being kept.
                 if (num2 != 100) {
                     if (num2 != 101) {
@@ -437,19 +437,19 @@ public sealed partial class DataSerializer : TypeModel {
                                 }
                             }
                             else {
-                                campaignBuffType = global::CampaignBuffType.Add222Equip;
+                                campaignBuffType = global::CampaignBuffType.HP_UP_DEFENSE;
                             }
                         }
                         else {
-                            campaignBuffType = global::CampaignBuffType.Add222Heart;
+                            campaignBuffType = global::CampaignBuffType.DAMAGE_UP_DEFENSE;
                         }
                     }
                     else {
-                        campaignBuffType = global::CampaignBuffType.Add111Equip;
+                        campaignBuffType = global::CampaignBuffType.HP_UP_ATTACK;
                     }
                 }
                 else {
-                    campaignBuffType = global::CampaignBuffType.Add111Heart;
+                    campaignBuffType = global::CampaignBuffType.DAMAGE_UP_ATTACK;
                 }
                 global::CampaignBuffType campaignBuffType2 = campaignBuffType;
                 obj.type = campaignBuffType2;
@@ -482,13 +482,13 @@ public sealed partial class DataSerializer : TypeModel {
             ProtoWriter.WriteInt32(num, writer);
         }
         global::PvpResultGrade grade = obj.grade;
-        if (grade != global::PvpResultGrade.Fail) {
+        if (grade != global::PvpResultGrade.D) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            if (grade != global::PvpResultGrade.Fail) {
-                if (grade != global::PvpResultGrade.Bronze) {
-                    if (grade != global::PvpResultGrade.Silver) {
-                        if (grade != global::PvpResultGrade.Gold) {
-                            if (grade != global::PvpResultGrade.Plat) {
+            if (grade != global::PvpResultGrade.D) {
+                if (grade != global::PvpResultGrade.C) {
+                    if (grade != global::PvpResultGrade.B) {
+                        if (grade != global::PvpResultGrade.A) {
+                            if (grade != global::PvpResultGrade.S) {
                                 ProtoWriter.ThrowEnumException(writer, grade);
                             }
                             else {

@@ -30,15 +30,15 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.BclHelpers.WriteGuid(playerID, b);
 		}
 		GuildMemberType type = a.type;
-		// NONE is the default and is not written. Only NONE (0) and MASTER (1) have wire values,
+		// master is the default and is not written. Only master (0) and member (1) have wire values,
 		// and any other member throws instead of writing an unknown number.
-		if (type != GuildMemberType.NONE)
+		if (type != GuildMemberType.master)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			GuildMemberType guildMemberType = type;
-			if (guildMemberType != GuildMemberType.NONE)
+			if (guildMemberType != GuildMemberType.master)
 			{
-				if (guildMemberType != GuildMemberType.MASTER)
+				if (guildMemberType != GuildMemberType.member)
 				{
 					ProtoBuf.ProtoWriter.ThrowEnumException(b, guildMemberType);
 				}
@@ -156,12 +156,12 @@ public sealed partial class DataSerializer : TypeModel
 							}
 							else
 							{
-								type = GuildMemberType.MASTER;
+								type = GuildMemberType.member;
 							}
 						}
 						else
 						{
-							type = GuildMemberType.NONE;
+							type = GuildMemberType.master;
 						}
 						type_ = type;
 						a.type = type_;
@@ -464,10 +464,10 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.HeroDeck), a.GetType());
 		}
 		HeroDeckType type = a.type;
-		// NORMAL1 is the default and is never written, so a reader that sees no field 1 leaves
-		// type at NORMAL1. The NORMAL1 case in the switch below is only reached if this guard
+		// NONE is the default and is never written, so a reader that sees no field 1 leaves
+		// type at NONE. The NONE case in the switch below is only reached if this guard
 		// changes.
-		if (type != HeroDeckType.NORMAL1)
+		if (type != HeroDeckType.NONE)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			HeroDeckType heroDeckType = type;
@@ -590,19 +590,16 @@ public sealed partial class DataSerializer : TypeModel
 				switch (num)
 				{
 				case 0:
-					type = HeroDeckType.NORMAL1;
+					type = HeroDeckType.NONE;
 					break;
 				case 1:
-					type = HeroDeckType.NORMAL2;
+					type = HeroDeckType.Invade;
 					break;
 				case 2:
-					type = HeroDeckType.NORMAL3;
+					type = HeroDeckType.League;
 					break;
 				case 3:
-				// Both wire values 3 and 4 read as RAID, but Write only ever emits 3 for RAID, so
-				// a value of 4 does not survive a round trip unchanged.
-				case 4:
-					type = HeroDeckType.RAID;
+					type = HeroDeckType.Campaign;
 					break;
 				default:
 					b.ThrowEnumException(typeof(HeroDeckType), num);

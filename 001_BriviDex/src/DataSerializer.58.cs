@@ -558,19 +558,19 @@ public sealed partial class DataSerializer : TypeModel
 	private static void Write(ObjectEntity obj, ProtoWriter writer)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (obj == ObjectEntity.NONE)
+		if (obj == ObjectEntity.Body)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
-		else if (obj == ObjectEntity.NATURE)
+		else if (obj == ObjectEntity.Tile)
 		{
 			ProtoWriter.WriteInt32(1, writer);
 		}
-		else if (obj == ObjectEntity.OBSTACLE)
+		else if (obj == ObjectEntity.Shadow)
 		{
 			ProtoWriter.WriteInt32(2, writer);
 		}
-		else if (obj == ObjectEntity.TOWER)
+		else if (obj == ObjectEntity.HPBar)
 		{
 			ProtoWriter.WriteInt32(3, writer);
 		}
@@ -588,19 +588,19 @@ public sealed partial class DataSerializer : TypeModel
 		int num = reader.ReadInt32();
 		if (num == 0)
 		{
-			result = ObjectEntity.NONE;
+			result = ObjectEntity.Body;
 		}
 		else if (num == 1)
 		{
-			result = ObjectEntity.NATURE;
+			result = ObjectEntity.Tile;
 		}
 		else if (num == 2)
 		{
-			result = ObjectEntity.OBSTACLE;
+			result = ObjectEntity.Shadow;
 		}
 		else if (num == 3)
 		{
-			result = ObjectEntity.TOWER;
+			result = ObjectEntity.HPBar;
 		}
 		else
 		{

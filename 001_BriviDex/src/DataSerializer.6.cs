@@ -381,8 +381,8 @@ public sealed partial class DataSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Hero writes kind in field 1 and level in field 2; either one is left out when it is None or
-	/// 0.
+	/// Hero writes kind in field 1 and level in field 2; either one is left out when it is
+	/// Lancelot or 0.
 	/// </summary>
 	private static void Write(QuestRequireOp_Hero obj, ProtoWriter writer)
 	{
@@ -391,7 +391,7 @@ public sealed partial class DataSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_Hero), obj.GetType());
 		}
 		HeroKind kind = obj.kind;
-		if (kind != HeroKind.None)
+		if (kind != HeroKind.Lancelot)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers are listed one by one rather than cast from the enum, so they stay

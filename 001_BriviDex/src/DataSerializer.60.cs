@@ -21,9 +21,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteInt32(code, writer);
         }
         UpgradeType type = value.type;
-        // Armor is treated as the default and omitted, so the switch below never writes 0 in
+        // UnitUpgrade is treated as the default and omitted, so the switch below never writes 0 in
         // practice; that case only mirrors the reader's table.
-        if (type != UpgradeType.Armor)
+        if (type != UpgradeType.UnitUpgrade)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Each enum member is written with an explicit wire number, so reordering or
@@ -51,8 +51,8 @@ public sealed partial class DataSerializer : TypeModel
             }
         }
         UpgradeSubType subtype = value.subtype;
-        // SpLightHp is the omitted default, which is the counterpart of Armor for field 2.
-        if (subtype != UpgradeSubType.SpLightHp)
+        // SwordGirl is the omitted default, which is the counterpart of UnitUpgrade for field 2.
+        if (subtype != UpgradeSubType.SwordGirl)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (subtype)

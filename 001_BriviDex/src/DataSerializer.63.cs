@@ -241,9 +241,9 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		HeroKind heroKind = hDID.heroKind;
-		// None is the default and is not written; every other member must map to one of the fixed
+		// Lancelot is the default and is not written; every other member must map to one of the fixed
 		// wire numbers below.
-		if (heroKind != HeroKind.None) {
+		if (heroKind != HeroKind.Lancelot) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			// Wire numbers are spelled out per member, so reordering or renumbering the enum does
 			// not change stored data, but a new member must be added here and in Read.

@@ -4,12 +4,12 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     // Subtypes are handled only through a base writer such as the ParamPhaser one.
     if(obj.GetType() != typeof(QuestRequireOp_Building)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QuestRequireOp_Building), obj.GetType());
     BuildingKind val0 = obj.kind;
-    // None is never written because it is the default. A reader that sees no field 1 keeps kind at
-    // default(BuildingKind), so it reads back as None.
-    if(val0 != BuildingKind.None) {
+    // Townhall is never written because it is the default. A reader that sees no field 1 keeps
+    // kind at default(BuildingKind), so it reads back as Townhall.
+    if(val0 != BuildingKind.Townhall) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch(val0) {
-        // This case can never run, because the guard above already excludes None.
+        // This case can never run, because the guard above already excludes Townhall.
         case BuildingKind.Townhall : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Townhall, dest); break;
         case BuildingKind.Goldmine : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Goldmine, dest); break;
         case BuildingKind.Manafactory : ProtoBuf.ProtoWriter.WriteInt32((int)BuildingKind.Manafactory, dest); break;

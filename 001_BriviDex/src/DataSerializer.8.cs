@@ -55,33 +55,33 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 					BonusDamageType c = bonusDmgType;
-					// Undefined equals the default and is skipped by the check above, so this
+					// None equals the default and is skipped by the check above, so this
 					// branch is reached only if that member stops being the zero value.
-					if (c == (BonusDamageType.Undefined)) {
+					if (c == (BonusDamageType.None)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
-					} else if (c == (BonusDamageType.Sniper)) {
+					} else if (c == (BonusDamageType.Unit)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (c == (BonusDamageType.Beast)) {
+					} else if (c == (BonusDamageType.Troop)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
-					} else if (c == (BonusDamageType.Swordsman)) {
+					} else if (c == (BonusDamageType.Hero)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
-					} else if (c == (BonusDamageType.Berserk)) {
+					} else if (c == (BonusDamageType.MeleeUnit)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
-					} else if (c == (BonusDamageType.Heavy)) {
+					} else if (c == (BonusDamageType.RangeUnit)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
-					} else if (c == (BonusDamageType.Destroyer)) {
+					} else if (c == (BonusDamageType.Building)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
-					} else if (c == (BonusDamageType.Long)) {
+					} else if (c == (BonusDamageType.Townhall)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
-					} else if (c == (BonusDamageType.Short)) {
+					} else if (c == (BonusDamageType.Resource)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
-					} else if (c == (BonusDamageType.Defender)) {
+					} else if (c == (BonusDamageType.Tower)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
-					} else if (c == (BonusDamageType.Fatso)) {
+					} else if (c == (BonusDamageType.Military)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
-					} else if (c == (BonusDamageType.Tank)) {
+					} else if (c == (BonusDamageType.Workshop)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
-					} else if (c == (BonusDamageType.Fly)) {
+					} else if (c == (BonusDamageType.Wall)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
 					} else {
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
@@ -113,11 +113,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
 					ProjectileMoveType d = moveType;
-					if (d == (ProjectileMoveType.Line)) {
+					if (d == (ProjectileMoveType.STRAIGHT)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (d == (ProjectileMoveType.Chase)) {
+					} else if (d == (ProjectileMoveType.CURVE)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
-					} else if (d == (ProjectileMoveType.Parabola)) {
+					} else if (d == (ProjectileMoveType.TARGETCURVE)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 					} else {
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d);
@@ -152,9 +152,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
 					TargetingType e = targetingType;
-					if (e == (TargetingType.Air)) {
+					if (e == (TargetingType.Targeting)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (e == (TargetingType.Ground)) {
+					} else if (e == (TargetingType.NonTargeting)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
 					} else {
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, e);
@@ -167,13 +167,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
 					CCType f = ccType;
-					if (f == (CCType.Undefined)) {
+					if (f == (CCType.None)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
-					} else if (f == (CCType.Stun)) {
+					} else if (f == (CCType.Knockback)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (f == (CCType.Slow)) {
+					} else if (f == (CCType.Stun)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
-					} else if (f == (CCType.Buff)) {
+					} else if (f == (CCType.Attraction)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
 					} else {
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, f);
@@ -274,31 +274,31 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					{
 						int n1 = b.ReadInt32();
 						if (n1 == 0) {
-							n0 = (BonusDamageType.Undefined);
+							n0 = (BonusDamageType.None);
 						} else if (n1 == 1) {
-							n0 = (BonusDamageType.Sniper);
+							n0 = (BonusDamageType.Unit);
 						} else if (n1 == 2) {
-							n0 = (BonusDamageType.Beast);
+							n0 = (BonusDamageType.Troop);
 						} else if (n1 == 3) {
-							n0 = (BonusDamageType.Swordsman);
+							n0 = (BonusDamageType.Hero);
 						} else if (n1 == 4) {
-							n0 = (BonusDamageType.Berserk);
+							n0 = (BonusDamageType.MeleeUnit);
 						} else if (n1 == 5) {
-							n0 = (BonusDamageType.Heavy);
+							n0 = (BonusDamageType.RangeUnit);
 						} else if (n1 == 6) {
-							n0 = (BonusDamageType.Destroyer);
+							n0 = (BonusDamageType.Building);
 						} else if (n1 == 7) {
-							n0 = (BonusDamageType.Long);
+							n0 = (BonusDamageType.Townhall);
 						} else if (n1 == 8) {
-							n0 = (BonusDamageType.Short);
+							n0 = (BonusDamageType.Resource);
 						} else if (n1 == 9) {
-							n0 = (BonusDamageType.Defender);
+							n0 = (BonusDamageType.Tower);
 						} else if (n1 == 10) {
-							n0 = (BonusDamageType.Fatso);
+							n0 = (BonusDamageType.Military);
 						} else if (n1 == 11) {
-							n0 = (BonusDamageType.Tank);
+							n0 = (BonusDamageType.Workshop);
 						} else if (n1 == 12) {
-							n0 = (BonusDamageType.Fly);
+							n0 = (BonusDamageType.Wall);
 						} else {
 							b.ThrowEnumException(typeof(BonusDamageType), n1);
 						}
@@ -335,11 +335,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					{
 						int n3 = b.ReadInt32();
 						if (n3 == 1) {
-							n2 = (ProjectileMoveType.Line);
+							n2 = (ProjectileMoveType.STRAIGHT);
 						} else if (n3 == 2) {
-							n2 = (ProjectileMoveType.Chase);
+							n2 = (ProjectileMoveType.CURVE);
 						} else if (n3 == 3) {
-							n2 = (ProjectileMoveType.Parabola);
+							n2 = (ProjectileMoveType.TARGETCURVE);
 						} else {
 							b.ThrowEnumException(typeof(ProjectileMoveType), n3);
 						}
@@ -389,9 +389,9 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					{
 						int n5 = b.ReadInt32();
 						if (n5 == 1) {
-							n4 = (TargetingType.Air);
+							n4 = (TargetingType.Targeting);
 						} else if (n5 == 2) {
-							n4 = (TargetingType.Ground);
+							n4 = (TargetingType.NonTargeting);
 						} else {
 							b.ThrowEnumException(typeof(TargetingType), n5);
 						}
@@ -408,13 +408,13 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 					{
 						int n7 = b.ReadInt32();
 						if (n7 == 0) {
-							n6 = (CCType.Undefined);
+							n6 = (CCType.None);
 						} else if (n7 == 1) {
-							n6 = (CCType.Stun);
+							n6 = (CCType.Knockback);
 						} else if (n7 == 2) {
-							n6 = (CCType.Slow);
+							n6 = (CCType.Stun);
 						} else if (n7 == 3) {
-							n6 = (CCType.Buff);
+							n6 = (CCType.Attraction);
 						} else {
 							b.ThrowEnumException(typeof(CCType), n7);
 						}
@@ -659,23 +659,23 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 					ResourceType c = costType;
-					if (c == (ResourceType.Undefined)) {
+					if (c == (ResourceType.None)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
 					} else if (c == (ResourceType.Gold)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (c == (ResourceType.Exp)) {
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
-					} else if (c == (ResourceType.Deca)) {
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
-					} else if (c == (ResourceType.Jewel)) {
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
 					} else if (c == (ResourceType.Mana)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+					} else if (c == (ResourceType.Egg)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+					} else if (c == (ResourceType.Cash)) {
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+					} else if (c == (ResourceType.Honor)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
-					} else if (c == (ResourceType.Beast)) {
+					} else if (c == (ResourceType.Hero)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
-					} else if (c == (ResourceType.UpgradeStone)) {
+					} else if (c == (ResourceType.Custom)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
-					} else if (c == (ResourceType.MagicPowder)) {
+					} else if (c == (ResourceType.Stamina)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
 					} else {
 						// A cost type outside the nine listed members stops serialization rather
@@ -698,23 +698,23 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 					UnitKind d = kind;
-					if (d == (UnitKind.Normal)) {
+					if (d == (UnitKind.SwordGirl)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
-					} else if (d == (UnitKind.Miner)) {
+					} else if (d == (UnitKind.Archer)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
-					} else if (d == (UnitKind.Relief)) {
+					} else if (d == (UnitKind.Defender)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
-					} else if (d == (UnitKind.Guardian)) {
+					} else if (d == (UnitKind.Musketeer)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
-					} else if (d == (UnitKind.RaidCommander)) {
+					} else if (d == (UnitKind.Fairy)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
-					} else if (d == (UnitKind.Boss)) {
+					} else if (d == (UnitKind.Dragon)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
-					} else if (d == (UnitKind.Church)) {
+					} else if (d == (UnitKind.Max)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
-					} else if (d == (UnitKind.Skill)) {
+					} else if (d == (UnitKind.Workman)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
-					} else if (d == (UnitKind.Library)) {
+					} else if (d == (UnitKind.Patrol)) {
 						global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
 					} else {
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(b, d);

@@ -467,9 +467,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(obj.skillIndex, dest);
 			}
-			// Because of this guard, the NON branch inside the switch below is never reached.
+			// Because of this guard, the None branch inside the switch below is never reached.
 			// Values outside the listed members throw instead of being written as raw numbers.
-			if(obj.aiType != global::AIType.NON) {
+			if(obj.aiType != global::AIType.None) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				// These wire numbers are the stored format. Renumbering a member would change the
 				// meaning of existing data.
@@ -485,7 +485,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			// HeroKind maps 1 to 19 in declaration order. New members need an explicit number
 			// here, and the reader must accept that number too.
-			if(obj.kind != global::HeroKind.NON) {
+			if(obj.kind != global::HeroKind.Lancelot) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 				switch(obj.kind) {
 					 case HeroKind.Lancelot: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -562,8 +562,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.EndSubItem(token_item_autoSkillEvent, dest);
 				}
 			}
-			// Only NONTARGET is ever written, because NON is filtered out by the guard.
-			if(obj.skillShotType != global::SkillShotType.NON) {
+			// Only Instant is ever written, because Targeting is filtered out by the guard.
+			if(obj.skillShotType != global::SkillShotType.Targeting) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				switch(obj.skillShotType) {
 					 case SkillShotType.Targeting: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;

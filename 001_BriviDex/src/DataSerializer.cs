@@ -383,16 +383,16 @@ public sealed partial class DataSerializer : TypeModel
     }
     /// <summary>
     /// Field 1 is the production type, 2 the production rate, 3 the storage type, 4 the store
-    /// capacity and 5 the attack sound. IRON and 0 are the omitted defaults, so a building that
-    /// produces and stores IRON, with zero rate and capacity and no sound, writes an empty message.
+    /// capacity and 5 the attack sound. None and 0 are the omitted defaults, so a building that
+    /// produces and stores None, with zero rate and capacity and no sound, writes an empty message.
     /// </summary>
     private static void Write(ResourceBuilding obj, ProtoWriter writer)
     {
         if ((object)(obj.GetType()) != (object)(typeof(ResourceBuilding))) TypeModel.ThrowUnexpectedSubtype(typeof(ResourceBuilding), obj.GetType());
         ResourceType local = obj.productionType;
-        // This writes the enum's own numeric value. The reader maps 0 to 8 back in the order IRON
-        // to CORPPOINTS, so the two agree only while ResourceType keeps those numbers.
-        if(local != ResourceType.IRON){
+        // This writes the enum's own numeric value. The reader maps 0 to 8 back in the order None
+        // to Stamina, so the two agree only while ResourceType keeps those numbers.
+        if(local != ResourceType.None){
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (local) {
             case ResourceType.None:
@@ -435,9 +435,9 @@ public sealed partial class DataSerializer : TypeModel
             ProtoWriter.WriteInt32(num, writer);
         }
         ResourceType local2 = obj.storageType;
-        // Same rule as the production type: IRON is omitted, and the other values are written by
+        // Same rule as the production type: None is omitted, and the other values are written by
         // their enum number.
-        if(local2 != ResourceType.IRON){
+        if(local2 != ResourceType.None){
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (local2) {
             case ResourceType.None:
@@ -488,7 +488,7 @@ public sealed partial class DataSerializer : TypeModel
     }
     /// <summary>
     /// Reads fields 1 to 5 as written above. A missing field keeps the constructor's value, which
-    /// is how the omitted IRON and 0 defaults come back.
+    /// is how the omitted None and 0 defaults come back.
     /// </summary>
     private static ResourceBuilding Read(ResourceBuilding obj, ProtoReader reader)
     {

@@ -32,10 +32,10 @@
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(otherValue, dest);
 			}
-			// NORMAL is the default and is omitted. The explicit switch pins each member to a
+			// Boss is the default and is omitted. The explicit switch pins each member to a
 			// fixed wire number, so reordering the enum does not change stored data. A value
 			// outside the listed members throws rather than being written as a raw integer.
-			if ((missionStageType = obj.type) != MissionStageType.NORMAL) {
+			if ((missionStageType = obj.type) != MissionStageType.Boss) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				switch (missionStageType) {
 				case MissionStageType.Boss:
@@ -564,8 +564,8 @@
 					break;
 				}
 			}
-			// Temporary is the wire default for field 7, so only Permanent is actually written.
-			if ((attachLifeTime = obj.attach_lifetime) != AttachLifeTime.Temporary) {
+			// Start is the wire default for field 7, so only Update is actually written.
+			if ((attachLifeTime = obj.attach_lifetime) != AttachLifeTime.Start) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 				switch (attachLifeTime) {
 				case AttachLifeTime.Start:
@@ -634,9 +634,9 @@
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Fixed32, dest);
 				global::ProtoBuf.ProtoWriter.WriteSingle(blinkTime, dest);
 			}
-			// Alpha is the default blink type and is omitted. The other members map to fixed wire
+			// None is the default blink type and is omitted. The other members map to fixed wire
 			// numbers 1 to 4.
-			if ((colorBlinkType = obj.blink_type) != ColorBlinkType.Alpha) {
+			if ((colorBlinkType = obj.blink_type) != ColorBlinkType.None) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 				switch (colorBlinkType) {
 				case ColorBlinkType.None:

@@ -243,10 +243,10 @@
                 ProtoWriter.WriteSingle(hitpos, dest);
             }
             MoveType moveType = data.moveType;
-            // Sigle is the zero member, so the switch case for it only runs if the check above
+            // None is the zero member, so the switch case for it only runs if the check above
             // changes; any value outside the listed members throws rather than writing an unknown
             // number.
-            if (moveType != MoveType.Sigle)
+            if (moveType != MoveType.None)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 MoveType type2 = moveType;
@@ -467,9 +467,9 @@
                 }
             }
             UnitType type7 = data.type;
-            // SingleOnly is skipped as the default value; Groupable writes 1 and FullSized writes
+            // Unit is skipped as the default value; Hero writes 1 and Worker writes
             // 2.
-            if (type7 != UnitType.SingleOnly)
+            if (type7 != UnitType.Unit)
             {
                 ProtoWriter.WriteFieldHeader(0x19, WireType.Variant, dest);
                 UnitType type8 = type7;
@@ -499,9 +499,9 @@
                 ProtoWriter.WriteSingle(delay, dest);
             }
             RangeType rangeType = data.rangeType;
-            // Bomb is skipped as the default value, and Convex to Stick write 1 to 4; no number
-            // outside 0..4 is ever written for field 27.
-            if (rangeType != RangeType.Bomb)
+            // None is skipped as the default value, and Melee to MeleeSplash write 1 to 4; no
+            // number outside 0..4 is ever written for field 27.
+            if (rangeType != RangeType.None)
             {
                 ProtoWriter.WriteFieldHeader(0x1b, WireType.Variant, dest);
                 RangeType type9 = rangeType;
@@ -533,7 +533,7 @@
                 }
             }
             TargetType targetType = data.targetType;
-            if (targetType != TargetType.Random)
+            if (targetType != TargetType.None)
             {
                 ProtoWriter.WriteFieldHeader(0x1c, WireType.Variant, dest);
                 TargetType type10 = targetType;
@@ -565,9 +565,9 @@
                 }
             }
             TargetPositionType targetPosType = data.targetPosType;
-            // none is skipped, so the switch only covers center (1), temporalCenter (2) and
-            // headTarget (3).
-            if (targetPosType != TargetPositionType.none)
+            // (TargetPositionType)0 is skipped, so the switch only covers Ground (1), Air (2) and
+            // GroundNAir (3).
+            if (targetPosType != (TargetPositionType)0)
             {
                 ProtoWriter.WriteFieldHeader(0x1d, WireType.Variant, dest);
                 TargetPositionType type11 = targetPosType;
@@ -591,9 +591,9 @@
                 }
             }
             AttackType attackType = data.attackType;
-            // melee is skipped as the default value; shot writes 1 and break_through writes 2
+            // (AttackType)0 is skipped as the default value; Attack writes 1 and Heal writes 2
             // under field 30.
-            if (attackType != AttackType.melee)
+            if (attackType != (AttackType)0)
             {
                 ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
                 AttackType type12 = attackType;

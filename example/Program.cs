@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using BriviDex.Packets.Requests;
 using BriviDex.Packets.Responses;
 
@@ -9,13 +10,16 @@ namespace BriviDex.Example
     {
         public static void Main()
         {
-            // Client: build a request and encode it through the Request base (keeps the subtype tag).
+            // Client: build a request and encode it with the precompiled DataSerializer.
             var request = new BuildingRequest
             {
                 playerID = Guid.NewGuid(), buildingCode = 1203, dbid = 77, tileNo = 512, eggs = true,
                 dbids = new List<int> { 5, 6 }, tileNos = new List<int> { 50, 60 }, resType = ResourceType.Gold,
             };
-            byte[] wire = Request.GetBytes<Request>(request);
+            var client = new DataSerializer();
+            var stream = new MemoryStream();
+            client.Serialize(stream, request);
+            byte[] wire = stream.ToArray();
             Console.WriteLine($"client sent {wire.Length} bytes");
 
             // Server: decode as the base type, then dispatch on the runtime subtype.
@@ -32,8 +36,8 @@ namespace BriviDex.Example
             };
             byte[] replyWire = Response.GetBytes<Response>(reply);
 
-            // Client: read the reply back.
-            Response answer = Response.GetResponse<Response>(replyWire);
+            // Client: read the reply back with DataSerializer.
+            var answer = (Response)client.Deserialize(new MemoryStream(replyWire), null, typeof(Response));
             var auth = (AuthResponse)answer;
             Console.WriteLine($"client got {answer.GetType().Name}: type={answer.type} result={answer.result} " +
                 $"user={auth.userID} player={auth.playerID} status={auth.status} preview={auth.previewPlayed}");

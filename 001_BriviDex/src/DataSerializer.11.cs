@@ -45,7 +45,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 case global::AbilityType.Blink:
-                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case global::AbilityType.MoveAll:
                     ProtoBuf.ProtoWriter.WriteInt32(7, dest);
@@ -352,13 +352,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             switch (__pb__fieldval3)
             {
                 case global::ProjectileMoveType.STRAIGHT:
-                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::ProjectileMoveType.CURVE:
-                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::ProjectileMoveType.TARGETCURVE:
-                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval3);
@@ -409,7 +409,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 case global::SkillTargetType.Circle:
-                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval7);
@@ -430,7 +430,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::SkillTargetIdentity.Ally:
-                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval8);
@@ -446,13 +446,13 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
             switch (__pb__fieldval9)
             {
                 case global::TargetPositionType.Ground:
-                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::TargetPositionType.Air:
-                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::TargetPositionType.GroundNAir:
-                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__pb__fieldval9);

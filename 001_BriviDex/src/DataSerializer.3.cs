@@ -130,9 +130,8 @@ public sealed partial class DataSerializer : TypeModel
         if (hitSound != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            // DynamicType also records the concrete type, so a subclass of SoundData can be
-            // restored as that subclass. The key 314 must match the read side.
-            BclHelpers.WriteNetObject(hitSound, writer, 314, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType);
+            // The key 314 must match the read side.
+            BclHelpers.WriteNetObject(hitSound, writer, 314, BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
         }
         float minRange = obj.minRange;
         // Floats are compared through double. Both 0.0 and -0.0 compare equal to zero and are
@@ -460,8 +459,8 @@ public sealed partial class DataSerializer : TypeModel
                         obj = created;
                     }
                     // This mirrors the write side: the same key 314 and the same options must be
-                    // used, or references and dynamic types will not resolve.
-                    SoundData hitSound = (SoundData) BclHelpers.ReadNetObject(obj.hitSound, reader, 314, typeof (SoundData), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.DynamicType);
+                    // used, or references will not resolve.
+                    SoundData hitSound = (SoundData) BclHelpers.ReadNetObject(obj.hitSound, reader, 314, typeof (SoundData), BclHelpers.NetObjectOptions.AsReference | BclHelpers.NetObjectOptions.UseConstructor);
                     if (hitSound == null)
                         break;
                     obj.hitSound = hitSound;

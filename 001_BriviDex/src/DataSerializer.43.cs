@@ -120,11 +120,11 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// UnitSizeType has no wire value 0; an unset size cannot be saved.
     /// </summary>
-    private static void Write(global::UnitSizeType value, global::ProtoBuf.ProtoWriter writer) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); switch (value) { case global::UnitSizeType.Big: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case global::UnitSizeType.Small: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break; } }
+    private static void Write(global::UnitSizeType value, global::ProtoBuf.ProtoWriter writer) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); switch (value) { case global::UnitSizeType.Big: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case global::UnitSizeType.Small: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)value); break; } }
     /// <summary>
     /// Only 1 and 2 load; 0 throws.
     /// </summary>
-    private static global::UnitSizeType Read(global::UnitSizeType value, global::ProtoBuf.ProtoReader reader) { global::UnitSizeType result=default(global::UnitSizeType); int raw = reader.ReadInt32(); switch (raw) { case 1: result = global::UnitSizeType.Big; break; case 2: result = global::UnitSizeType.Small; break; default: reader.ThrowEnumException(typeof(global::UnitSizeType), raw); break; }; return result; }
+    private static global::UnitSizeType Read(global::UnitSizeType value, global::ProtoBuf.ProtoReader reader) { global::UnitSizeType result=default(global::UnitSizeType); int raw = reader.ReadInt32(); switch (raw) { case 1: result = global::UnitSizeType.Small; break; case 2: result = global::UnitSizeType.Big; break; default: reader.ThrowEnumException(typeof(global::UnitSizeType), raw); break; }; return result; }
     /// <summary>
     /// UnitType maps Unit, Hero and Worker to 0, 1 and 2.
     /// </summary>

@@ -169,11 +169,11 @@ public sealed partial class DataSerializer : TypeModel {
         // reader falls back to the type's default.
         switch(val) {
           case global::UserEventType.SpawnSquad: ProtoWriter.WriteInt32(0, dest); break;
-          case global::UserEventType.UseSkill: ProtoWriter.WriteInt32(2, dest); break;
-          case global::UserEventType.DoSkill: ProtoWriter.WriteInt32(3, dest); break;
-          case global::UserEventType.EndSkill: ProtoWriter.WriteInt32(4, dest); break;
-          case global::UserEventType.UseUserSpell: ProtoWriter.WriteInt32(5, dest); break;
-          case global::UserEventType.AIUseSkill: ProtoWriter.WriteInt32(0, dest); break;
+          case global::UserEventType.UseSkill: ProtoWriter.WriteInt32(1, dest); break;
+          case global::UserEventType.DoSkill: ProtoWriter.WriteInt32(2, dest); break;
+          case global::UserEventType.EndSkill: ProtoWriter.WriteInt32(3, dest); break;
+          case global::UserEventType.UseUserSpell: ProtoWriter.WriteInt32(4, dest); break;
+          case global::UserEventType.AIUseSkill: ProtoWriter.WriteInt32(5, dest); break;
           default: ProtoWriter.ThrowEnumException(dest, val); break;
         }
       }

@@ -314,20 +314,20 @@ using ProtoBuf.Meta;
 		private static void Write(global::UpgradeKind instance, global::ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(instance) { // enum
-				case global::UpgradeKind.SwordGirl: ProtoBuf.ProtoWriter.WriteInt32(32, dest); return;
-				case global::UpgradeKind.Archer: ProtoBuf.ProtoWriter.WriteInt32(33, dest); return;
-				case global::UpgradeKind.Defender: ProtoBuf.ProtoWriter.WriteInt32(34, dest); return;
-				case global::UpgradeKind.Musket: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Fairy: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Dragon: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Alchemy: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Mana: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Construction: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Recruit: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Weapon: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Armor: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Transport: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
-				case global::UpgradeKind.Command: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.SwordGirl: ProtoBuf.ProtoWriter.WriteInt32(11, dest); return;
+				case global::UpgradeKind.Archer: ProtoBuf.ProtoWriter.WriteInt32(12, dest); return;
+				case global::UpgradeKind.Defender: ProtoBuf.ProtoWriter.WriteInt32(13, dest); return;
+				case global::UpgradeKind.Musket: ProtoBuf.ProtoWriter.WriteInt32(14, dest); return;
+				case global::UpgradeKind.Fairy: ProtoBuf.ProtoWriter.WriteInt32(15, dest); return;
+				case global::UpgradeKind.Dragon: ProtoBuf.ProtoWriter.WriteInt32(16, dest); return;
+				case global::UpgradeKind.Alchemy: ProtoBuf.ProtoWriter.WriteInt32(21, dest); return;
+				case global::UpgradeKind.Mana: ProtoBuf.ProtoWriter.WriteInt32(22, dest); return;
+				case global::UpgradeKind.Construction: ProtoBuf.ProtoWriter.WriteInt32(23, dest); return;
+				case global::UpgradeKind.Recruit: ProtoBuf.ProtoWriter.WriteInt32(24, dest); return;
+				case global::UpgradeKind.Weapon: ProtoBuf.ProtoWriter.WriteInt32(31, dest); return;
+				case global::UpgradeKind.Armor: ProtoBuf.ProtoWriter.WriteInt32(32, dest); return;
+				case global::UpgradeKind.Transport: ProtoBuf.ProtoWriter.WriteInt32(33, dest); return;
+				case global::UpgradeKind.Command: ProtoBuf.ProtoWriter.WriteInt32(34, dest); return;
 			}
 			ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);;
 		}
@@ -530,11 +530,11 @@ using ProtoBuf.Meta;
 				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				switch(wireFieldValue11) { // enum
 					case global::UserAccountStatus.Normal: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-					case global::UserAccountStatus.Locked: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case global::UserAccountStatus.Locked: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 					case global::UserAccountStatus.Banned: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-					// WithDraw is 4, not 3: the wire numbers here must match the Read switch
+					// Maintanence is 4, not 3: the wire numbers here must match the Read switch
 					// exactly, and 3 has no mapping in either direction, so an incoming 3 throws.
-					case global::UserAccountStatus.Maintanence: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+					case global::UserAccountStatus.Maintanence: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 					default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, wireFieldValue11); break;
 				}
 			}

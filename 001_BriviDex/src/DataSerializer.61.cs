@@ -121,18 +121,17 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		// The enum's default member is left out entirely, same as zero for ints.
 		if (tval != default(global::CampaignBuffType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			// The wire values are not the enum's ordinals but fixed codes, for example
-			// DEFEND_UP_CONT goes out as 111 and ATTACK_DOWN_INST as 200. This table and the one
-			// in the reader must stay in step.
+			// The wire values are the enum's own numbers (100 to 211). This table and the one in
+			// the reader must stay in step.
 			switch (tval) {
 				case global::CampaignBuffType.DAMAGE_UP_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.HP_UP_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.DAMAGE_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.HP_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.ROB_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.ROB_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.PRODUCE_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
-				case global::CampaignBuffType.PRODUCE_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(100, dest); break;
+				case global::CampaignBuffType.HP_UP_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(101, dest); break;
+				case global::CampaignBuffType.DAMAGE_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(110, dest); break;
+				case global::CampaignBuffType.HP_UP_DEFENSE: global::ProtoBuf.ProtoWriter.WriteInt32(111, dest); break;
+				case global::CampaignBuffType.ROB_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(200, dest); break;
+				case global::CampaignBuffType.ROB_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
+				case global::CampaignBuffType.PRODUCE_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(210, dest); break;
+				case global::CampaignBuffType.PRODUCE_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(211, dest); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tval); break;
 			}
 		}

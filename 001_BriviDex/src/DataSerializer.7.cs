@@ -351,7 +351,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
             readToken1 = ProtoBuf.ProtoReader.StartSubItem(source);
             tmpKVP = Read(tmpKVP, source);
             ProtoBuf.ProtoReader.EndSubItem(readToken1, source);
-            ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, System.Type>>)val0).Add(tmpKVP);
+            val0[tmpKVP.Key] = tmpKVP.Value;
           } while(source.TryReadFieldHeader(fieldNumber));
           // A new dictionary is assigned back only when one was created here. If OpTypes already
           // existed, entries were added to it in place and the property is not set again.

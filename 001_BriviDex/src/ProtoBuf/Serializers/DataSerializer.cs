@@ -446,8 +446,7 @@
                 ProtoWriter.WriteSingle(ccValue, dest);
             }
             UnitSizeType size = data.size;
-            // Small is treated as the default and skipped; only Big (1) and Grand (2) are written.
-            if (size != UnitSizeType.Small)
+            if (size != default(UnitSizeType))
             {
                 ProtoWriter.WriteFieldHeader(0x18, WireType.Variant, dest);
                 UnitSizeType type6 = size;

@@ -110,4 +110,13 @@ public class SerializerJobsTests
         Assert.Equal(2f, back.GetParam<ProjectileHitOP_Stun>().stun_time);
         Assert.Equal(3f, back.GetParam<ProjectileHitOP_KnockBack>().knockback_power);
     }
+
+    [Fact]
+    public void EnumValuesOutsideTheContractAreRejectedBothWays()
+    {
+        Assert.Throws<ProtoException>(() => ClientBytes((HeroKind)99));
+        Assert.Throws<ProtoException>(() => ClientBytes(new Building { dbid = 1, state = (WBuildingState)9 }));
+        // Field 1, varint 99: no HeroKind has that value.
+        Assert.Throws<ProtoException>(() => ClientRead<HeroKind>(new byte[] { 0x08, 99 }));
+    }
 }

@@ -20,9 +20,6 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
         // never reached from this branch.
         if ((__pb__fieldval = obj.abilType) != global::AbilityType.None)
         {
-            // The wire numbers below are fixed per member, not taken from the enum's underlying
-            // values. Reordering the enum leaves the format unchanged. A new member needs a case
-            // here and a matching case in Read, or writing it throws.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (__pb__fieldval)
             {

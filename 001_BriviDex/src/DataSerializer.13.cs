@@ -270,8 +270,6 @@ public sealed partial class DataSerializer : TypeModel
 				break;
 			}
 		}
-		// The test is on the enum's own value, yet ancientstone maps to wire value 0. The reader
-		// maps wire 0 back to ancientstone.
 		PurchaseType purchasetype = _this.purchasetype;
 		if (purchasetype != 0)
 		{
@@ -740,7 +738,7 @@ public sealed partial class DataSerializer : TypeModel
 					result = new ShopItemBase();
 					global::ProtoBuf.ProtoReader.NoteObject(result, source);
 				}
-				// Here wire 0 is valid and means ancientstone. The other accepted values run up to
+				// Here wire 0 is valid and means None. The other accepted values run up to
 				// 5.
 				int value = source.ReadInt32();
 				PurchaseType purchasetype = default(PurchaseType);

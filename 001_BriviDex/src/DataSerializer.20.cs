@@ -549,7 +549,7 @@ public sealed partial class DataSerializer : TypeModel
 						int value = reader.ReadInt32();
 						UpgradeKind kind;
 						// This is the inverse of the table in Write. For example, wire value 21
-						// becomes GreenbullHp and 31 becomes BulletonHp, and any number outside
+						// becomes Alchemy and 31 becomes Weapon, and any number outside
 						// these fourteen throws.
 						switch (value)
 						{

@@ -375,8 +375,8 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
                 if(obj is null) { obj = new global::BriviDex.Packets.Requests.UpgradeSoulStoneHeroRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                 int raw__kind = reader.ReadInt32();
                 global::HeroKind id__kind = default(global::HeroKind);
-                // Same table as the CreateSoulStoneHeroRequest reader: wire 0 becomes Dynamite and
-                // 19 becomes Noir. Any other number throws, so both tables must change together.
+                // Same table as the CreateSoulStoneHeroRequest reader: wire 0 becomes Lancelot and
+                // 19 becomes TESTBOSS_2. Other numbers throw, so both tables must change together.
                 switch (raw__kind) {
                     case 0:
                         id__kind = global::HeroKind.Lancelot;

@@ -394,7 +394,7 @@ public sealed partial class DataSerializer : TypeModel {
 		if((obj.status)!=(UserAccountStatus.Normal)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			// Each enum member maps to a fixed wire number, and the numbers are not contiguous:
-			// TransferFailedAlreadyOutgoing is sent as 4, not 3. Any other value, including one
+			// Maintanence is sent as 4, not 3. Any other value, including one
 			// added to UserAccountStatus without a case here, throws instead of being written.
 			switch ((obj.status)) {
 			default: ProtoWriter.ThrowEnumException(dest, (obj.status)); break;

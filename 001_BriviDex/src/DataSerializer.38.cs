@@ -810,7 +810,7 @@ public sealed partial class DataSerializer : TypeModel
 			// writing an arbitrary integer.
 			switch (missionType)
 			{
-			// Unreachable after the None check above, kept so the mapping lists every member.
+			// Unreachable after the Boss check above, kept so the mapping lists every member.
 			case MissionStageType.Boss:
 				ProtoWriter.WriteInt32(0, protoWriter);
 				break;

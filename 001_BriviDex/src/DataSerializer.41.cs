@@ -485,7 +485,7 @@ public sealed partial class DataSerializer : TypeModel {
 	}
 
 	/// <summary>
-	/// TILE_SIZE.INVALID is still written as code 0 rather than being skipped, because this writes
+	/// TILE_SIZE.NONE is still written as code 0 rather than being skipped, because this writes
 	/// a standalone value, not an optional field.
 	/// </summary>
 	private static void Write(TILE_SIZE instance, ProtoWriter dest) {
@@ -622,9 +622,6 @@ public sealed partial class DataSerializer : TypeModel {
 		return result;
 	}
 
-	/// <summary>
-	/// RotateType.Empty maps to 2, not 0, so FourDirection is the value a reader gets for code 0.
-	/// </summary>
 	private static void Write(RotateType instance, ProtoWriter dest) {
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance) {
@@ -687,7 +684,7 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteString(trailPrefab, dest);
 		}
 		ProjectileMoveType moveType = instance.moveType;
-		// The zero underlying value is skipped, so only Straight, BackAndForth and Parabola, coded
+		// The zero underlying value is skipped, so only STRAIGHT, CURVE and TARGETCURVE, coded
 		// 1 to 3, ever reach the wire.
 		if (moveType != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -754,8 +751,8 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		ObjectEntity targetEntity = instance.targetEntity;
-		// ObjectEntity.None is coded 0, but this field is skipped whenever the value is 0, so the
-		// None case is written only if None is not the zero value.
+		// ObjectEntity.Body is coded 0, but this field is skipped whenever the value is 0, so the
+		// Body case is written only if Body is not the zero value.
 		if (targetEntity != 0) {
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			switch (targetEntity) {
@@ -777,8 +774,8 @@ public sealed partial class DataSerializer : TypeModel {
 			}
 		}
 		TargetingType targetingType = instance.targetingType;
-		// Only non-zero targeting types are written, coded 1 for NearestPlayer and 2 for
-		// NearestDangerousBuilding; any other non-zero value throws.
+		// Only non-zero targeting types are written, coded 1 for Targeting and 2 for
+		// NonTargeting; any other non-zero value throws.
 		if (targetingType != 0) {
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			switch (targetingType) {
@@ -812,8 +809,8 @@ public sealed partial class DataSerializer : TypeModel {
 			ProtoWriter.WriteSingle(hitDistance, dest);
 		}
 		TargetObject targetObj = instance.targetObj;
-		// TargetObject codes start at 1; One, Scope and All map to 1, 2 and 3, and any other
-		// non-zero value throws.
+		// TargetObject codes start at 1; Unit, Building and UnitNBuilding map to 1, 2 and 3,
+		// and any other non-zero value throws.
 		if (targetObj != 0) {
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			switch (targetObj) {

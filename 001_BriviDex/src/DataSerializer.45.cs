@@ -165,7 +165,7 @@ public sealed partial class DataSerializer : TypeModel {
       var val = (obj.type);
       if(val != default(global::UserEventType)) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        // The default value is never written, so None (wire 0) is left out on the wire and a
+        // The default value is never written, so SpawnSquad (wire 0) is left out on the wire and a
         // reader falls back to the type's default.
         switch(val) {
           case global::UserEventType.SpawnSquad: ProtoWriter.WriteInt32(0, dest); break;
@@ -257,8 +257,6 @@ public sealed partial class DataSerializer : TypeModel {
           ProtoReader.EndSubItem(token, source);
           break;
         }
-        // AIUseSkill has a field number here but no UserEventType value; an AI skill event is told
-        // apart only by field 600, and its type field keeps whatever value the sender set.
         case 600: {
           if (obj != null && !(obj is global::BriviDex.Models.AIUseSkill)) { global::BriviDex.Models.AIUseSkill created = new global::BriviDex.Models.AIUseSkill(); ProtoReader.NoteObject(created, source); obj = (global::BriviDex.Models.UserEvent)ProtoReader.Merge(source, obj, created); }
           global::BriviDex.Models.AIUseSkill subType = (global::BriviDex.Models.AIUseSkill)obj;
@@ -300,8 +298,8 @@ public sealed partial class DataSerializer : TypeModel {
     }
     {
       var val = (obj.team);
-      // Player maps to wire 0, and if it is also the enum default it is never written; readers
-      // then get Player by default.
+      // None maps to wire 0, and if it is also the enum default it is never written; readers
+      // then get None by default.
       if(val != default(global::Team)) {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         switch(val) {

@@ -169,8 +169,6 @@ using ProtoBuf.Meta;
 			switch(instance) { // enum
 				case global::PayGate.Wasabi: ProtoBuf.ProtoWriter.WriteInt32(0, dest); return;
 				case global::PayGate.Google: ProtoBuf.ProtoWriter.WriteInt32(1, dest); return;
-				// Type_pg1 goes out as 2, not 1: the pg members sit after Type_0 and Google,
-				// giving pg N the wire number N + 1 (pg5 = 6).
 				case global::PayGate.Apple: ProtoBuf.ProtoWriter.WriteInt32(2, dest); return;
 				case global::PayGate.YellowEgg: ProtoBuf.ProtoWriter.WriteInt32(3, dest); return;
 				case global::PayGate.TStore: ProtoBuf.ProtoWriter.WriteInt32(4, dest); return;
@@ -427,7 +425,7 @@ using ProtoBuf.Meta;
 
 	
 		/// <summary>
-		/// PvpResultGrade maps one to one onto 0 to 4, with None as 0.
+		/// PvpResultGrade maps one to one onto 0 to 4, with D as 0.
 		/// </summary>
 		private static void Write(global::PvpResultGrade instance, global::ProtoBuf.ProtoWriter dest) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -523,8 +521,8 @@ using ProtoBuf.Meta;
 			ProtoBuf.BclHelpers.WriteDateTime(wireFieldValue10, dest);
 			
 			global::UserAccountStatus wireFieldValue11 = instance.status;
-			// Status None maps to 0, the default, so it is never written; a reader that finds no
-			// field 11 leaves status at whatever the constructor set, which is None only if the
+			// Status Normal maps to 0, the default, so it is never written; a reader that finds no
+			// field 11 leaves status at whatever the constructor set, which is Normal only if the
 			// class does not initialise it otherwise.
 			if (wireFieldValue11 != default(global::UserAccountStatus)) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);

@@ -405,7 +405,7 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes OSType as field 1, always, even when the value is Unknown (0). An enum is the whole
+    /// Writes OSType as field 1, always, even when the value is Editor (0). An enum is the whole
     /// message here, so its value has no other way to reach the stream.
     /// </summary>
     private static void Write(OSType a, ProtoWriter b)
@@ -442,7 +442,7 @@ public sealed partial class DataSerializer : TypeModel
             case 2: return OSType.IOS;
         }
         // Unknown platform numbers are reported through ThrowEnumException rather than being
-        // mapped to OSType.Unknown. The return after it only satisfies the compiler's need for a
+        // mapped to OSType.Editor. The return after it only satisfies the compiler's need for a
         // value on every path.
         b.ThrowEnumException(typeof(OSType), value);
         return default(OSType);
@@ -500,16 +500,16 @@ public sealed partial class DataSerializer : TypeModel
     }
 
     /// <summary>
-    /// Writes UserAccountStatus as field 1, always, including None.
+    /// Writes UserAccountStatus as field 1, always, including Normal.
     /// </summary>
     private static void Write(UserAccountStatus a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            // UserAccountStatus is written on a sparse scale: 0, 1, 2, then 4 for ROOKIE, with 3
-            // unused. The reader accepts the same four values, so a stream holding 3 is rejected
-            // on read.
+            // UserAccountStatus is written on a sparse scale: 0, 1, 2, then 4 for Maintanence,
+            // with 3 unused. The reader accepts the same four values, so a stream holding 3 is
+            // rejected on read.
             case UserAccountStatus.Normal:
                 ProtoWriter.WriteInt32(0, b);
                 break;

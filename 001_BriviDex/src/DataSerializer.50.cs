@@ -91,9 +91,6 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int) 20, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.UpgradeBuilding:
-                // UpgradeBuilding (21) sits between the user_data_* codes and whitelist_skip
-                // (22). The order on the wire follows these numbers, not the grouping of the
-                // names.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 21, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.CancelConstructBuilding:
@@ -170,8 +167,6 @@ public sealed partial class DataSerializer : TypeModel {
             case global::BriviDex.Packets.Responses.ResponseType.Crossbow:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 45, dest);
                 break;
-            // The time_extension_request_* codes run contiguously from 46 to 54. A reader that
-            // checks a range should use these exact bounds.
             case global::BriviDex.Packets.Responses.ResponseType.SkillLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 46, dest);
                 break;
@@ -223,8 +218,6 @@ public sealed partial class DataSerializer : TypeModel {
             case global::BriviDex.Packets.Responses.ResponseType.RefreshUnitLevelup:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 62, dest);
                 break;
-            // The nickname_set_* codes run from 63 to 67, with 63 as the only success value among
-            // them.
             case global::BriviDex.Packets.Responses.ResponseType.RefreshUpgrade:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 63, dest);
                 break;
@@ -317,8 +310,6 @@ public sealed partial class DataSerializer : TypeModel {
             case global::BriviDex.Packets.Responses.ResponseType.SearchGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 92, dest);
                 break;
-            // The voucher codes span 93 to 100. vouchers_fetched (97) is plural, unlike the
-            // others, and still falls inside that span.
             case global::BriviDex.Packets.Responses.ResponseType.JoinGuild:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 93, dest);
                 break;
@@ -347,8 +338,8 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int) 101, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.HeroMissionFinish:
-                // The HeroMissionFinish and grant_sent_src codes are distinct numbers, 102 and 103.
-                // A reader has to keep them apart and must not fold them into one value.
+                // The HeroMissionFinish and HeroMissionRefresh codes are distinct numbers, 102 and
+                // 103. A reader has to keep them apart and must not fold them into one value.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 102, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.HeroMissionRefresh:
@@ -367,9 +358,6 @@ public sealed partial class DataSerializer : TypeModel {
                 ProtoBuf.ProtoWriter.WriteInt32((int) 107, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.ItemInfo:
-                // Code 108 is one of the tracker_ignored_* codes, but it sits far from the others
-                // in the numbering. Readers should not assume codes in one family are contiguous:
-                // for example, 30–45, 57–62 and 68 are tracker_ignored_* too.
                 ProtoBuf.ProtoWriter.WriteInt32((int) 108, dest);
                 break;
             case global::BriviDex.Packets.Responses.ResponseType.HeroStorage:
@@ -381,8 +369,6 @@ public sealed partial class DataSerializer : TypeModel {
             case global::BriviDex.Packets.Responses.ResponseType.RechargeStamina:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 111, dest);
                 break;
-            // The report_ingame_* codes run from 109 to 112. The three denial codes come before
-            // activation, at 112.
             case global::BriviDex.Packets.Responses.ResponseType.StaminaBuyLimit:
                 ProtoBuf.ProtoWriter.WriteInt32((int) 112, dest);
                 break;

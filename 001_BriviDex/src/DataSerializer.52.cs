@@ -177,7 +177,7 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
     }
     
     /// <summary>
-    /// The mode is written as a bare varint under field 1 with no default check, so TheMoney,
+    /// The mode is written as a bare varint under field 1 with no default check, so BuyShield,
     /// numbered 0, is written explicitly.
     /// </summary>
     private static void Write(BuyShopMode obj, ProtoBuf.ProtoWriter dest) {

@@ -56,7 +56,7 @@ public sealed partial class DataSerializer : TypeModel {
 		return instance;
 	}
 	/// <summary>
-	/// Every stage value is written as field 1, including MapA as 0. This differs from the record
+	/// Every stage value is written as field 1, including Boss as 0. This differs from the record
 	/// writers, which leave out default values.
 	/// </summary>
 	private static void Write(global::MissionStageType value, global::ProtoBuf.ProtoWriter dest) {

@@ -396,7 +396,7 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// The wire numbers are listed one by one rather than cast from the enum, so they stay
 			// fixed even if the HeroKind members are reordered. Any value not listed throws
-			// instead of writing an unreadable number. For example, Samurai is always written as
+			// instead of writing an unreadable number. For example, Lerad is always written as
 			// 8.
 			switch (kind)
 			{
@@ -504,7 +504,7 @@ public sealed partial class DataSerializer : TypeModel
 				// newer hero kinds fails to read here.
 				switch (value)
 				{
-				// An explicit 0 is accepted and reads as None, although Write never emits it.
+				// An explicit 0 is accepted and reads as Lancelot, although Write never emits it.
 				case 0:
 					kind = HeroKind.Lancelot;
 					break;

@@ -239,7 +239,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 		// leaves costType as it was.
 		if (rval != default(global::ResourceType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			// Each member maps to a fixed wire number from 0 to 8, for example RESONANCE to 8; the
+			// Each member maps to a fixed wire number from 0 to 8, for example Stamina to 8; the
 			// readers for costType and EventGiftData.type use the inverse table.
 			switch (rval) {
 				case global::ResourceType.None: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;

@@ -434,9 +434,9 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel {
 							return instance;
 						}
 		/// <summary>
-		/// Writes the HeroTableData-specific fields. A member equal to its default (0, NON, null or
-		/// 0f) is omitted, and on reading it simply keeps its default. As a result, a stored zero
-		/// and a missing field look the same.
+		/// Writes the HeroTableData-specific fields. A member equal to its default (0, None,
+		/// Lancelot, Targeting, null or 0f) is omitted, and on reading it simply keeps its
+		/// default. As a result, a stored zero and a missing field look the same.
 		/// </summary>
 		private static void Write(global::HeroTableData obj, ProtoBuf.ProtoWriter dest) {
 

@@ -512,7 +512,7 @@ public sealed partial class DataSerializer : TypeModel
                     ProtoReader.NoteObject(local2 = new ResourceBuilding(), reader);
                     obj = local2;
                 }
-                // For example, 6 becomes HAZMATS. Any value outside 0 to 8 throws instead of
+                // For example, 6 becomes Hero. Any value outside 0 to 8 throws instead of
                 // storing an undefined enum.
                 num2 = reader.ReadInt32();
                 switch (num2) {

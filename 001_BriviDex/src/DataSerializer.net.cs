@@ -673,8 +673,8 @@ public sealed partial class DataSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 					}
 					int tmp19 = source.ReadInt32();
-					// Accepts only 0 to 8 and maps them in order from Char to Rune. This mapping
-					// must stay in step with the enum's numeric values, which Write emits
+					// Accepts only 0 to 8 and maps them in order from SwordGirl to Patrol. This
+					// mapping must stay in step with the enum's numeric values, which Write emits
 					// directly.
 					switch (tmp19)
 					{

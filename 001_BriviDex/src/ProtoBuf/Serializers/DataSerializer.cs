@@ -297,7 +297,7 @@
                 BonusDamageType type3 = bonusDmgType;
                 // Each enum member is mapped to an explicit wire number instead of cast, so
                 // renumbering members in code does not change the bytes; for example, a new member
-                // added before Undead would still throw here until it is given its own case.
+                // added before Tower would still throw here until it is given its own case.
                 switch (type3)
                 {
                     case BonusDamageType.None:
@@ -391,7 +391,7 @@
             }
             TargetingType targetingType = data.targetingType;
             // The default TargetingType is skipped without naming a member; the switch only lists
-            // Enemy (1) and Friend (2), so any other non-default value throws.
+            // Targeting (1) and NonTargeting (2), so any other non-default value throws.
             if (targetingType != default(TargetingType))
             {
                 ProtoWriter.WriteFieldHeader(0x15, WireType.Variant, dest);

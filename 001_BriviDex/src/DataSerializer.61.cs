@@ -132,6 +132,7 @@ public sealed partial class DataSerializer : global::ProtoBuf.Meta.TypeModel {
 				case global::CampaignBuffType.ROB_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(201, dest); break;
 				case global::CampaignBuffType.PRODUCE_GOLD_UP: global::ProtoBuf.ProtoWriter.WriteInt32(210, dest); break;
 				case global::CampaignBuffType.PRODUCE_MANA_UP: global::ProtoBuf.ProtoWriter.WriteInt32(211, dest); break;
+				// Any enum value not in the table throws rather than writing an unreadable code.
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tval); break;
 			}
 		}

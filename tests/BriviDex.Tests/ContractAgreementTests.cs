@@ -9,23 +9,22 @@ using ProtoBuf.Meta;
 using Xunit;
 
 // For every type DataSerializer registers: bytes written by DataSerializer are read by the runtime
-// model (the contract attributes), and the other way round, and both give back what was written.
+// model (the contract attributes), and DataSerializer reads the runtime model's bytes as it does.
 public class ContractAgreementTests
 {
-    public static IEnumerable<object[]> RegisteredTypes()
+    private static IEnumerable<Type> RegisteredTypes()
     {
         var table = (Dictionary<Type, int>)typeof(DataSerializer)
             .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        return table.Keys.Where(t => !t.IsAbstract).Select(t => new object[] { t });
+        return table.Keys.Where(t => !t.IsAbstract);
     }
 
     [Fact]
     public void EveryRegisteredTypeReadsTheSameBytesBothWays()
     {
         var failures = new List<string>();
-        foreach (var row in RegisteredTypes())
+        foreach (var type in RegisteredTypes())
         {
-            var type = (Type)row[0];
             byte[] first = null;
             // Each variant takes other enum members, so every case of an enum switch is crossed.
             for (int variant = 0; variant < Variants; variant++)
@@ -45,7 +44,7 @@ public class ContractAgreementTests
         try
         {
             object sample = Fill(type, 0, variant);
-            byte[] expected = RuntimeBytes(sample, type);
+            byte[] expected = RuntimeBytes(sample);
             if (first != null && expected.SequenceEqual(first)) return "same";
             first = first ?? expected;
             var stream = new MemoryStream();
@@ -53,9 +52,9 @@ public class ContractAgreementTests
             byte[] written = stream.ToArray();
             if (!written.SequenceEqual(expected)) return "DataSerializer wrote other bytes than the contract";
             // Read back as the runtime model reads it (a constructor's entries stay and merge).
-            byte[] reread = RuntimeBytes(RuntimeTypeModel.Default.Deserialize(new MemoryStream(expected), null, type), type);
+            byte[] reread = RuntimeBytes(RuntimeTypeModel.Default.Deserialize(new MemoryStream(expected), null, type));
             object viaSerializer = new DataSerializer().Deserialize(new MemoryStream(expected), null, type);
-            if (!RuntimeBytes(viaSerializer, type).SequenceEqual(reread)) return "DataSerializer misread the contract's bytes";
+            if (!RuntimeBytes(viaSerializer).SequenceEqual(reread)) return "DataSerializer misread the contract's bytes";
             return null;
         }
         catch (Exception e)
@@ -64,7 +63,7 @@ public class ContractAgreementTests
         }
     }
 
-    private static byte[] RuntimeBytes(object value, Type type)
+    private static byte[] RuntimeBytes(object value)
     {
         var stream = new MemoryStream();
         RuntimeTypeModel.Default.Serialize(stream, value);
@@ -72,7 +71,7 @@ public class ContractAgreementTests
     }
 
     // A value of the given type with every [ProtoMember] set to something other than its default.
-    internal static object Fill(Type type, int depth, int variant = 0)
+    private static object Fill(Type type, int depth, int variant = 0)
     {
         if (type == typeof(string)) return "s" + depth;
         if (type == typeof(bool)) return true;

@@ -76,6 +76,19 @@ namespace BriviDex.Tests
             Assert.Equal(("p-1", "base attacked", 2), (got.id, got.message, got.ostype));
         }
 
+        [Fact]
+        public void HeroEnhanceRow_KeepsSubtypeAndBaseFieldsThroughTheBase()
+        {
+            var sent = new HeroEnhanceData { index = 5, gradeName = "blue #2", costMana = 700, increaseCapa = 3, wingID = 2 };
+
+            var stream = new System.IO.MemoryStream();
+            ProtoBuf.Serializer.Serialize<Models.EnhancementBase>(stream, sent);
+            stream.Position = 0;
+            var got = Assert.IsType<HeroEnhanceData>(ProtoBuf.Serializer.Deserialize<Models.EnhancementBase>(stream));
+
+            Assert.Equal((5, "blue #2", 700, 3, 2), (got.index, got.gradeName, got.costMana, got.increaseCapa, got.wingID));
+        }
+
         // ---- job 3: ParamPhaser family ----
         // Only integral numbers are used, so OptionParam.GetFloat does not depend on the culture.
 

@@ -7,6 +7,8 @@ namespace BriviDex.Models {
     /// 영웅 강화 정보
     /// </summary>
     [ProtoContract]
+    [ProtoInclude(9, typeof(HeroEnhanceData))]
+    [ProtoInclude(10, typeof(HeroEquipData))]
     public class EnhancementBase {
         /// <summary>
         /// 인덱스

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer : TypeModel
 {
-#if SHOPSHIELD_READ_COPY // Read(ShopShield) is built from DataSerializer.13.cs
+#if SHOPSHIELD_READ_COPY // Read(ShopShield) is built from DataSerializer.ShopItems.cs
 	/// <summary>
 	/// Fills an existing ShopShield or builds one, reading fields until the reader reports no more
 	/// headers. Field 1 is duration and field 2 is cooldown, both as varint Int32. The result is

@@ -7,71 +7,71 @@ using ProtoBuf.Meta;
 
 public sealed partial class DataSerializer : TypeModel
 {
-	private static void Write(BriviDex.Models.GuildUser a, ProtoBuf.ProtoWriter b)
+	private static void Write(BriviDex.Models.GuildUser obj, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact type is accepted; a derived instance fails here, because its extra
 		// members would be lost.
-		if (a.GetType() != typeof(BriviDex.Models.GuildUser))
+		if (obj.GetType() != typeof(BriviDex.Models.GuildUser))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.GuildUser), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.GuildUser), obj.GetType());
 		}
-		System.String playerName = a.playerName;
+		System.String playerName = obj.playerName;
 		if (playerName != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(playerName, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(playerName, writer);
 		}
-		System.Guid playerID = a.playerID;
+		System.Guid playerID = obj.playerID;
 		// Guid.Empty is the default and is left out of the output, so a reader that sees no field
 		// 2 keeps the empty id.
 		if (playerID != System.Guid.Empty)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.BclHelpers.WriteGuid(playerID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteGuid(playerID, writer);
 		}
-		GuildMemberType type = a.type;
+		GuildMemberType type = obj.type;
 		// master is the default and is not written. Only master (0) and member (1) have wire values,
 		// and any other member throws instead of writing an unknown number.
 		if (type != GuildMemberType.master)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			GuildMemberType guildMemberType = type;
 			if (guildMemberType != GuildMemberType.master)
 			{
 				if (guildMemberType != GuildMemberType.member)
 				{
-					ProtoBuf.ProtoWriter.ThrowEnumException(b, guildMemberType);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, guildMemberType);
 				}
 				else
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				}
 			}
 			else
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			}
 		}
-		System.Int32 level = a.level;
+		System.Int32 level = obj.level;
 		// Zero is skipped, so a missing field 4 reads back as 0.
 		if (level != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(level, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(level, writer);
 		}
-		BriviDex.Models.FriendInfo sns = a.sns;
+		BriviDex.Models.FriendInfo sns = obj.sns;
 		if (sns != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
 			// A nested message goes inside a length-delimited sub-item, and the token must be
 			// closed by EndSubItem so the length prefix gets filled in.
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sns, b);
-			Write(sns, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(sns, writer);
+			Write(sns, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 	}
 
-	private static BriviDex.Models.GuildUser Read(BriviDex.Models.GuildUser a, ProtoBuf.ProtoReader b)
+	private static BriviDex.Models.GuildUser Read(BriviDex.Models.GuildUser obj, ProtoBuf.ProtoReader reader)
 	{
 		// type_ holds the last decoded value; if ThrowEnumException returns, the value below falls
 		// back to this one.
@@ -79,7 +79,7 @@ public sealed partial class DataSerializer : TypeModel
 		int wire;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop.
-		while ((wire = b.ReadFieldHeader()) > 0)
+		while ((wire = reader.ReadFieldHeader()) > 0)
 		{
 			if (wire != 1)
 			{
@@ -94,64 +94,64 @@ public sealed partial class DataSerializer : TypeModel
 								// The target object is created on the first field of any kind,
 								// including an unknown one, so NoteObject sees it before nested
 								// reads that might refer back to it.
-								if (a == null)
+								if (obj == null)
 								{
 									BriviDex.Models.GuildUser guildUser = new BriviDex.Models.GuildUser();
-									global::ProtoBuf.ProtoReader.NoteObject(guildUser, b);
-									a = guildUser;
+									global::ProtoBuf.ProtoReader.NoteObject(guildUser, reader);
+									obj = guildUser;
 								}
 								// Unknown field numbers are skipped so that newer senders stay
 								// readable.
-								b.SkipField();
+								reader.SkipField();
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
 									BriviDex.Models.GuildUser guildUser2 = new BriviDex.Models.GuildUser();
-									global::ProtoBuf.ProtoReader.NoteObject(guildUser2, b);
-									a = guildUser2;
+									global::ProtoBuf.ProtoReader.NoteObject(guildUser2, reader);
+									obj = guildUser2;
 								}
-								BriviDex.Models.FriendInfo sns = a.sns;
-								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+								BriviDex.Models.FriendInfo sns = obj.sns;
+								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								// An existing sns is passed in so the incoming data merges into
 								// it, and it is replaced only if Read returns an instance.
-								BriviDex.Models.FriendInfo friendInfo = Read(sns, b);
-								global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+								BriviDex.Models.FriendInfo friendInfo = Read(sns, reader);
+								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 								BriviDex.Models.FriendInfo friendInfo2 = friendInfo;
 								if (friendInfo2 != null)
 								{
-									a.sns = friendInfo2;
+									obj.sns = friendInfo2;
 								}
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
 								BriviDex.Models.GuildUser guildUser3 = new BriviDex.Models.GuildUser();
-								global::ProtoBuf.ProtoReader.NoteObject(guildUser3, b);
-								a = guildUser3;
+								global::ProtoBuf.ProtoReader.NoteObject(guildUser3, reader);
+								obj = guildUser3;
 							}
-							a.level = b.ReadInt32();
+							obj.level = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							BriviDex.Models.GuildUser guildUser4 = new BriviDex.Models.GuildUser();
-							global::ProtoBuf.ProtoReader.NoteObject(guildUser4, b);
-							a = guildUser4;
+							global::ProtoBuf.ProtoReader.NoteObject(guildUser4, reader);
+							obj = guildUser4;
 						}
-						int num = b.ReadInt32();
+						int num = reader.ReadInt32();
 						GuildMemberType type;
 						// Only 0 and 1 are accepted; any other number throws.
 						if (num != 0)
 						{
 							if (num != 1)
 							{
-								b.ThrowEnumException(typeof(GuildMemberType), num);
+								reader.ThrowEnumException(typeof(GuildMemberType), num);
 								type = type_;
 							}
 							else
@@ -164,74 +164,74 @@ public sealed partial class DataSerializer : TypeModel
 							type = GuildMemberType.master;
 						}
 						type_ = type;
-						a.type = type_;
+						obj.type = type_;
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Models.GuildUser guildUser5 = new BriviDex.Models.GuildUser();
-						global::ProtoBuf.ProtoReader.NoteObject(guildUser5, b);
-						a = guildUser5;
+						global::ProtoBuf.ProtoReader.NoteObject(guildUser5, reader);
+						obj = guildUser5;
 					}
-					System.Guid playerID = ProtoBuf.BclHelpers.ReadGuid(b);
-					a.playerID = playerID;
+					System.Guid playerID = ProtoBuf.BclHelpers.ReadGuid(reader);
+					obj.playerID = playerID;
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BriviDex.Models.GuildUser guildUser6 = new BriviDex.Models.GuildUser();
-					global::ProtoBuf.ProtoReader.NoteObject(guildUser6, b);
-					a = guildUser6;
+					global::ProtoBuf.ProtoReader.NoteObject(guildUser6, reader);
+					obj = guildUser6;
 				}
-				System.String text = b.ReadString();
+				System.String text = reader.ReadString();
 				// A null string leaves any existing playerName in place.
 				if (text != null)
 				{
-					a.playerName = text;
+					obj.playerName = text;
 				}
 			}
 		}
 		// An empty message still gives a new, noted instance, and null is never returned.
-		if (a == null)
+		if (obj == null)
 		{
 			BriviDex.Models.GuildUser guildUser7 = new BriviDex.Models.GuildUser();
-			global::ProtoBuf.ProtoReader.NoteObject(guildUser7, b);
+			global::ProtoBuf.ProtoReader.NoteObject(guildUser7, reader);
 			return guildUser7;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BriviDex.Models.GuildBattleRequest a, ProtoBuf.ProtoWriter b)
+	private static void Write(BriviDex.Models.GuildBattleRequest obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BriviDex.Models.GuildBattleRequest))
+		if (obj.GetType() != typeof(BriviDex.Models.GuildBattleRequest))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.GuildBattleRequest), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.GuildBattleRequest), obj.GetType());
 		}
-		Guid requestID = a.requestID;
+		Guid requestID = obj.requestID;
 		if (requestID != Guid.Empty)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.BclHelpers.WriteGuid(requestID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteGuid(requestID, writer);
 		}
-		Guid requestorID = a.requestorID;
+		Guid requestorID = obj.requestorID;
 		if (requestorID != Guid.Empty)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.BclHelpers.WriteGuid(requestorID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteGuid(requestorID, writer);
 		}
-		Guid enemyID = a.enemyID;
+		Guid enemyID = obj.enemyID;
 		if (enemyID != Guid.Empty)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.BclHelpers.WriteGuid(enemyID, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.BclHelpers.WriteGuid(enemyID, writer);
 		}
 		// Each hero is written as its own field 4 entry. A null list and an empty list both
 		// produce no output, so the reader cannot tell them apart.
-		List<Hero> list = a.heroes;
+		List<Hero> list = obj.heroes;
 		if (list != null)
 		{
 			List<Hero>.Enumerator enumerator = list.GetEnumerator();
@@ -240,10 +240,10 @@ public sealed partial class DataSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					Hero hero = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, b);
-					Write(hero, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, writer);
+					Write(hero, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
@@ -251,40 +251,40 @@ public sealed partial class DataSerializer : TypeModel
 				((global::System.IDisposable)(object)enumerator).Dispose();
 			}
 		}
-		DateTime requestDate = a.requestDate;
+		DateTime requestDate = obj.requestDate;
 		// requestDate has no default check and is always written, even when it holds
 		// DateTime.MinValue, unlike the other fields of this message.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-		ProtoBuf.BclHelpers.WriteDateTime(requestDate, b);
-		System.Boolean attacked = a.attacked;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(requestDate, writer);
+		System.Boolean attacked = obj.attacked;
 		// Only true is written; a missing field 6 reads as false.
 		if (attacked)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(attacked, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(attacked, writer);
 		}
-		BriviDex.Models.FriendInfo requestorsns = a.requestorsns;
+		BriviDex.Models.FriendInfo requestorsns = obj.requestorsns;
 		if (requestorsns != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(requestorsns, b);
-			Write(requestorsns, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(requestorsns, writer);
+			Write(requestorsns, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 		}
-		BriviDex.Models.FriendInfo targetsns = a.targetsns;
+		BriviDex.Models.FriendInfo targetsns = obj.targetsns;
 		if (targetsns != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(targetsns, b);
-			Write(targetsns, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(targetsns, writer);
+			Write(targetsns, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token3, writer);
 		}
 	}
 
-	private static BriviDex.Models.GuildBattleRequest Read(BriviDex.Models.GuildBattleRequest a, ProtoBuf.ProtoReader b)
+	private static BriviDex.Models.GuildBattleRequest Read(BriviDex.Models.GuildBattleRequest obj, ProtoBuf.ProtoReader reader)
 	{
 		int wire;
-		while ((wire = b.ReadFieldHeader()) > 0)
+		while ((wire = reader.ReadFieldHeader()) > 0)
 		{
 			if (wire != 1)
 			{
@@ -302,84 +302,84 @@ public sealed partial class DataSerializer : TypeModel
 									{
 										if (wire != 8)
 										{
-											if (a == null)
+											if (obj == null)
 											{
 												BriviDex.Models.GuildBattleRequest guildBattleRequest = new BriviDex.Models.GuildBattleRequest();
-												global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest, b);
-												a = guildBattleRequest;
+												global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest, reader);
+												obj = guildBattleRequest;
 											}
-											b.SkipField();
+											reader.SkipField();
 										}
 										else
 										{
-											if (a == null)
+											if (obj == null)
 											{
 												BriviDex.Models.GuildBattleRequest guildBattleRequest2 = new BriviDex.Models.GuildBattleRequest();
-												global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest2, b);
-												a = guildBattleRequest2;
+												global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest2, reader);
+												obj = guildBattleRequest2;
 											}
-											BriviDex.Models.FriendInfo targetsns = a.targetsns;
-											global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-											BriviDex.Models.FriendInfo friendInfo = Read(targetsns, b);
-											global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+											BriviDex.Models.FriendInfo targetsns = obj.targetsns;
+											global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+											BriviDex.Models.FriendInfo friendInfo = Read(targetsns, reader);
+											global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 											BriviDex.Models.FriendInfo friendInfo2 = friendInfo;
 											if (friendInfo2 != null)
 											{
-												a.targetsns = friendInfo2;
+												obj.targetsns = friendInfo2;
 											}
 										}
 									}
 									else
 									{
-										if (a == null)
+										if (obj == null)
 										{
 											BriviDex.Models.GuildBattleRequest guildBattleRequest3 = new BriviDex.Models.GuildBattleRequest();
-											global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest3, b);
-											a = guildBattleRequest3;
+											global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest3, reader);
+											obj = guildBattleRequest3;
 										}
-										BriviDex.Models.FriendInfo requestorsns = a.requestorsns;
-										global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-										BriviDex.Models.FriendInfo friendInfo3 = Read(requestorsns, b);
-										global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+										BriviDex.Models.FriendInfo requestorsns = obj.requestorsns;
+										global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+										BriviDex.Models.FriendInfo friendInfo3 = Read(requestorsns, reader);
+										global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 										BriviDex.Models.FriendInfo friendInfo4 = friendInfo3;
 										if (friendInfo4 != null)
 										{
-											a.requestorsns = friendInfo4;
+											obj.requestorsns = friendInfo4;
 										}
 									}
 								}
 								else
 								{
-									if (a == null)
+									if (obj == null)
 									{
 										BriviDex.Models.GuildBattleRequest guildBattleRequest4 = new BriviDex.Models.GuildBattleRequest();
-										global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest4, b);
-										a = guildBattleRequest4;
+										global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest4, reader);
+										obj = guildBattleRequest4;
 									}
-									a.attacked = b.ReadBoolean();
+									obj.attacked = reader.ReadBoolean();
 								}
 							}
 							else
 							{
-								if (a == null)
+								if (obj == null)
 								{
 									BriviDex.Models.GuildBattleRequest guildBattleRequest5 = new BriviDex.Models.GuildBattleRequest();
-									global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest5, b);
-									a = guildBattleRequest5;
+									global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest5, reader);
+									obj = guildBattleRequest5;
 								}
-								System.DateTime requestDate = ProtoBuf.BclHelpers.ReadDateTime(b);
-								a.requestDate = requestDate;
+								System.DateTime requestDate = ProtoBuf.BclHelpers.ReadDateTime(reader);
+								obj.requestDate = requestDate;
 							}
 						}
 						else
 						{
-							if (a == null)
+							if (obj == null)
 							{
 								BriviDex.Models.GuildBattleRequest guildBattleRequest6 = new BriviDex.Models.GuildBattleRequest();
-								global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest6, b);
-								a = guildBattleRequest6;
+								global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest6, reader);
+								obj = guildBattleRequest6;
 							}
-							List<BriviDex.Models.Hero> heroes = a.heroes;
+							List<BriviDex.Models.Hero> heroes = obj.heroes;
 							ICollection<BriviDex.Models.Hero> collection = heroes;
 							List<BriviDex.Models.Hero> list = heroes;
 							if (heroes == null)
@@ -390,107 +390,107 @@ public sealed partial class DataSerializer : TypeModel
 							// consumes the next header only if it matches the same number. Entries
 							// that come later, split up by other fields, are appended to the same
 							// list.
-							int fieldNumber = b.FieldNumber;
+							int fieldNumber = reader.FieldNumber;
 							do
 							{
 								List<BriviDex.Models.Hero> list2 = list;
-								global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+								global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								// Each hero is read into a fresh instance rather than merged into
 								// an existing element.
-								BriviDex.Models.Hero value = Read((BriviDex.Models.Hero)null, b);
-								global::ProtoBuf.ProtoReader.EndSubItem(token3, b);
+								BriviDex.Models.Hero value = Read((BriviDex.Models.Hero)null, reader);
+								global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
 								list2.Add(value);
 							}
-							while (b.TryReadFieldHeader(fieldNumber));
+							while (reader.TryReadFieldHeader(fieldNumber));
 							// The list is assigned back only when it was newly created here; an
 							// existing list was already filled in place, so the field keeps the
 							// same instance.
 							list = ((collection == list) ? null : list);
 							if (list != null)
 							{
-								a.heroes = list;
+								obj.heroes = list;
 							}
 						}
 					}
 					else
 					{
-						if (a == null)
+						if (obj == null)
 						{
 							BriviDex.Models.GuildBattleRequest guildBattleRequest7 = new BriviDex.Models.GuildBattleRequest();
-							global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest7, b);
-							a = guildBattleRequest7;
+							global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest7, reader);
+							obj = guildBattleRequest7;
 						}
-						Guid enemyID = ProtoBuf.BclHelpers.ReadGuid(b);
-						a.enemyID = enemyID;
+						Guid enemyID = ProtoBuf.BclHelpers.ReadGuid(reader);
+						obj.enemyID = enemyID;
 					}
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Models.GuildBattleRequest guildBattleRequest8 = new BriviDex.Models.GuildBattleRequest();
-						global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest8, b);
-						a = guildBattleRequest8;
+						global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest8, reader);
+						obj = guildBattleRequest8;
 					}
-					Guid requestorID = ProtoBuf.BclHelpers.ReadGuid(b);
-					a.requestorID = requestorID;
+					Guid requestorID = ProtoBuf.BclHelpers.ReadGuid(reader);
+					obj.requestorID = requestorID;
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BriviDex.Models.GuildBattleRequest guildBattleRequest9 = new BriviDex.Models.GuildBattleRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest9, b);
-					a = guildBattleRequest9;
+					global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest9, reader);
+					obj = guildBattleRequest9;
 				}
-				Guid requestID = ProtoBuf.BclHelpers.ReadGuid(b);
-				a.requestID = requestID;
+				Guid requestID = ProtoBuf.BclHelpers.ReadGuid(reader);
+				obj.requestID = requestID;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BriviDex.Models.GuildBattleRequest guildBattleRequest10 = new BriviDex.Models.GuildBattleRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest10, b);
+			global::ProtoBuf.ProtoReader.NoteObject(guildBattleRequest10, reader);
 			return guildBattleRequest10;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BriviDex.Models.HeroDeck a, ProtoBuf.ProtoWriter b)
+	private static void Write(BriviDex.Models.HeroDeck obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BriviDex.Models.HeroDeck))
+		if (obj.GetType() != typeof(BriviDex.Models.HeroDeck))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.HeroDeck), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Models.HeroDeck), obj.GetType());
 		}
-		HeroDeckType type = a.type;
+		HeroDeckType type = obj.type;
 		// NONE is the default and is never written, so a reader that sees no field 1 leaves
 		// type at NONE. The NONE case in the switch below is only reached if this guard
 		// changes.
 		if (type != HeroDeckType.NONE)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			HeroDeckType heroDeckType = type;
 			switch (heroDeckType)
 			{
 			case HeroDeckType.NONE:
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				break;
 			case HeroDeckType.Invade:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			case HeroDeckType.League:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			case HeroDeckType.Campaign:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, heroDeckType);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, heroDeckType);
 				break;
 			}
 		}
-		List<int> list = a.heroes;
+		List<int> list = obj.heroes;
 		if (list != null)
 		{
 			// Each id is written as a separate varint with its own field 2 header, so a list of 3
@@ -501,8 +501,8 @@ public sealed partial class DataSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					int item = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-					ProtoBuf.ProtoWriter.WriteInt32(item, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+					ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 				}
 			}
 			finally
@@ -512,36 +512,36 @@ public sealed partial class DataSerializer : TypeModel
 		}
 	}
 
-	private static BriviDex.Models.HeroDeck Read(BriviDex.Models.HeroDeck a, ProtoBuf.ProtoReader b)
+	private static BriviDex.Models.HeroDeck Read(BriviDex.Models.HeroDeck obj, ProtoBuf.ProtoReader reader)
 	{
 		// type starts at the enum default and is overwritten on every field 1; after
 		// ThrowEnumException the assignment below is not reached on a normal path.
 		HeroDeckType type = default(HeroDeckType);
 		global::System.Collections.Generic.List<global::System.Int32> list = null;
 		int wire;
-		while ((wire = b.ReadFieldHeader()) > 0)
+		while ((wire = reader.ReadFieldHeader()) > 0)
 		{
 			if (wire != 1)
 			{
 				if (wire != 2)
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Models.HeroDeck heroDeck = new BriviDex.Models.HeroDeck();
-						global::ProtoBuf.ProtoReader.NoteObject(heroDeck, b);
-						a = heroDeck;
+						global::ProtoBuf.ProtoReader.NoteObject(heroDeck, reader);
+						obj = heroDeck;
 					}
-					b.SkipField();
+					reader.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Models.HeroDeck heroDeck2 = new BriviDex.Models.HeroDeck();
-						global::ProtoBuf.ProtoReader.NoteObject(heroDeck2, b);
-						a = heroDeck2;
+						global::ProtoBuf.ProtoReader.NoteObject(heroDeck2, reader);
+						obj = heroDeck2;
 					}
-					List<int> heroes = a.heroes;
+					List<int> heroes = obj.heroes;
 					ICollection<int> collection = heroes;
 					List<int> list2 = heroes;
 					if (heroes == null)
@@ -551,42 +551,42 @@ public sealed partial class DataSerializer : TypeModel
 					// Field 2 accepts both encodings: a length-delimited packed block of varints,
 					// or repeated single varint fields. Write always emits the unpacked form, one
 					// header per element.
-					if (b.WireType == global::ProtoBuf.WireType.String)
+					if (reader.WireType == global::ProtoBuf.WireType.String)
 					{
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						{
-							list2.Add(b.ReadInt32());
+							list2.Add(reader.ReadInt32());
 						}
-						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					}
 					else
 					{
-						int fieldNumber = b.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							list2.Add(b.ReadInt32());
+							list2.Add(reader.ReadInt32());
 						}
-						while (b.TryReadFieldHeader(fieldNumber));
+						while (reader.TryReadFieldHeader(fieldNumber));
 					}
 					// Same rule as the other lists: assign only a list created here, and leave a
 					// caller-supplied list as the one that was appended to.
 					list = ((collection == list2) ? null : list2);
 					if (list != null)
 					{
-						a.heroes = list;
+						obj.heroes = list;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BriviDex.Models.HeroDeck heroDeck3 = new BriviDex.Models.HeroDeck();
-					global::ProtoBuf.ProtoReader.NoteObject(heroDeck3, b);
-					a = heroDeck3;
+					global::ProtoBuf.ProtoReader.NoteObject(heroDeck3, reader);
+					obj = heroDeck3;
 				}
-				int num = b.ReadInt32();
+				int num = reader.ReadInt32();
 				switch (num)
 				{
 				case 0:
@@ -602,37 +602,37 @@ public sealed partial class DataSerializer : TypeModel
 					type = HeroDeckType.Campaign;
 					break;
 				default:
-					b.ThrowEnumException(typeof(HeroDeckType), num);
+					reader.ThrowEnumException(typeof(HeroDeckType), num);
 					break;
 				}
-				a.type = type;
+				obj.type = type;
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BriviDex.Models.HeroDeck heroDeck4 = new BriviDex.Models.HeroDeck();
-			global::ProtoBuf.ProtoReader.NoteObject(heroDeck4, b);
+			global::ProtoBuf.ProtoReader.NoteObject(heroDeck4, reader);
 			return heroDeck4;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(BriviDex.Packets.Responses.CampaignCleanUpItemList a, ProtoBuf.ProtoWriter b)
+	private static void Write(BriviDex.Packets.Responses.CampaignCleanUpItemList obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(BriviDex.Packets.Responses.CampaignCleanUpItemList))
+		if (obj.GetType() != typeof(BriviDex.Packets.Responses.CampaignCleanUpItemList))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Responses.CampaignCleanUpItemList), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BriviDex.Packets.Responses.CampaignCleanUpItemList), obj.GetType());
 		}
 		// A null soulStone writes nothing, and the reader then leaves its soulStone as it was.
-		ItemSlot soulStone = a.soulStone;
+		ItemSlot soulStone = obj.soulStone;
 		if (soulStone != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(soulStone, b);
-			Write(soulStone, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(soulStone, writer);
+			Write(soulStone, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		List<ItemSlot> dropItemList = a.dropItemList;
+		List<ItemSlot> dropItemList = obj.dropItemList;
 		if (dropItemList != null)
 		{
 			List<ItemSlot>.Enumerator enumerator = dropItemList.GetEnumerator();
@@ -641,10 +641,10 @@ public sealed partial class DataSerializer : TypeModel
 				while (enumerator.MoveNext())
 				{
 					ItemSlot itemSlot = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(itemSlot, b);
-					Write(itemSlot, b);
-					ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(itemSlot, writer);
+					Write(itemSlot, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 				}
 			}
 			finally
@@ -654,182 +654,182 @@ public sealed partial class DataSerializer : TypeModel
 		}
 	}
 
-	private static BriviDex.Packets.Responses.CampaignCleanUpItemList Read(BriviDex.Packets.Responses.CampaignCleanUpItemList a, ProtoBuf.ProtoReader b)
+	private static BriviDex.Packets.Responses.CampaignCleanUpItemList Read(BriviDex.Packets.Responses.CampaignCleanUpItemList obj, ProtoBuf.ProtoReader reader)
 	{
 		int wire;
-		while ((wire = b.ReadFieldHeader()) > 0)
+		while ((wire = reader.ReadFieldHeader()) > 0)
 		{
 			if (wire != 1)
 			{
 				if (wire != 2)
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Packets.Responses.CampaignCleanUpItemList campaignCleanUpItemList = new BriviDex.Packets.Responses.CampaignCleanUpItemList();
-						global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList, b);
-						a = campaignCleanUpItemList;
+						global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList, reader);
+						obj = campaignCleanUpItemList;
 					}
-					b.SkipField();
+					reader.SkipField();
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						BriviDex.Packets.Responses.CampaignCleanUpItemList campaignCleanUpItemList2 = new BriviDex.Packets.Responses.CampaignCleanUpItemList();
-						global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList2, b);
-						a = campaignCleanUpItemList2;
+						global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList2, reader);
+						obj = campaignCleanUpItemList2;
 					}
-					List<BriviDex.Models.ItemSlot> dropItemList = a.dropItemList;
+					List<BriviDex.Models.ItemSlot> dropItemList = obj.dropItemList;
 					ICollection<BriviDex.Models.ItemSlot> collection = dropItemList;
 					List<BriviDex.Models.ItemSlot> list = dropItemList;
 					if (dropItemList == null)
 					{
 						list = (dropItemList = new global::System.Collections.Generic.List<global::BriviDex.Models.ItemSlot>());
 					}
-					int fieldNumber = b.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
 						List<BriviDex.Models.ItemSlot> list2 = list;
-						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Each dropped item gets a new ItemSlot, and entries are appended after
 						// any items already in the list.
-						BriviDex.Models.ItemSlot value = Read((BriviDex.Models.ItemSlot)null, b);
-						global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+						BriviDex.Models.ItemSlot value = Read((BriviDex.Models.ItemSlot)null, reader);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						list2.Add(value);
 					}
-					while (b.TryReadFieldHeader(fieldNumber));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					list = ((collection == list) ? null : list);
 					if (list != null)
 					{
-						a.dropItemList = list;
+						obj.dropItemList = list;
 					}
 				}
 			}
 			else
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					BriviDex.Packets.Responses.CampaignCleanUpItemList campaignCleanUpItemList3 = new BriviDex.Packets.Responses.CampaignCleanUpItemList();
-					global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList3, b);
-					a = campaignCleanUpItemList3;
+					global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList3, reader);
+					obj = campaignCleanUpItemList3;
 				}
-				BriviDex.Models.ItemSlot soulStone = a.soulStone;
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-				BriviDex.Models.ItemSlot itemSlot = Read(soulStone, b);
-				global::ProtoBuf.ProtoReader.EndSubItem(token2, b);
+				BriviDex.Models.ItemSlot soulStone = obj.soulStone;
+				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+				BriviDex.Models.ItemSlot itemSlot = Read(soulStone, reader);
+				global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 				BriviDex.Models.ItemSlot itemSlot2 = itemSlot;
 				if (itemSlot2 != null)
 				{
-					a.soulStone = itemSlot2;
+					obj.soulStone = itemSlot2;
 				}
 			}
 		}
-		if (a == null)
+		if (obj == null)
 		{
 			BriviDex.Packets.Responses.CampaignCleanUpItemList campaignCleanUpItemList4 = new BriviDex.Packets.Responses.CampaignCleanUpItemList();
-			global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList4, b);
+			global::ProtoBuf.ProtoReader.NoteObject(campaignCleanUpItemList4, reader);
 			return campaignCleanUpItemList4;
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(QuestTableData a, ProtoBuf.ProtoWriter b)
+	private static void Write(QuestTableData obj, ProtoBuf.ProtoWriter writer)
 	{
-		GuideQuestTableData guideQuestTableData = a as GuideQuestTableData;
+		GuideQuestTableData guideQuestTableData = obj as GuideQuestTableData;
 		// Subtypes are written first as nested messages under fields 100 and 200, and the base
 		// fields 1 to 11 follow at the outer level. The reader has to merge both parts into one
 		// object, so the order matters and these numbers must not clash with base fields.
-		if (a is GuideQuestTableData)
+		if (obj is GuideQuestTableData)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.String, writer);
 			// Passing null instead of the object means no reference tracking is applied to this
 			// nested part.
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-			Write(guideQuestTableData, b);
-			ProtoBuf.ProtoWriter.EndSubItem(token, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+			Write(guideQuestTableData, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		else
 		{
-			UserQuestTableData userQuestTableData = a as UserQuestTableData;
-			if (a is UserQuestTableData)
+			UserQuestTableData userQuestTableData = obj as UserQuestTableData;
+			if (obj is UserQuestTableData)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-				Write(userQuestTableData, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(200, global::ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+				Write(userQuestTableData, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 			}
-			else if (a.GetType() != typeof(QuestTableData))
+			else if (obj.GetType() != typeof(QuestTableData))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QuestTableData), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(QuestTableData), obj.GetType());
 			}
 		}
-		System.Int32 code = a.code;
+		System.Int32 code = obj.code;
 		// Every int field from here on uses 0 as its default, and a zero value is left out of the
 		// output.
 		if (code != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(code, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(code, writer);
 		}
-		string stringid = a.stringid;
+		string stringid = obj.stringid;
 		if (stringid != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-			ProtoBuf.ProtoWriter.WriteString(stringid, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(stringid, writer);
 		}
-		System.Int32 category = a.category;
+		System.Int32 category = obj.category;
 		if (category != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(category, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(category, writer);
 		}
-		System.Int32 type = a.type1;
+		System.Int32 type = obj.type1;
 		if (type != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(type, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
-		System.Int32 type2 = a.type2;
+		System.Int32 type2 = obj.type2;
 		if (type2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(type2, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(type2, writer);
 		}
-		System.Int32 step = a.step;
+		System.Int32 step = obj.step;
 		if (step != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(step, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(step, writer);
 		}
-		System.Int32 value = a.value;
+		System.Int32 value = obj.value;
 		if (value != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(value, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(value, writer);
 		}
-		System.Int32 honor = a.honor;
+		System.Int32 honor = obj.honor;
 		if (honor != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(honor, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(honor, writer);
 		}
-		System.Int32 eggs = a.eggs;
+		System.Int32 eggs = obj.eggs;
 		if (eggs != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(eggs, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(eggs, writer);
 		}
-		System.Int32 gold = a.gold;
+		System.Int32 gold = obj.gold;
 		if (gold != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(gold, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
 		}
-		System.Int32 mana = a.mana;
+		System.Int32 mana = obj.mana;
 		if (mana != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteInt32(mana, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(mana, writer);
 		}
 	}
 }

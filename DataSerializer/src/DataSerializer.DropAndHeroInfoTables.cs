@@ -2,26 +2,26 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 public sealed partial class DataSerializer : TypeModel {
-	private static void Write(HeroEvolutionData hED, ProtoBuf.ProtoWriter writer) {
+	private static void Write(HeroEvolutionData heroEvolutionData, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted; a subclass would lose its extra members, so it fails
 		// here instead.
-		if (hED.GetType() != typeof(HeroEvolutionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroEvolutionData), hED.GetType());
-		int num = hED.Star_Grade;
+		if (heroEvolutionData.GetType() != typeof(HeroEvolutionData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroEvolutionData), heroEvolutionData.GetType());
+		int num = heroEvolutionData.Star_Grade;
 		if (num != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		int num1 = hED.SoulStone_Requirement;
+		int num1 = heroEvolutionData.SoulStone_Requirement;
 		if (num1 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
 		}
-		int num2 = hED.Hero_Status_Bonus;
+		int num2 = heroEvolutionData.Hero_Status_Bonus;
 		if (num2 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = hED.Hero_jewel_slot;
+		int num3 = heroEvolutionData.Hero_jewel_slot;
 		if (num3 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
@@ -31,47 +31,47 @@ public sealed partial class DataSerializer : TypeModel {
 	/// Reads fields until the end of the current message. The object is created on first use so
 	/// that an existing instance passed in is filled rather than replaced.
 	/// </summary>
-	private static HeroEvolutionData Read(HeroEvolutionData heD, ProtoBuf.ProtoReader reader) {
+	private static HeroEvolutionData Read(HeroEvolutionData heroEvolutionData, ProtoBuf.ProtoReader reader) {
 		int Star_Grade;
 		while ((Star_Grade = reader.ReadFieldHeader()) > 0) {
 			switch (Star_Grade) {
 				case 1:
 					// NoteObject registers the new instance with the reader right after
 					// construction, before any field is set.
-					if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
+					if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
 					Star_Grade = reader.ReadInt32();
-					heD.Star_Grade = Star_Grade;
+					heroEvolutionData.Star_Grade = Star_Grade;
 					break;
 
 				case 2:
-					if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
+					if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
 					Star_Grade = reader.ReadInt32();
-					heD.SoulStone_Requirement = Star_Grade;
+					heroEvolutionData.SoulStone_Requirement = Star_Grade;
 					break;
 
 				case 3:
-					if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
+					if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
 					Star_Grade = reader.ReadInt32();
-					heD.Hero_Status_Bonus = Star_Grade;
+					heroEvolutionData.Hero_Status_Bonus = Star_Grade;
 					break;
 
 				case 4:
-					if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
+					if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
 					Star_Grade = reader.ReadInt32();
-					heD.Hero_jewel_slot = Star_Grade;
+					heroEvolutionData.Hero_jewel_slot = Star_Grade;
 					break;
 
 				// Unknown field numbers are skipped, so data written with extra fields still
 				// loads.
 				default:
-					if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
+					if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
 					reader.SkipField();
 					break;
 			}
 		}
 		// A message with no fields still yields an object with all defaults, never null.
-		if (heD == null) { heD = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heD, reader); }
-		return heD;
+		if (heroEvolutionData == null) { heroEvolutionData = new HeroEvolutionData(); ProtoBuf.ProtoReader.NoteObject(heroEvolutionData, reader); }
+		return heroEvolutionData;
 	}
 
 	/// <summary>
@@ -233,14 +233,14 @@ public sealed partial class DataSerializer : TypeModel {
 		return dropData;
 	}
 
-	private static void Write(HeroDefaultInfoData hDID, ProtoBuf.ProtoWriter writer) {
-		if (hDID.GetType() != typeof(HeroDefaultInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroDefaultInfoData), hDID.GetType());
-		int num = hDID.index;
+	private static void Write(HeroDefaultInfoData heroDefaultInfoData, ProtoBuf.ProtoWriter writer) {
+		if (heroDefaultInfoData.GetType() != typeof(HeroDefaultInfoData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroDefaultInfoData), heroDefaultInfoData.GetType());
+		int num = heroDefaultInfoData.index;
 		if (num != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		HeroKind heroKind = hDID.heroKind;
+		HeroKind heroKind = heroDefaultInfoData.heroKind;
 		// Lancelot is the default and is not written; every other member must map to one of the fixed
 		// wire numbers below.
 		if (heroKind != HeroKind.Lancelot) {
@@ -357,12 +357,12 @@ public sealed partial class DataSerializer : TypeModel {
 					}
 			}
 		}
-		int num1 = hDID.gradeID;
+		int num1 = heroDefaultInfoData.gradeID;
 		if (num1 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
 		}
-		int[] numArray = hDID.equip_ID;
+		int[] numArray = heroDefaultInfoData.equip_ID;
 		if (numArray != null) {
 			int[] numArray1 = numArray;
 			// Every element is written, zeros included, so array length and positions survive;
@@ -373,7 +373,7 @@ public sealed partial class DataSerializer : TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 			}
 		}
-		string[] strArray = hDID.equip_Name;
+		string[] strArray = heroDefaultInfoData.equip_Name;
 		if (strArray != null) {
 			string[] strArray1 = strArray;
 			for (int j = 0; j < strArray1.Length; j++) {
@@ -386,7 +386,7 @@ public sealed partial class DataSerializer : TypeModel {
 				}
 			}
 		}
-		string[] strArray2 = hDID.equip_Icon;
+		string[] strArray2 = heroDefaultInfoData.equip_Icon;
 		if (strArray2 != null) {
 			string[] strArray3 = strArray2;
 			for (int k = 0; k < strArray3.Length; k++) {
@@ -399,7 +399,7 @@ public sealed partial class DataSerializer : TypeModel {
 				}
 			}
 		}
-		int[] skillIndex = hDID.SkillIndex;
+		int[] skillIndex = heroDefaultInfoData.SkillIndex;
 		if (skillIndex != null) {
 			int[] numArray2 = skillIndex;
 			for (int l = 0; l < numArray2.Length; l++) {
@@ -409,7 +409,7 @@ public sealed partial class DataSerializer : TypeModel {
 			}
 		}
 	}
-	private static HeroDefaultInfoData Read(HeroDefaultInfoData hDID, ProtoBuf.ProtoReader reader) {
+	private static HeroDefaultInfoData Read(HeroDefaultInfoData heroDefaultInfoData, ProtoBuf.ProtoReader reader) {
 		// heroKind persists across iterations, but every case that reaches the assignment sets it
 		// first, so a stale value is never stored.
 		HeroKind heroKind = default(HeroKind);
@@ -417,13 +417,13 @@ public sealed partial class DataSerializer : TypeModel {
 		while ((Index = reader.ReadFieldHeader()) > 0) {
 			switch (Index) {
 				case 1:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
 					Index = reader.ReadInt32();
-					hDID.index = Index;
+					heroDefaultInfoData.index = Index;
 					break;
 
 				case 2:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
 					Index = reader.ReadInt32();
 					switch (Index) {
 						case 0:
@@ -492,18 +492,18 @@ public sealed partial class DataSerializer : TypeModel {
 							reader.ThrowEnumException(typeof(HeroKind), Index);
 							break;
 					}
-					hDID.heroKind = heroKind;
+					heroDefaultInfoData.heroKind = heroKind;
 					break;
 
 				case 3:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
 					Index = reader.ReadInt32();
-					hDID.gradeID = Index;
+					heroDefaultInfoData.gradeID = Index;
 					break;
 
 				case 4:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
-					int[] equipId = hDID.equip_ID;
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
+					int[] equipId = heroDefaultInfoData.equip_ID;
 					List<int> nums = new List<int>();
 					// Field 4 may arrive either as one varint per header or as a packed block
 					// under a String wire type; both forms are accepted even though Write only
@@ -536,12 +536,12 @@ public sealed partial class DataSerializer : TypeModel {
 					nums.CopyTo(end, Index);
 					int[] numArray1 = end;
 					if (numArray1 != null)
-						hDID.equip_ID = numArray1;
+						heroDefaultInfoData.equip_ID = numArray1;
 					break;
 
 				case 5:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
-					string[] equipName = hDID.equip_Name;
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
+					string[] equipName = heroDefaultInfoData.equip_Name;
 					List<string> strs = new List<string>();
 					int fieldNumber1 = reader.FieldNumber;
 					do
@@ -558,12 +558,12 @@ public sealed partial class DataSerializer : TypeModel {
 					strs.CopyTo(strArray1, Index);
 					string[] strArray2 = strArray1;
 					if (strArray2 != null)
-						hDID.equip_Name = strArray2;
+						heroDefaultInfoData.equip_Name = strArray2;
 					break;
 
 				case 6:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
-					string[] equipIcon = hDID.equip_Icon;
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
+					string[] equipIcon = heroDefaultInfoData.equip_Icon;
 					List<string> strs1 = new List<string>();
 					int fieldNumber2 = reader.FieldNumber;
 					do
@@ -580,12 +580,12 @@ public sealed partial class DataSerializer : TypeModel {
 					strs1.CopyTo(strArray4, Index);
 					string[] strArray5 = strArray4;
 					if (strArray5 != null)
-						hDID.equip_Icon = strArray5;
+						heroDefaultInfoData.equip_Icon = strArray5;
 					break;
 
 				case 7:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
-					int[] skillIndex = hDID.SkillIndex;
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
+					int[] skillIndex = heroDefaultInfoData.SkillIndex;
 					List<int> nums1 = new List<int>();
 					// Same packed-or-unpacked handling as field 4, for the skill index list.
 					if (reader.WireType != ProtoBuf.WireType.String) {
@@ -612,121 +612,121 @@ public sealed partial class DataSerializer : TypeModel {
 					nums1.CopyTo(numArray2, Index);
 					int[] end1 = numArray2;
 					if (end1 != null)
-						hDID.SkillIndex = end1;
+						heroDefaultInfoData.SkillIndex = end1;
 					break;
 
 				default:
-					if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
+					if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
 					reader.SkipField();
 					break;
 			}
 		}
-		if (hDID == null) { hDID = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(hDID, reader); }
-		return hDID;
+		if (heroDefaultInfoData == null) { heroDefaultInfoData = new HeroDefaultInfoData(); ProtoBuf.ProtoReader.NoteObject(heroDefaultInfoData, reader); }
+		return heroDefaultInfoData;
 	}
 
 	/// <summary>
 	/// Writes a skill record. Null strings are omitted; an empty string is still written and reads
 	/// back as empty, not null.
 	/// </summary>
-	private static void Write(HeroNewSkilData hNSD, ProtoBuf.ProtoWriter writer) {
-		if (hNSD.GetType() != typeof(HeroNewSkilData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroNewSkilData), hNSD.GetType());
-		int num = hNSD.index;
+	private static void Write(HeroNewSkilData heroNewSkilData, ProtoBuf.ProtoWriter writer) {
+		if (heroNewSkilData.GetType() != typeof(HeroNewSkilData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(HeroNewSkilData), heroNewSkilData.GetType());
+		int num = heroNewSkilData.index;
 		if (num != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
-		string str = hNSD.name;
+		string str = heroNewSkilData.name;
 		if (str != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(str, writer);
 		}
-		string str1 = hNSD.description;
+		string str1 = heroNewSkilData.description;
 		if (str1 != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(str1, writer);
 		}
-		string str2 = hNSD.icon;
+		string str2 = heroNewSkilData.icon;
 		if (str2 != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(str2, writer);
 		}
-		int num1 = hNSD.cost;
+		int num1 = heroNewSkilData.cost;
 		if (num1 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
 		}
-		int num2 = hNSD.cost_bylevel;
+		int num2 = heroNewSkilData.cost_bylevel;
 		if (num2 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
-		int num3 = hNSD.skill_index;
+		int num3 = heroNewSkilData.skill_index;
 		if (num3 != 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 	}
 
-	private static HeroNewSkilData Read(HeroNewSkilData hNSD, ProtoBuf.ProtoReader reader) {
+	private static HeroNewSkilData Read(HeroNewSkilData heroNewSkilData, ProtoBuf.ProtoReader reader) {
 		int Index;
 		while ((Index = reader.ReadFieldHeader()) > 0) {
 			switch (Index) {
 				case 1:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					Index = reader.ReadInt32();
-					hNSD.index = Index;
+					heroNewSkilData.index = Index;
 					break;
 
 				case 2:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					string name = reader.ReadString();
 					// The property is only assigned when the reader returned a value, leaving any
 					// existing text untouched otherwise.
 					if (name != null)
-						hNSD.name = name;
+						heroNewSkilData.name = name;
 					break;
 
 				case 3:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					string str = reader.ReadString();
 					if (str != null)
-						hNSD.description = str;
+						heroNewSkilData.description = str;
 					break;
 
 				case 4:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					string str1 = reader.ReadString();
 					if (str1 != null)
-						hNSD.icon = str1;
+						heroNewSkilData.icon = str1;
 					break;
 
 				case 5:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					Index = reader.ReadInt32();
-					hNSD.cost = Index;
+					heroNewSkilData.cost = Index;
 					break;
 
 				case 6:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					Index = reader.ReadInt32();
-					hNSD.cost_bylevel = Index;
+					heroNewSkilData.cost_bylevel = Index;
 					break;
 
 				case 7:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					Index = reader.ReadInt32();
-					hNSD.skill_index = Index;
+					heroNewSkilData.skill_index = Index;
 					break;
 
 				default:
-					if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
+					if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
 					reader.SkipField();
 					break;
 			}
 		}
-		if (hNSD == null) { hNSD = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(hNSD, reader); }
-		return hNSD;
+		if (heroNewSkilData == null) { heroNewSkilData = new HeroNewSkilData(); ProtoBuf.ProtoReader.NoteObject(heroNewSkilData, reader); }
+		return heroNewSkilData;
 	}
 
 	/// <summary>

@@ -5,9 +5,9 @@ public partial class DataSerializer : TypeModel
 {
 	private static void Write(AutoSkillConditionOp_GameTime instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(AutoSkillConditionOp_GameTime))
-			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillConditionOp_GameTime), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(AutoSkillConditionOp_GameTime))
+			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillConditionOp_GameTime), type);
 		// A value of 0 is omitted, so on read it stays at whatever the new instance holds by
 		// default.
 		int num = instance.avaliableRemainTime;

@@ -5,9 +5,9 @@ public partial class DataSerializer : TypeModel
 {
 	private static void Write(AutoSkillConditionOp_Random instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(AutoSkillConditionOp_Random))
-			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillConditionOp_Random), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(AutoSkillConditionOp_Random))
+			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillConditionOp_Random), type);
 		// A percent of 0 is not written; Read then leaves the field at the instance's default, so
 		// 0 survives a round trip only if that default is 0.
 		int num = instance.percent;

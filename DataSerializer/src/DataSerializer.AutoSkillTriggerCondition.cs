@@ -34,9 +34,9 @@ public partial class DataSerializer : TypeModel
 			{
 				// Reached when neither known subtype matched; only the bare base type is accepted
 				// here, written as an empty message.
-				var dedicated = instance.GetType();
-				if (dedicated != typeof(AutoSkillTriggerConditionOp))
-					TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerConditionOp), dedicated);
+				var type = instance.GetType();
+				if (type != typeof(AutoSkillTriggerConditionOp))
+					TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerConditionOp), type);
 			}
 		}
 	}

@@ -9,9 +9,9 @@ public partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(AutoSkillTriggerEventOp_Attack instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(AutoSkillTriggerEventOp_Attack))
-			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerEventOp_Attack), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(AutoSkillTriggerEventOp_Attack))
+			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerEventOp_Attack), type);
 	}
 	private static AutoSkillTriggerEventOp_Attack Read(AutoSkillTriggerEventOp_Attack instance, global::ProtoBuf.ProtoReader source)
 	{

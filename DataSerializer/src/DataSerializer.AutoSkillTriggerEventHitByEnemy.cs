@@ -9,9 +9,9 @@ public partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(AutoSkillTriggerEventOp_HitByEnemy instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(AutoSkillTriggerEventOp_HitByEnemy))
-			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerEventOp_HitByEnemy), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(AutoSkillTriggerEventOp_HitByEnemy))
+			TypeModel.ThrowUnexpectedSubtype(typeof(AutoSkillTriggerEventOp_HitByEnemy), type);
 	}
 	private static AutoSkillTriggerEventOp_HitByEnemy Read(AutoSkillTriggerEventOp_HitByEnemy instance, global::ProtoBuf.ProtoReader source)
 	{

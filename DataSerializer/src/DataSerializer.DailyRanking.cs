@@ -10,9 +10,9 @@ public partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::BriviDex.Models.DailyRanking instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(global::BriviDex.Models.DailyRanking))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::BriviDex.Models.DailyRanking), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(global::BriviDex.Models.DailyRanking))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::BriviDex.Models.DailyRanking), type);
 		int num = instance.ranking;
 		if (num != default(int))
 		{

@@ -12,12 +12,12 @@ public partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(VSDictionary<EnhancementBase> instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(VSDictionary<EnhancementBase>))
-			TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<EnhancementBase>), dedicated);
-		var baseType = instance.Elements;
-		if(baseType == null) return;
-		foreach(var value in baseType)
+		var type = instance.GetType();
+		if (type != typeof(VSDictionary<EnhancementBase>))
+			TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<EnhancementBase>), type);
+		var elements = instance.Elements;
+		if(elements == null) return;
+		foreach(var value in elements)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			SubItemToken token = ProtoWriter.StartSubItem(null, dest);
@@ -44,10 +44,8 @@ public partial class DataSerializer : TypeModel
 				int field = source.FieldNumber;
 				do
 				{
-					var def3 = default(KeyValuePair<int, EnhancementBase>);
-					var value = def3;
 					SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					var item = Read(value, source);
+					var item = Read(default(KeyValuePair<int, EnhancementBase>), source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					((ICollection<KeyValuePair<int, EnhancementBase>>)list).Add(item);
 				} while (source.TryReadFieldHeader(field));

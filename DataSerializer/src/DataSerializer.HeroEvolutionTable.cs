@@ -12,12 +12,12 @@ public partial class DataSerializer : TypeModel
     /// </summary>
     private static void Write(VSDictionary<HeroEvolutionData> instance, global::ProtoBuf.ProtoWriter dest)
     {
-        var dedicated = instance.GetType();
-        if (dedicated != typeof(VSDictionary<HeroEvolutionData>))
-            TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<HeroEvolutionData>), dedicated);
-        var baseType = instance.Elements;
-        if (baseType == null) return;
-        foreach (var value in baseType)
+        var type = instance.GetType();
+        if (type != typeof(VSDictionary<HeroEvolutionData>))
+            TypeModel.ThrowUnexpectedSubtype(typeof(VSDictionary<HeroEvolutionData>), type);
+        var elements = instance.Elements;
+        if (elements == null) return;
+        foreach (var value in elements)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
@@ -46,10 +46,8 @@ public partial class DataSerializer : TypeModel
                     // the first other field number.
                     do
                     {
-                        var def3 = default(KeyValuePair<int, HeroEvolutionData>);
-                        var value = def3;
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var item = Read(value, source);
+                        var item = Read(default(KeyValuePair<int, HeroEvolutionData>), source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         ((ICollection<KeyValuePair<int, HeroEvolutionData>>)list).Add(item);
                     } while (source.TryReadFieldHeader(field));

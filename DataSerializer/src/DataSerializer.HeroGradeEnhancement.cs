@@ -9,9 +9,9 @@ public partial class DataSerializer : TypeModel
 	/// </summary>
 	private static void Write(HeroGradeEnhancementData instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(HeroGradeEnhancementData))
-			TypeModel.ThrowUnexpectedSubtype(typeof(HeroGradeEnhancementData), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(HeroGradeEnhancementData))
+			TypeModel.ThrowUnexpectedSubtype(typeof(HeroGradeEnhancementData), type);
 		int num = instance.increaseCapa;
 		if (num != default(int))
 		{

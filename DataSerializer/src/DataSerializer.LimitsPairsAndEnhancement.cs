@@ -1797,9 +1797,9 @@ public sealed partial class DataSerializer : TypeModel {
 	/// </summary>
 	private static void Write(HeroEquipEnhancementData instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		var dedicated = instance.GetType();
-		if (dedicated != typeof(HeroEquipEnhancementData))
-			TypeModel.ThrowUnexpectedSubtype(typeof(HeroEquipEnhancementData), dedicated);
+		var type = instance.GetType();
+		if (type != typeof(HeroEquipEnhancementData))
+			TypeModel.ThrowUnexpectedSubtype(typeof(HeroEquipEnhancementData), type);
 		int num = instance.grade;
 		if (num != default(int))
 		{

@@ -7,15 +7,15 @@ using System.Collections.Generic;
 
 public sealed partial class DataSerializer : TypeModel
 {
-	private static void Write(FinishBuildingRequest FinishBuildingRequest, ProtoWriter writer)
+	private static void Write(FinishBuildingRequest obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A derived instance throws rather than being written
 		// with its extra members silently dropped.
-		if (((object)FinishBuildingRequest).GetType() != typeof(FinishBuildingRequest))
+		if (obj.GetType() != typeof(FinishBuildingRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(FinishBuildingRequest), ((object)FinishBuildingRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(FinishBuildingRequest), obj.GetType());
 		}
-		Guid playerID = FinishBuildingRequest.playerID;
+		Guid playerID = obj.playerID;
 		// Default values are left off the wire. An empty Guid or a zero dbid produces no field,
 		// and Read leaves the member at its default, so the message still round-trips.
 		if (playerID != Guid.Empty)
@@ -23,7 +23,7 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(playerID, writer);
 		}
-		int num = FinishBuildingRequest.dbid;
+		int num = obj.dbid;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -84,31 +84,31 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(InvadeBuildingRequest InvadeBuildingRequest, ProtoWriter writer)
+	private static void Write(InvadeBuildingRequest obj, ProtoWriter writer)
 	{
-		if (((object)InvadeBuildingRequest).GetType() != typeof(InvadeBuildingRequest))
+		if (obj.GetType() != typeof(InvadeBuildingRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(InvadeBuildingRequest), ((object)InvadeBuildingRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(InvadeBuildingRequest), obj.GetType());
 		}
-		Guid attackerID = InvadeBuildingRequest.attackerID;
+		Guid attackerID = obj.attackerID;
 		if (attackerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(attackerID, writer);
 		}
-		Guid defenderID = InvadeBuildingRequest.defenderID;
+		Guid defenderID = obj.defenderID;
 		if (defenderID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			BclHelpers.WriteGuid(defenderID, writer);
 		}
-		Guid battleID = InvadeBuildingRequest.battleID;
+		Guid battleID = obj.battleID;
 		if (battleID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 			BclHelpers.WriteGuid(battleID, writer);
 		}
-		List<InvadedBuilding> buildings = InvadeBuildingRequest.buildings;
+		List<InvadedBuilding> buildings = obj.buildings;
 		// A null list writes no field 4, while an empty list also writes nothing. Both read back
 		// with buildings left as the constructor set it.
 		if (buildings == null)
@@ -223,19 +223,19 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(InvadeUnitsRequest InvadeUnitsRequest, ProtoWriter writer)
+	private static void Write(InvadeUnitsRequest obj, ProtoWriter writer)
 	{
-		if (((object)InvadeUnitsRequest).GetType() != typeof(InvadeUnitsRequest))
+		if (obj.GetType() != typeof(InvadeUnitsRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(InvadeUnitsRequest), ((object)InvadeUnitsRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(InvadeUnitsRequest), obj.GetType());
 		}
-		Guid playerID = InvadeUnitsRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(playerID, writer);
 		}
-		List<InvadeUnit> units = InvadeUnitsRequest.units;
+		List<InvadeUnit> units = obj.units;
 		// Same rules as buildings: a null or empty units list writes nothing, and each unit is a
 		// separate length-prefixed field-2 entry.
 		if (units == null)
@@ -321,21 +321,21 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(CanceInvadeRequest CanceInvadeRequest, ProtoWriter writer)
+	private static void Write(CanceInvadeRequest obj, ProtoWriter writer)
 	{
-		if (((object)CanceInvadeRequest).GetType() != typeof(CanceInvadeRequest))
+		if (obj.GetType() != typeof(CanceInvadeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(CanceInvadeRequest), ((object)CanceInvadeRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(CanceInvadeRequest), obj.GetType());
 		}
 		// ownerID and playerID are kept as separate fields 1 and 2. Swapping the numbers would
 		// swap the two Guids for readers built against this layout.
-		Guid ownerID = CanceInvadeRequest.ownerID;
+		Guid ownerID = obj.ownerID;
 		if (ownerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(ownerID, writer);
 		}
-		Guid playerID = CanceInvadeRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -388,13 +388,13 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(GetUpgradeRequest GetUpgradeRequest, ProtoWriter writer)
+	private static void Write(GetUpgradeRequest obj, ProtoWriter writer)
 	{
-		if (((object)GetUpgradeRequest).GetType() != typeof(GetUpgradeRequest))
+		if (obj.GetType() != typeof(GetUpgradeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetUpgradeRequest), ((object)GetUpgradeRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetUpgradeRequest), obj.GetType());
 		}
-		Guid playerID = GetUpgradeRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -437,19 +437,19 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(LevelUpUpgradeRequest LevelUpUpgradeRequest, ProtoWriter writer)
+	private static void Write(LevelUpUpgradeRequest obj, ProtoWriter writer)
 	{
-		if (((object)LevelUpUpgradeRequest).GetType() != typeof(LevelUpUpgradeRequest))
+		if (obj.GetType() != typeof(LevelUpUpgradeRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpUpgradeRequest), ((object)LevelUpUpgradeRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(LevelUpUpgradeRequest), obj.GetType());
 		}
-		Guid playerID = LevelUpUpgradeRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(playerID, writer);
 		}
-		UpgradeKind kind = LevelUpUpgradeRequest.kind;
+		UpgradeKind kind = obj.kind;
 		// Field 2 is written only when kind is nonzero, so a request whose kind has the underlying
 		// value 0 leaves the field off the wire and reads back as default(UpgradeKind).
 		if (kind != 0)
@@ -511,7 +511,7 @@ public sealed partial class DataSerializer : TypeModel
 					break;
 			}
 		}
-		bool egg = LevelUpUpgradeRequest.egg;
+		bool egg = obj.egg;
 		// A false egg is never written, and Read leaves egg at its default when field 3 is absent,
 		// so false round-trips without taking any bytes.
 		if (egg)
@@ -604,13 +604,13 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(BattleLogRequest BattleLogRequest, ProtoWriter writer)
+	private static void Write(BattleLogRequest obj, ProtoWriter writer)
 	{
-		if (((object)BattleLogRequest).GetType() != typeof(BattleLogRequest))
+		if (obj.GetType() != typeof(BattleLogRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BattleLogRequest), ((object)BattleLogRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleLogRequest), obj.GetType());
 		}
-		Guid playerID = BattleLogRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -651,19 +651,19 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(DefenseHeroRequest DefenseHeroRequest, ProtoWriter writer)
+	private static void Write(DefenseHeroRequest obj, ProtoWriter writer)
 	{
-		if (((object)DefenseHeroRequest).GetType() != typeof(DefenseHeroRequest))
+		if (obj.GetType() != typeof(DefenseHeroRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DefenseHeroRequest), ((object)DefenseHeroRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DefenseHeroRequest), obj.GetType());
 		}
-		Guid playerID = DefenseHeroRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			BclHelpers.WriteGuid(playerID, writer);
 		}
-		int num = DefenseHeroRequest.heroid;
+		int num = obj.heroid;
 		// A heroid or campcode of zero is never written, so zero cannot be told apart from an
 		// absent field when read back.
 		if (num != 0)
@@ -671,7 +671,7 @@ public sealed partial class DataSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
-		int num2 = DefenseHeroRequest.campcode;
+		int num2 = obj.campcode;
 		if (num2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
@@ -735,13 +735,13 @@ public sealed partial class DataSerializer : TypeModel
 		return object_instance;
 	}
 
-	private static void Write(GetObstaclesRequest GetObstaclesRequest, ProtoWriter writer)
+	private static void Write(GetObstaclesRequest obj, ProtoWriter writer)
 	{
-		if (((object)GetObstaclesRequest).GetType() != typeof(GetObstaclesRequest))
+		if (obj.GetType() != typeof(GetObstaclesRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetObstaclesRequest), ((object)GetObstaclesRequest).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetObstaclesRequest), obj.GetType());
 		}
-		Guid playerID = GetObstaclesRequest.playerID;
+		Guid playerID = obj.playerID;
 		if (playerID != Guid.Empty)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);

@@ -7,9 +7,9 @@ using Xunit;
 
 namespace BriviDex.Tests
 {
-    public class ContractJobsTests
+    public class ContractTests
     {
-        // ---- job 1: requests through the Request base ----
+        // ---- requests through the Request base ----
 
         [Fact]
         public void BuildingRequest_RoundTripsThroughRequestBase()
@@ -39,7 +39,7 @@ namespace BriviDex.Tests
             Assert.Null(Request.GetRequest<Request>(new byte[] { 0x0F, 0xFF, 0xFF, 0xFF }));
         }
 
-        // ---- job 2: responses through the Response base, and PushMessage ----
+        // ---- responses through the Response base, and PushMessage ----
 
         [Fact]
         public void AuthResponse_RoundTripsSubtypeFieldsAndBaseFields()
@@ -76,6 +76,8 @@ namespace BriviDex.Tests
             Assert.Equal(("p-1", "base attacked", 2), (got.id, got.message, got.ostype));
         }
 
+        // ---- model contracts with subtypes ----
+
         [Fact]
         public void HeroEnhanceRow_KeepsSubtypeAndBaseFieldsThroughTheBase()
         {
@@ -89,7 +91,7 @@ namespace BriviDex.Tests
             Assert.Equal((5, "blue #2", 700, 3, 2), (got.index, got.gradeName, got.costMana, got.increaseCapa, got.wingID));
         }
 
-        // ---- job 3: ParamPhaser family ----
+        // ---- ParamPhaser family ----
         // Only integral numbers are used, so OptionParam.GetFloat does not depend on the culture.
 
         static string Ids(params object[] tokens) => string.Join("_", tokens);
@@ -122,7 +124,7 @@ namespace BriviDex.Tests
             Assert.Equal(7f, hit.GetParam<ProjectileHitOP_Stun>().stun_time);
 
             // Argument-less flags: the string ends with '_' because PhaserData.Finished() never
-            // reads the last token (see report); without it the final flag is dropped.
+            // reads the last token; without it the final flag is dropped.
             var events = new ParamPhaser_AutoSkillTriggerEventOp().Phase<AutoSkillTriggerEventOp>(
                 Ids(Id(OPTION_TYPE.AUTO_SKILL_TRIGGER_EVENT_ATTACK), Id(OPTION_TYPE.AUTO_SKILL_TRIGGER_EVENT_HIT_BY_ENEMY), ""));
             Assert.NotNull(events.GetParam<AutoSkillTriggerEventOp_Attack>());

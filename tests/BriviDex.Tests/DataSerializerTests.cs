@@ -8,7 +8,7 @@ using ProtoBuf;
 using Xunit;
 
 // The client's side: packets, tables and models through the precompiled DataSerializer.
-public class SerializerJobsTests
+public class DataSerializerTests
 {
     private static byte[] ClientBytes(object value)
     {

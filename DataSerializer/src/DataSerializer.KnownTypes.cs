@@ -15,8 +15,8 @@ public sealed partial class DataSerializer : TypeModel
     /// </summary>
     static DataSerializer()
     {
-        // The capacity of 525 equals the number of Add calls below: lines 18 through 542 make 525
-        // entries. The dictionary is therefore sized once and never grows while it is filled. If
+        // The capacity of 525 equals the number of Add calls below, so the dictionary is sized
+        // once and never grows while it is filled. If
         // you add or remove registrations, change this number to match, or the table will resize
         // during the static constructor.
         knownTypes = new Dictionary<System.Type, int>(525);
